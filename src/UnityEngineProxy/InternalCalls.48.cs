@@ -25,6 +25,7 @@ namespace UnityEngineProxy
             // type's marshaling rather than as an m_CachedPtr handle.
             return Compass_Get_Custom_PropTimestampDelegate(self);
         }
+        public static D_192_delegateType Compass_Get_Custom_PropTimestampDelegate = null;
         
         public static unsafe bool
         Object_CUSTOM_CompareBaseObjectsInternal(object lhs, object rhs)
@@ -39,6 +40,7 @@ namespace UnityEngineProxy
             // not here.
             return Object_CUSTOM_CompareBaseObjectsInternalDelegate(lhs, rhs);
         }
+        public static D_193_delegateType Object_CUSTOM_CompareBaseObjectsInternalDelegate = null;
         
         public static unsafe object
         Object_CUSTOM_INTERNAL_CALL_Internal_InstantiateSingle(object data, int pos, int rot)
@@ -53,6 +55,7 @@ namespace UnityEngineProxy
             // pos and rot are passed as plain ints.
             return Object_CUSTOM_INTERNAL_CALL_Internal_InstantiateSingleDelegate(data != null ? ((UnityEngine.Object)data).m_CachedPtr : 0, pos, rot);
         }
+        public static D_194_delegateType Object_CUSTOM_INTERNAL_CALL_Internal_InstantiateSingleDelegate = null;
         
         /// <summary>
         /// The six SendMessage and BroadcastMessage wrappers share D_195_delegateType. Changing
@@ -77,6 +80,7 @@ namespace UnityEngineProxy
                 Component_CUSTOM_SendMessageUpwardsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
             }
         }
+        public static D_195_delegateType Component_CUSTOM_SendMessageUpwardsDelegate = null;
         
         public static unsafe void
         Component_CUSTOM_SendMessage(object self, string methodName, object paramValue, int options)
@@ -93,6 +97,7 @@ namespace UnityEngineProxy
                 Component_CUSTOM_SendMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
             }
         }
+        public static D_195_delegateType Component_CUSTOM_SendMessageDelegate = null;
         
         public static unsafe void
         Component_CUSTOM_BroadcastMessage(object self, string methodName, object parameter, int options)
@@ -109,6 +114,7 @@ namespace UnityEngineProxy
                 Component_CUSTOM_BroadcastMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, parameter, options);
             }
         }
+        public static D_195_delegateType Component_CUSTOM_BroadcastMessageDelegate = null;
         
         public static unsafe void
         GameObject_CUSTOM_SendMessageUpwards(object self, string methodName, object paramValue, int options)
@@ -125,6 +131,7 @@ namespace UnityEngineProxy
                 GameObject_CUSTOM_SendMessageUpwardsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
             }
         }
+        public static D_195_delegateType GameObject_CUSTOM_SendMessageUpwardsDelegate = null;
         
         public static unsafe void
         GameObject_CUSTOM_SendMessage(object self, string methodName, object paramValue, int options)
@@ -139,6 +146,7 @@ namespace UnityEngineProxy
                 GameObject_CUSTOM_SendMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
             }
         }
+        public static D_195_delegateType GameObject_CUSTOM_SendMessageDelegate = null;
         
         public static unsafe void
         GameObject_CUSTOM_BroadcastMessage(object self, string methodName, object parameter, int options)
@@ -153,6 +161,7 @@ namespace UnityEngineProxy
                 GameObject_CUSTOM_BroadcastMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, parameter, options);
             }
         }
+        public static D_195_delegateType GameObject_CUSTOM_BroadcastMessageDelegate = null;
         
         /// <summary>
         /// The native side returns a ScriptingPinnedArray wrapper, and ArrayObject unwraps it for
@@ -171,6 +180,7 @@ namespace UnityEngineProxy
             // InvalidCastException.
             return ((WinRTBridge.ScriptingPinnedArray)GameObject_CUSTOM_GetComponentsInternalDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, type, isGenericTypeArray, recursive, includeInactive)).ArrayObject;
         }
+        public static D_196_delegateType GameObject_CUSTOM_GetComponentsInternalDelegate = null;
         
         /// <summary>
         /// colors is wrapped in a ScriptingPinnedArray before the call. The result is unwrapped the
@@ -188,6 +198,7 @@ namespace UnityEngineProxy
             // result fails when ArrayObject is read.
             return ((WinRTBridge.ScriptingPinnedArray)WebCamTexture_CUSTOM_GetPixels32Delegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, new WinRTBridge.ScriptingPinnedArray(colors))).ArrayObject;
         }
+        public static D_197_delegateType WebCamTexture_CUSTOM_GetPixels32Delegate = null;
         
         public static unsafe bool
         NavMeshAgent_CUSTOM_SetPath(object self, object path)
@@ -200,6 +211,7 @@ namespace UnityEngineProxy
             // path is passed as a marshaled object, while only self is turned into a handle.
             return NavMeshAgent_CUSTOM_SetPathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, path);
         }
+        public static D_198_delegateType NavMeshAgent_CUSTOM_SetPathDelegate = null;
         
         /// <summary>
         /// targetPosition is an int, not a vector. Its meaning is set by the native side and the
@@ -215,6 +227,7 @@ namespace UnityEngineProxy
             }
             return NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, targetPosition, path);
         }
+        public static D_199_delegateType NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate = null;
         
         /// <summary>
         /// All four arguments, hit included, are ints, so any results come back through what those
@@ -230,6 +243,7 @@ namespace UnityEngineProxy
             }
             return NavMesh_CUSTOM_INTERNAL_CALL_RaycastDelegate(sourcePosition, targetPosition, hit, passableMask);
         }
+        public static D_200_delegateType NavMesh_CUSTOM_INTERNAL_CALL_RaycastDelegate = null;
         
         public static unsafe bool
         NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(int sourcePosition, int targetPosition, int passableMask, object path)
@@ -241,6 +255,7 @@ namespace UnityEngineProxy
             }
             return NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate(sourcePosition, targetPosition, passableMask, path);
         }
+        public static D_201_delegateType NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalDelegate = null;
         
         /// <summary>
         /// This wrapper takes no object handle. The reader state it uses lives entirely on the
@@ -258,6 +273,7 @@ namespace UnityEngineProxy
             // next to each other in the table.
             return SerializedStateReader_CUSTOM_INTERNAL_ReadByteDelegate();
         }
+        public static D_202_delegateType SerializedStateReader_CUSTOM_INTERNAL_ReadByteDelegate = null;
         
         public static unsafe void
         SerializedStateWriter_CUSTOM_INTERNAL_WriteByte(byte paramValue)
@@ -269,6 +285,7 @@ namespace UnityEngineProxy
             }
             SerializedStateWriter_CUSTOM_INTERNAL_WriteByteDelegate(paramValue);
         }
+        public static D_203_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteByteDelegate = null;
         
         public static unsafe void
         SerializedStateWriter_CUSTOM_INTERNAL_WriteDouble(double paramValue)
@@ -281,6 +298,7 @@ namespace UnityEngineProxy
             // The double is passed by value with no conversion.
             SerializedStateWriter_CUSTOM_INTERNAL_WriteDoubleDelegate(paramValue);
         }
+        public static D_204_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteDoubleDelegate = null;
         
         /// <summary>
         /// The delegate types below describe native signatures. Each is used with

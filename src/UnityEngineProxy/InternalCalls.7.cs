@@ -44,6 +44,7 @@ namespace UnityEngineProxy
                 return Projector_Get_Custom_PropFarClipPlaneDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Projector_Get_Custom_PropFarClipPlaneDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -63,6 +64,7 @@ namespace UnityEngineProxy
                 return Projector_Get_Custom_PropFieldOfViewDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Projector_Get_Custom_PropFieldOfViewDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -76,6 +78,7 @@ namespace UnityEngineProxy
                 return Projector_Get_Custom_PropAspectRatioDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Projector_Get_Custom_PropAspectRatioDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -91,6 +94,7 @@ namespace UnityEngineProxy
                 return Projector_Get_Custom_PropOrthographicSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Projector_Get_Custom_PropOrthographicSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -108,6 +112,7 @@ namespace UnityEngineProxy
                 return TextMesh_Get_Custom_PropOffsetZDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType TextMesh_Get_Custom_PropOffsetZDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -121,6 +126,7 @@ namespace UnityEngineProxy
                 return TextMesh_Get_Custom_PropCharacterSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType TextMesh_Get_Custom_PropCharacterSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -134,6 +140,7 @@ namespace UnityEngineProxy
                 return TextMesh_Get_Custom_PropLineSpacingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType TextMesh_Get_Custom_PropLineSpacingDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -147,6 +154,7 @@ namespace UnityEngineProxy
                 return TextMesh_Get_Custom_PropTabSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType TextMesh_Get_Custom_PropTabSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -164,6 +172,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropMinSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropMinSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -177,6 +186,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropMaxSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropMaxSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -190,6 +200,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropMinEnergyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropMinEnergyDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -203,6 +214,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropMaxEnergyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropMaxEnergyDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -216,6 +228,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropMinEmissionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropMinEmissionDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -229,6 +242,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropMaxEmissionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropMaxEmissionDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -242,6 +256,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropEmitterVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropEmitterVelocityScaleDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -255,6 +270,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropAngularVelocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropAngularVelocityDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -268,6 +284,7 @@ namespace UnityEngineProxy
                 return ParticleEmitter_Get_Custom_PropRndAngularVelocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleEmitter_Get_Custom_PropRndAngularVelocityDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -285,6 +302,7 @@ namespace UnityEngineProxy
                 return ParticleAnimator_Get_Custom_PropSizeGrowDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleAnimator_Get_Custom_PropSizeGrowDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -298,6 +316,7 @@ namespace UnityEngineProxy
                 return ParticleAnimator_Get_Custom_PropDampingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleAnimator_Get_Custom_PropDampingDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -315,6 +334,7 @@ namespace UnityEngineProxy
                 return TrailRenderer_Get_Custom_PropTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType TrailRenderer_Get_Custom_PropTimeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -328,6 +348,7 @@ namespace UnityEngineProxy
                 return TrailRenderer_Get_Custom_PropStartWidthDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType TrailRenderer_Get_Custom_PropStartWidthDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -341,6 +362,7 @@ namespace UnityEngineProxy
                 return TrailRenderer_Get_Custom_PropEndWidthDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType TrailRenderer_Get_Custom_PropEndWidthDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -358,6 +380,7 @@ namespace UnityEngineProxy
                 return ParticleRenderer_Get_Custom_PropLengthScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleRenderer_Get_Custom_PropLengthScaleDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -371,6 +394,7 @@ namespace UnityEngineProxy
                 return ParticleRenderer_Get_Custom_PropVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleRenderer_Get_Custom_PropVelocityScaleDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -384,6 +408,7 @@ namespace UnityEngineProxy
                 return ParticleRenderer_Get_Custom_PropCameraVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleRenderer_Get_Custom_PropCameraVelocityScaleDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -397,6 +422,7 @@ namespace UnityEngineProxy
                 return ParticleRenderer_Get_Custom_PropMaxParticleSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleRenderer_Get_Custom_PropMaxParticleSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -414,6 +440,7 @@ namespace UnityEngineProxy
                 return ParticleRenderer_Get_Custom_PropUvAnimationCyclesDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ParticleRenderer_Get_Custom_PropUvAnimationCyclesDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -431,6 +458,7 @@ namespace UnityEngineProxy
                 return MovieTexture_Get_Custom_PropDurationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType MovieTexture_Get_Custom_PropDurationDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -448,6 +476,7 @@ namespace UnityEngineProxy
                 return GUIText_Get_Custom_PropLineSpacingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType GUIText_Get_Custom_PropLineSpacingDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -465,6 +494,7 @@ namespace UnityEngineProxy
                 return GUIText_Get_Custom_PropTabSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType GUIText_Get_Custom_PropTabSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -482,6 +512,7 @@ namespace UnityEngineProxy
                 return LODGroup_Get_Custom_PropSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType LODGroup_Get_Custom_PropSizeDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -503,6 +534,7 @@ namespace UnityEngineProxy
                 return GUIStyle_CUSTOM_Internal_GetLineHeightDelegate(target);
             }
         }
+        public static D_13_delegateType GUIStyle_CUSTOM_Internal_GetLineHeightDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -520,6 +552,7 @@ namespace UnityEngineProxy
                 return Rigidbody_Get_Custom_PropDragDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Rigidbody_Get_Custom_PropDragDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -533,6 +566,7 @@ namespace UnityEngineProxy
                 return Rigidbody_Get_Custom_PropAngularDragDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Rigidbody_Get_Custom_PropAngularDragDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -550,6 +584,7 @@ namespace UnityEngineProxy
                 return Rigidbody_Get_Custom_PropMassDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Rigidbody_Get_Custom_PropMassDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -563,6 +598,7 @@ namespace UnityEngineProxy
                 return Rigidbody_Get_Custom_PropSleepVelocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Rigidbody_Get_Custom_PropSleepVelocityDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -576,6 +612,7 @@ namespace UnityEngineProxy
                 return Rigidbody_Get_Custom_PropSleepAngularVelocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Rigidbody_Get_Custom_PropSleepAngularVelocityDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -589,6 +626,7 @@ namespace UnityEngineProxy
                 return Rigidbody_Get_Custom_PropMaxAngularVelocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Rigidbody_Get_Custom_PropMaxAngularVelocityDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -605,6 +643,7 @@ namespace UnityEngineProxy
                 return Joint_Get_Custom_PropBreakForceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Joint_Get_Custom_PropBreakForceDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -622,6 +661,7 @@ namespace UnityEngineProxy
                 return Joint_Get_Custom_PropBreakTorqueDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType Joint_Get_Custom_PropBreakTorqueDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -637,6 +677,7 @@ namespace UnityEngineProxy
                 return HingeJoint_Get_Custom_PropVelocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType HingeJoint_Get_Custom_PropVelocityDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -652,6 +693,7 @@ namespace UnityEngineProxy
                 return HingeJoint_Get_Custom_PropAngleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType HingeJoint_Get_Custom_PropAngleDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -669,6 +711,7 @@ namespace UnityEngineProxy
                 return SpringJoint_Get_Custom_PropSpringDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType SpringJoint_Get_Custom_PropSpringDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -682,6 +725,7 @@ namespace UnityEngineProxy
                 return SpringJoint_Get_Custom_PropDamperDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType SpringJoint_Get_Custom_PropDamperDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -695,6 +739,7 @@ namespace UnityEngineProxy
                 return SpringJoint_Get_Custom_PropMinDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType SpringJoint_Get_Custom_PropMinDistanceDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -708,6 +753,7 @@ namespace UnityEngineProxy
                 return SpringJoint_Get_Custom_PropMaxDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType SpringJoint_Get_Custom_PropMaxDistanceDelegate = null;
 
     }
     public static partial class InternalCalls
@@ -724,6 +770,7 @@ namespace UnityEngineProxy
                 return ConfigurableJoint_Get_Custom_PropProjectionDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_13_delegateType ConfigurableJoint_Get_Custom_PropProjectionDistanceDelegate = null;
 
     }
 }
