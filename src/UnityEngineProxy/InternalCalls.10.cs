@@ -8,7 +8,7 @@ namespace UnityEngineProxy
 
         /// <summary>
         /// Every method in this class follows one pattern. On its first call it reads the native
-        /// address from funcPointers at the slot named by its InternalCallDelegates entry. It wraps
+        /// address from funcPointers at the slot named by its FunctionDefs entry. It wraps
         /// that address as a D_15_delegateType and stores the result in its own static field, and
         /// later calls reuse the stored delegate. The enum entry must match the method: a copied
         /// method that keeps another entry's index calls the other native function, and nothing on
@@ -20,7 +20,7 @@ namespace UnityEngineProxy
             // delegate, but both wrap the same address, so whichever store lands last is kept and
             // the call works either way.
             if(Animation_CUSTOM_INTERNAL_CALL_RewindDelegate == null)
-                Animation_CUSTOM_INTERNAL_CALL_RewindDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Animation_CUSTOM_INTERNAL_CALL_Rewind], typeof(D_15_delegateType)) as D_15_delegateType;
+                Animation_CUSTOM_INTERNAL_CALL_RewindDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAnimation_CUSTOM_INTERNAL_CALL_RewindFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // A null self is sent as 0 rather than throwing here, so any handling of a missing
             // object is left to the native function. A non-null argument must be a
@@ -28,6 +28,7 @@ namespace UnityEngineProxy
             // runs.
             Animation_CUSTOM_INTERNAL_CALL_RewindDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Animation_CUSTOM_INTERNAL_CALL_RewindDelegate = null;
 
         /// <summary>
         /// Sample caches its own field even though it uses the same D_15_delegateType as Rewind. A
@@ -37,34 +38,38 @@ namespace UnityEngineProxy
         public unsafe static void Animation_CUSTOM_INTERNAL_CALL_Sample (object self)
         {
             if(Animation_CUSTOM_INTERNAL_CALL_SampleDelegate == null)
-                Animation_CUSTOM_INTERNAL_CALL_SampleDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Animation_CUSTOM_INTERNAL_CALL_Sample], typeof(D_15_delegateType)) as D_15_delegateType;
+                Animation_CUSTOM_INTERNAL_CALL_SampleDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAnimation_CUSTOM_INTERNAL_CALL_SampleFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Animation_CUSTOM_INTERNAL_CALL_SampleDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Animation_CUSTOM_INTERNAL_CALL_SampleDelegate = null;
 
         public unsafe static void Animator_CUSTOM_StartPlayback (object self)
         {
             if(Animator_CUSTOM_StartPlaybackDelegate == null)
-                Animator_CUSTOM_StartPlaybackDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Animator_CUSTOM_StartPlayback], typeof(D_15_delegateType)) as D_15_delegateType;
+                Animator_CUSTOM_StartPlaybackDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAnimator_CUSTOM_StartPlaybackFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Animator_CUSTOM_StartPlaybackDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Animator_CUSTOM_StartPlaybackDelegate = null;
 
         public unsafe static void Animator_CUSTOM_StopPlayback (object self)
         {
             if(Animator_CUSTOM_StopPlaybackDelegate == null)
-                Animator_CUSTOM_StopPlaybackDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Animator_CUSTOM_StopPlayback], typeof(D_15_delegateType)) as D_15_delegateType;
+                Animator_CUSTOM_StopPlaybackDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAnimator_CUSTOM_StopPlaybackFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Animator_CUSTOM_StopPlaybackDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Animator_CUSTOM_StopPlaybackDelegate = null;
 
         public unsafe static void Animator_CUSTOM_StopRecording (object self)
         {
             if(Animator_CUSTOM_StopRecordingDelegate == null)
-                Animator_CUSTOM_StopRecordingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Animator_CUSTOM_StopRecording], typeof(D_15_delegateType)) as D_15_delegateType;
+                Animator_CUSTOM_StopRecordingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAnimator_CUSTOM_StopRecordingFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Animator_CUSTOM_StopRecordingDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Animator_CUSTOM_StopRecordingDelegate = null;
 
         /// <summary>
         /// The int setters below forward paramValue unchanged. No range check or conversion happens
@@ -73,23 +78,25 @@ namespace UnityEngineProxy
         public unsafe static void AudioSettings_Set_Custom_PropSpeakerMode (int paramValue)
         {
             if(AudioSettings_Set_Custom_PropSpeakerModeDelegate == null)
-                AudioSettings_Set_Custom_PropSpeakerModeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.AudioSettings_Set_Custom_PropSpeakerMode], typeof(D_15_delegateType)) as D_15_delegateType;
+                AudioSettings_Set_Custom_PropSpeakerModeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAudioSettings_Set_Custom_PropSpeakerModeFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             AudioSettings_Set_Custom_PropSpeakerModeDelegate (paramValue);
         }
+        public static D_15_delegateType AudioSettings_Set_Custom_PropSpeakerModeDelegate = null;
 
         public unsafe static void AudioSettings_Set_Custom_PropOutputSampleRate (int paramValue)
         {
             if(AudioSettings_Set_Custom_PropOutputSampleRateDelegate == null)
-                AudioSettings_Set_Custom_PropOutputSampleRateDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.AudioSettings_Set_Custom_PropOutputSampleRate], typeof(D_15_delegateType)) as D_15_delegateType;
+                AudioSettings_Set_Custom_PropOutputSampleRateDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAudioSettings_Set_Custom_PropOutputSampleRateFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             AudioSettings_Set_Custom_PropOutputSampleRateDelegate (paramValue);
         }
+        public static D_15_delegateType AudioSettings_Set_Custom_PropOutputSampleRateDelegate = null;
 
         public unsafe static void Microphone_CUSTOM_End (string deviceName)
         {
             if(Microphone_CUSTOM_EndDelegate == null)
-                Microphone_CUSTOM_EndDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Microphone_CUSTOM_End], typeof(D_15_delegateType)) as D_15_delegateType;
+                Microphone_CUSTOM_EndDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kMicrophone_CUSTOM_EndFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // fixed pins the string so the garbage collector cannot move it while native code
             // reads it. The pointer is valid only inside this block, and the native function must
@@ -103,27 +110,30 @@ namespace UnityEngineProxy
                 Microphone_CUSTOM_EndDelegate ((Int32)deviceName_native);
             }
         }
+        public static D_15_delegateType Microphone_CUSTOM_EndDelegate = null;
 
         public unsafe static void AudioSource_CUSTOM_Stop (object self)
         {
             if(AudioSource_CUSTOM_StopDelegate == null)
-                AudioSource_CUSTOM_StopDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.AudioSource_CUSTOM_Stop], typeof(D_15_delegateType)) as D_15_delegateType;
+                AudioSource_CUSTOM_StopDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAudioSource_CUSTOM_StopFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             AudioSource_CUSTOM_StopDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType AudioSource_CUSTOM_StopDelegate = null;
 
         public unsafe static void AudioSource_CUSTOM_INTERNAL_CALL_Pause (object self)
         {
             if(AudioSource_CUSTOM_INTERNAL_CALL_PauseDelegate == null)
-                AudioSource_CUSTOM_INTERNAL_CALL_PauseDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.AudioSource_CUSTOM_INTERNAL_CALL_Pause], typeof(D_15_delegateType)) as D_15_delegateType;
+                AudioSource_CUSTOM_INTERNAL_CALL_PauseDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kAudioSource_CUSTOM_INTERNAL_CALL_PauseFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             AudioSource_CUSTOM_INTERNAL_CALL_PauseDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType AudioSource_CUSTOM_INTERNAL_CALL_PauseDelegate = null;
 
         public unsafe static void PlayerPrefs_CUSTOM_DeleteKey (string key)
         {
             if(PlayerPrefs_CUSTOM_DeleteKeyDelegate == null)
-                PlayerPrefs_CUSTOM_DeleteKeyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.PlayerPrefs_CUSTOM_DeleteKey], typeof(D_15_delegateType)) as D_15_delegateType;
+                PlayerPrefs_CUSTOM_DeleteKeyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kPlayerPrefs_CUSTOM_DeleteKeyFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // The key is pinned only for the duration of the call. A null key arrives as 0, and
             // the native function must not hold the pointer after returning.
@@ -134,21 +144,23 @@ namespace UnityEngineProxy
                 PlayerPrefs_CUSTOM_DeleteKeyDelegate ((Int32)key_native);
             }
         }
+        public static D_15_delegateType PlayerPrefs_CUSTOM_DeleteKeyDelegate = null;
 
         public unsafe static void Resources_CUSTOM_UnloadAsset (object assetToUnload)
         {
             if(Resources_CUSTOM_UnloadAssetDelegate == null)
-                Resources_CUSTOM_UnloadAssetDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Resources_CUSTOM_UnloadAsset], typeof(D_15_delegateType)) as D_15_delegateType;
+                Resources_CUSTOM_UnloadAssetDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kResources_CUSTOM_UnloadAssetFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // A null asset is sent as 0, under the same rule as the self handles. Any other type
             // throws InvalidCastException before the native call.
             Resources_CUSTOM_UnloadAssetDelegate ((assetToUnload != null) ? ((UnityEngine.Object)assetToUnload).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Resources_CUSTOM_UnloadAssetDelegate = null;
 
         public unsafe static void Profiler_Set_Custom_PropLogFile (string paramValue)
         {
             if(Profiler_Set_Custom_PropLogFileDelegate == null)
-                Profiler_Set_Custom_PropLogFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Profiler_Set_Custom_PropLogFile], typeof(D_15_delegateType)) as D_15_delegateType;
+                Profiler_Set_Custom_PropLogFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_Set_Custom_PropLogFileFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // The log file path is pinned only while the native setter runs. A null path arrives
             // as a null pointer.
@@ -157,11 +169,12 @@ namespace UnityEngineProxy
                 Profiler_Set_Custom_PropLogFileDelegate ((Int32)paramValue_native);
             }
         }
+        public static D_15_delegateType Profiler_Set_Custom_PropLogFileDelegate = null;
 
         public unsafe static void Profiler_CUSTOM_AddFramesFromFile (string file)
         {
             if(Profiler_CUSTOM_AddFramesFromFileDelegate == null)
-                Profiler_CUSTOM_AddFramesFromFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Profiler_CUSTOM_AddFramesFromFile], typeof(D_15_delegateType)) as D_15_delegateType;
+                Profiler_CUSTOM_AddFramesFromFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_CUSTOM_AddFramesFromFileFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // The file name is pinned for the call alone. The native function must read it before
             // returning, because the string may move afterwards.
@@ -170,11 +183,12 @@ namespace UnityEngineProxy
                 Profiler_CUSTOM_AddFramesFromFileDelegate ((Int32)file_native);
             }
         }
+        public static D_15_delegateType Profiler_CUSTOM_AddFramesFromFileDelegate = null;
 
         public unsafe static void Profiler_CUSTOM_BeginSampleOnly (string name)
         {
             if(Profiler_CUSTOM_BeginSampleOnlyDelegate == null)
-                Profiler_CUSTOM_BeginSampleOnlyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Profiler_CUSTOM_BeginSampleOnly], typeof(D_15_delegateType)) as D_15_delegateType;
+                Profiler_CUSTOM_BeginSampleOnlyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_CUSTOM_BeginSampleOnlyFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // The sample name stays pinned only during this call. Each call repins and passes the
             // pointer afresh, so no pointer is cached between calls.
@@ -183,14 +197,16 @@ namespace UnityEngineProxy
                 Profiler_CUSTOM_BeginSampleOnlyDelegate ((Int32)name_native);
             }
         }
+        public static D_15_delegateType Profiler_CUSTOM_BeginSampleOnlyDelegate = null;
 
         public unsafe static void RenderSettings_Set_Custom_PropFogMode (int paramValue)
         {
             if(RenderSettings_Set_Custom_PropFogModeDelegate == null)
-                RenderSettings_Set_Custom_PropFogModeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.RenderSettings_Set_Custom_PropFogMode], typeof(D_15_delegateType)) as D_15_delegateType;
+                RenderSettings_Set_Custom_PropFogModeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kRenderSettings_Set_Custom_PropFogModeFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             RenderSettings_Set_Custom_PropFogModeDelegate (paramValue);
         }
+        public static D_15_delegateType RenderSettings_Set_Custom_PropFogModeDelegate = null;
 
         /// <summary>
         /// This method returns nothing, so whatever the getter produces can reach the caller only
@@ -199,10 +215,11 @@ namespace UnityEngineProxy
         public unsafe static void RenderSettings_CUSTOM_INTERNAL_get_fogColor (Int32 paramValue)
         {
             if(RenderSettings_CUSTOM_INTERNAL_get_fogColorDelegate == null)
-                RenderSettings_CUSTOM_INTERNAL_get_fogColorDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.RenderSettings_CUSTOM_INTERNAL_get_fogColor], typeof(D_15_delegateType)) as D_15_delegateType;
+                RenderSettings_CUSTOM_INTERNAL_get_fogColorDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kRenderSettings_CUSTOM_INTERNAL_get_fogColorFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             RenderSettings_CUSTOM_INTERNAL_get_fogColorDelegate (paramValue);
         }
+        public static D_15_delegateType RenderSettings_CUSTOM_INTERNAL_get_fogColorDelegate = null;
 
         /// <summary>
         /// Unlike the get call above, this passes paramValue in for the native side to read. It is
@@ -211,18 +228,20 @@ namespace UnityEngineProxy
         public unsafe static void RenderSettings_CUSTOM_INTERNAL_set_fogColor (Int32 paramValue)
         {
             if(RenderSettings_CUSTOM_INTERNAL_set_fogColorDelegate == null)
-                RenderSettings_CUSTOM_INTERNAL_set_fogColorDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.RenderSettings_CUSTOM_INTERNAL_set_fogColor], typeof(D_15_delegateType)) as D_15_delegateType;
+                RenderSettings_CUSTOM_INTERNAL_set_fogColorDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kRenderSettings_CUSTOM_INTERNAL_set_fogColorFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             RenderSettings_CUSTOM_INTERNAL_set_fogColorDelegate (paramValue);
         }
+        public static D_15_delegateType RenderSettings_CUSTOM_INTERNAL_set_fogColorDelegate = null;
 
         public unsafe static void RenderSettings_CUSTOM_INTERNAL_get_ambientLight (Int32 paramValue)
         {
             if(RenderSettings_CUSTOM_INTERNAL_get_ambientLightDelegate == null)
-                RenderSettings_CUSTOM_INTERNAL_get_ambientLightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.RenderSettings_CUSTOM_INTERNAL_get_ambientLight], typeof(D_15_delegateType)) as D_15_delegateType;
+                RenderSettings_CUSTOM_INTERNAL_get_ambientLightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kRenderSettings_CUSTOM_INTERNAL_get_ambientLightFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             RenderSettings_CUSTOM_INTERNAL_get_ambientLightDelegate (paramValue);
         }
+        public static D_15_delegateType RenderSettings_CUSTOM_INTERNAL_get_ambientLightDelegate = null;
 
         /// <summary>
         /// Set counterpart of the ambient light getter. The value is passed through untouched.
@@ -230,20 +249,22 @@ namespace UnityEngineProxy
         public unsafe static void RenderSettings_CUSTOM_INTERNAL_set_ambientLight (Int32 paramValue)
         {
             if(RenderSettings_CUSTOM_INTERNAL_set_ambientLightDelegate == null)
-                RenderSettings_CUSTOM_INTERNAL_set_ambientLightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.RenderSettings_CUSTOM_INTERNAL_set_ambientLight], typeof(D_15_delegateType)) as D_15_delegateType;
+                RenderSettings_CUSTOM_INTERNAL_set_ambientLightDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kRenderSettings_CUSTOM_INTERNAL_set_ambientLightFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             RenderSettings_CUSTOM_INTERNAL_set_ambientLightDelegate (paramValue);
         }
+        public static D_15_delegateType RenderSettings_CUSTOM_INTERNAL_set_ambientLightDelegate = null;
 
         public unsafe static void RenderSettings_Set_Custom_PropSkybox (object paramValue)
         {
             if(RenderSettings_Set_Custom_PropSkyboxDelegate == null)
-                RenderSettings_Set_Custom_PropSkyboxDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.RenderSettings_Set_Custom_PropSkybox], typeof(D_15_delegateType)) as D_15_delegateType;
+                RenderSettings_Set_Custom_PropSkyboxDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kRenderSettings_Set_Custom_PropSkyboxFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // A null skybox is sent as 0. A non-null value must be a UnityEngine.Object or the
             // cast throws before the native call.
             RenderSettings_Set_Custom_PropSkyboxDelegate ((paramValue != null) ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
+        public static D_15_delegateType RenderSettings_Set_Custom_PropSkyboxDelegate = null;
 
         /// <summary>
         /// The level index is forwarded without a bounds check. Which values are valid is decided
@@ -252,74 +273,83 @@ namespace UnityEngineProxy
         public unsafe static void QualitySettings_Set_Custom_PropCurrentLevel (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropCurrentLevelDelegate == null)
-                QualitySettings_Set_Custom_PropCurrentLevelDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropCurrentLevel], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropCurrentLevelDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropCurrentLevelFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropCurrentLevelDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropCurrentLevelDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropPixelLightCount (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropPixelLightCountDelegate == null)
-                QualitySettings_Set_Custom_PropPixelLightCountDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropPixelLightCount], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropPixelLightCountDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropPixelLightCountFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropPixelLightCountDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropPixelLightCountDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropShadowProjection (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropShadowProjectionDelegate == null)
-                QualitySettings_Set_Custom_PropShadowProjectionDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropShadowProjection], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropShadowProjectionDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropShadowProjectionFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropShadowProjectionDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropShadowProjectionDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropShadowCascades (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropShadowCascadesDelegate == null)
-                QualitySettings_Set_Custom_PropShadowCascadesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropShadowCascades], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropShadowCascadesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropShadowCascadesFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropShadowCascadesDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropShadowCascadesDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropMasterTextureLimit (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropMasterTextureLimitDelegate == null)
-                QualitySettings_Set_Custom_PropMasterTextureLimitDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropMasterTextureLimit], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropMasterTextureLimitDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropMasterTextureLimitFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropMasterTextureLimitDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropMasterTextureLimitDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropAnisotropicFiltering (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropAnisotropicFilteringDelegate == null)
-                QualitySettings_Set_Custom_PropAnisotropicFilteringDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropAnisotropicFiltering], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropAnisotropicFilteringDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropAnisotropicFilteringFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropAnisotropicFilteringDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropAnisotropicFilteringDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropMaximumLODLevel (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropMaximumLODLevelDelegate == null)
-                QualitySettings_Set_Custom_PropMaximumLODLevelDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropMaximumLODLevel], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropMaximumLODLevelDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropMaximumLODLevelFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropMaximumLODLevelDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropMaximumLODLevelDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropParticleRaycastBudget (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropParticleRaycastBudgetDelegate == null)
-                QualitySettings_Set_Custom_PropParticleRaycastBudgetDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropParticleRaycastBudget], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropParticleRaycastBudgetDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropParticleRaycastBudgetFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropParticleRaycastBudgetDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropParticleRaycastBudgetDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropMaxQueuedFrames (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropMaxQueuedFramesDelegate == null)
-                QualitySettings_Set_Custom_PropMaxQueuedFramesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropMaxQueuedFrames], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropMaxQueuedFramesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropMaxQueuedFramesFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropMaxQueuedFramesDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropMaxQueuedFramesDelegate = null;
 
         /// <summary>
         /// The count goes across unchanged. No clamping happens here, so a negative or large value
@@ -328,31 +358,34 @@ namespace UnityEngineProxy
         public unsafe static void QualitySettings_Set_Custom_PropVSyncCount (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropVSyncCountDelegate == null)
-                QualitySettings_Set_Custom_PropVSyncCountDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropVSyncCount], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropVSyncCountDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropVSyncCountFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropVSyncCountDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropVSyncCountDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropAntiAliasing (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropAntiAliasingDelegate == null)
-                QualitySettings_Set_Custom_PropAntiAliasingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropAntiAliasing], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropAntiAliasingDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropAntiAliasingFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropAntiAliasingDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropAntiAliasingDelegate = null;
 
         public unsafe static void QualitySettings_Set_Custom_PropBlendWeights (int paramValue)
         {
             if(QualitySettings_Set_Custom_PropBlendWeightsDelegate == null)
-                QualitySettings_Set_Custom_PropBlendWeightsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.QualitySettings_Set_Custom_PropBlendWeights], typeof(D_15_delegateType)) as D_15_delegateType;
+                QualitySettings_Set_Custom_PropBlendWeightsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kQualitySettings_Set_Custom_PropBlendWeightsFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             QualitySettings_Set_Custom_PropBlendWeightsDelegate (paramValue);
         }
+        public static D_15_delegateType QualitySettings_Set_Custom_PropBlendWeightsDelegate = null;
 
         public unsafe static void Shader_CUSTOM_EnableKeyword (string keyword)
         {
             if(Shader_CUSTOM_EnableKeywordDelegate == null)
-                Shader_CUSTOM_EnableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Shader_CUSTOM_EnableKeyword], typeof(D_15_delegateType)) as D_15_delegateType;
+                Shader_CUSTOM_EnableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kShader_CUSTOM_EnableKeywordFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // The keyword is pinned only inside this block. A null keyword arrives as 0.
             fixed (char *keyword_native = keyword)
@@ -360,11 +393,12 @@ namespace UnityEngineProxy
                 Shader_CUSTOM_EnableKeywordDelegate ((Int32)keyword_native);
             }
         }
+        public static D_15_delegateType Shader_CUSTOM_EnableKeywordDelegate = null;
 
         public unsafe static void Shader_CUSTOM_DisableKeyword (string keyword)
         {
             if(Shader_CUSTOM_DisableKeywordDelegate == null)
-                Shader_CUSTOM_DisableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Shader_CUSTOM_DisableKeyword], typeof(D_15_delegateType)) as D_15_delegateType;
+                Shader_CUSTOM_DisableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kShader_CUSTOM_DisableKeywordFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // Same pinning rule as EnableKeyword. The two calls use separate slots and cached
             // fields.
@@ -373,14 +407,16 @@ namespace UnityEngineProxy
                 Shader_CUSTOM_DisableKeywordDelegate ((Int32)keyword_native);
             }
         }
+        public static D_15_delegateType Shader_CUSTOM_DisableKeywordDelegate = null;
 
         public unsafe static void Shader_Set_Custom_PropGlobalMaximumLOD (int paramValue)
         {
             if(Shader_Set_Custom_PropGlobalMaximumLODDelegate == null)
-                Shader_Set_Custom_PropGlobalMaximumLODDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Shader_Set_Custom_PropGlobalMaximumLOD], typeof(D_15_delegateType)) as D_15_delegateType;
+                Shader_Set_Custom_PropGlobalMaximumLODDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kShader_Set_Custom_PropGlobalMaximumLODFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Shader_Set_Custom_PropGlobalMaximumLODDelegate (paramValue);
         }
+        public static D_15_delegateType Shader_Set_Custom_PropGlobalMaximumLODDelegate = null;
 
         /// <summary>
         /// This slot is separate from QualitySettings_Set_Custom_PropMasterTextureLimit. The two
@@ -390,10 +426,11 @@ namespace UnityEngineProxy
         public unsafe static void Texture_Set_Custom_PropMasterTextureLimit (int paramValue)
         {
             if(Texture_Set_Custom_PropMasterTextureLimitDelegate == null)
-                Texture_Set_Custom_PropMasterTextureLimitDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Texture_Set_Custom_PropMasterTextureLimit], typeof(D_15_delegateType)) as D_15_delegateType;
+                Texture_Set_Custom_PropMasterTextureLimitDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kTexture_Set_Custom_PropMasterTextureLimitFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Texture_Set_Custom_PropMasterTextureLimitDelegate (paramValue);
         }
+        public static D_15_delegateType Texture_Set_Custom_PropMasterTextureLimitDelegate = null;
 
         /// <summary>
         /// Like the master texture limit above, this has its own slot and field, apart from the
@@ -402,54 +439,60 @@ namespace UnityEngineProxy
         public unsafe static void Texture_Set_Custom_PropAnisotropicFiltering (int paramValue)
         {
             if(Texture_Set_Custom_PropAnisotropicFilteringDelegate == null)
-                Texture_Set_Custom_PropAnisotropicFilteringDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Texture_Set_Custom_PropAnisotropicFiltering], typeof(D_15_delegateType)) as D_15_delegateType;
+                Texture_Set_Custom_PropAnisotropicFilteringDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kTexture_Set_Custom_PropAnisotropicFilteringFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Texture_Set_Custom_PropAnisotropicFilteringDelegate (paramValue);
         }
+        public static D_15_delegateType Texture_Set_Custom_PropAnisotropicFilteringDelegate = null;
 
         public unsafe static void Mesh_CUSTOM_RecalculateBounds (object self)
         {
             if(Mesh_CUSTOM_RecalculateBoundsDelegate == null)
-                Mesh_CUSTOM_RecalculateBoundsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Mesh_CUSTOM_RecalculateBounds], typeof(D_15_delegateType)) as D_15_delegateType;
+                Mesh_CUSTOM_RecalculateBoundsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kMesh_CUSTOM_RecalculateBoundsFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // The four mesh calls each pass the same handle form. A null mesh becomes 0 and a
             // non-UnityEngine.Object argument throws InvalidCastException.
             Mesh_CUSTOM_RecalculateBoundsDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Mesh_CUSTOM_RecalculateBoundsDelegate = null;
 
         public unsafe static void Mesh_CUSTOM_RecalculateNormals (object self)
         {
             if(Mesh_CUSTOM_RecalculateNormalsDelegate == null)
-                Mesh_CUSTOM_RecalculateNormalsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Mesh_CUSTOM_RecalculateNormals], typeof(D_15_delegateType)) as D_15_delegateType;
+                Mesh_CUSTOM_RecalculateNormalsDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kMesh_CUSTOM_RecalculateNormalsFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Mesh_CUSTOM_RecalculateNormalsDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Mesh_CUSTOM_RecalculateNormalsDelegate = null;
 
         public unsafe static void Mesh_CUSTOM_Optimize (object self)
         {
             if(Mesh_CUSTOM_OptimizeDelegate == null)
-                Mesh_CUSTOM_OptimizeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Mesh_CUSTOM_Optimize], typeof(D_15_delegateType)) as D_15_delegateType;
+                Mesh_CUSTOM_OptimizeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kMesh_CUSTOM_OptimizeFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Mesh_CUSTOM_OptimizeDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Mesh_CUSTOM_OptimizeDelegate = null;
 
         public unsafe static void Mesh_CUSTOM_MarkDynamic (object self)
         {
             if(Mesh_CUSTOM_MarkDynamicDelegate == null)
-                Mesh_CUSTOM_MarkDynamicDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Mesh_CUSTOM_MarkDynamic], typeof(D_15_delegateType)) as D_15_delegateType;
+                Mesh_CUSTOM_MarkDynamicDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kMesh_CUSTOM_MarkDynamicFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Mesh_CUSTOM_MarkDynamicDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Mesh_CUSTOM_MarkDynamicDelegate = null;
 
         public unsafe static void ParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticles (object self)
         {
             if(ParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticlesDelegate == null)
-                ParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticlesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.ParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticles], typeof(D_15_delegateType)) as D_15_delegateType;
+                ParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticlesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticlesFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // A null emitter is sent as 0. The native function receives the cached handle, not the
             // managed object.
             ParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticlesDelegate ((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_15_delegateType ParticleEmitter_CUSTOM_INTERNAL_CALL_ClearParticlesDelegate = null;
 
         /// <summary>
         /// arguments is forwarded as given. This method neither reads nor validates what it refers
@@ -458,20 +501,22 @@ namespace UnityEngineProxy
         public unsafe static void Graphics_CUSTOM_DrawTexture (Int32 arguments)
         {
             if(Graphics_CUSTOM_DrawTextureDelegate == null)
-                Graphics_CUSTOM_DrawTextureDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Graphics_CUSTOM_DrawTexture], typeof(D_15_delegateType)) as D_15_delegateType;
+                Graphics_CUSTOM_DrawTextureDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kGraphics_CUSTOM_DrawTextureFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Graphics_CUSTOM_DrawTextureDelegate (arguments);
         }
+        public static D_15_delegateType Graphics_CUSTOM_DrawTextureDelegate = null;
 
         public unsafe static void Graphics_CUSTOM_Internal_SetRT (object rt)
         {
             if(Graphics_CUSTOM_Internal_SetRTDelegate == null)
-                Graphics_CUSTOM_Internal_SetRTDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Graphics_CUSTOM_Internal_SetRT], typeof(D_15_delegateType)) as D_15_delegateType;
+                Graphics_CUSTOM_Internal_SetRTDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kGraphics_CUSTOM_Internal_SetRTFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // A null rt is sent as 0 rather than throwing here. A non-null argument must be a
             // UnityEngine.Object.
             Graphics_CUSTOM_Internal_SetRTDelegate ((rt != null) ? ((UnityEngine.Object)rt).m_CachedPtr : 0);
         }
+        public static D_15_delegateType Graphics_CUSTOM_Internal_SetRTDelegate = null;
 
         /// <summary>
         /// As with the other get calls, the method returns void, so any result comes back only
@@ -480,10 +525,11 @@ namespace UnityEngineProxy
         public unsafe static void Graphics_CUSTOM_GetActiveColorBuffer (Int32 res)
         {
             if(Graphics_CUSTOM_GetActiveColorBufferDelegate == null)
-                Graphics_CUSTOM_GetActiveColorBufferDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Graphics_CUSTOM_GetActiveColorBuffer], typeof(D_15_delegateType)) as D_15_delegateType;
+                Graphics_CUSTOM_GetActiveColorBufferDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kGraphics_CUSTOM_GetActiveColorBufferFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Graphics_CUSTOM_GetActiveColorBufferDelegate (res);
         }
+        public static D_15_delegateType Graphics_CUSTOM_GetActiveColorBufferDelegate = null;
 
         /// <summary>
         /// Shares the getter rule above: res is passed through unchanged, and the depth buffer
@@ -492,36 +538,40 @@ namespace UnityEngineProxy
         public unsafe static void Graphics_CUSTOM_GetActiveDepthBuffer (Int32 res)
         {
             if(Graphics_CUSTOM_GetActiveDepthBufferDelegate == null)
-                Graphics_CUSTOM_GetActiveDepthBufferDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.Graphics_CUSTOM_GetActiveDepthBuffer], typeof(D_15_delegateType)) as D_15_delegateType;
+                Graphics_CUSTOM_GetActiveDepthBufferDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kGraphics_CUSTOM_GetActiveDepthBufferFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             Graphics_CUSTOM_GetActiveDepthBufferDelegate (res);
         }
+        public static D_15_delegateType Graphics_CUSTOM_GetActiveDepthBufferDelegate = null;
 
         public unsafe static void LightmapSettings_Set_Custom_PropLightmapsMode (int paramValue)
         {
             if(LightmapSettings_Set_Custom_PropLightmapsModeDelegate == null)
-                LightmapSettings_Set_Custom_PropLightmapsModeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.LightmapSettings_Set_Custom_PropLightmapsMode], typeof(D_15_delegateType)) as D_15_delegateType;
+                LightmapSettings_Set_Custom_PropLightmapsModeDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kLightmapSettings_Set_Custom_PropLightmapsModeFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             LightmapSettings_Set_Custom_PropLightmapsModeDelegate (paramValue);
         }
+        public static D_15_delegateType LightmapSettings_Set_Custom_PropLightmapsModeDelegate = null;
 
         public unsafe static void LightmapSettings_Set_Custom_PropBakedColorSpace (int paramValue)
         {
             if(LightmapSettings_Set_Custom_PropBakedColorSpaceDelegate == null)
-                LightmapSettings_Set_Custom_PropBakedColorSpaceDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.LightmapSettings_Set_Custom_PropBakedColorSpace], typeof(D_15_delegateType)) as D_15_delegateType;
+                LightmapSettings_Set_Custom_PropBakedColorSpaceDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kLightmapSettings_Set_Custom_PropBakedColorSpaceFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             LightmapSettings_Set_Custom_PropBakedColorSpaceDelegate (paramValue);
         }
+        public static D_15_delegateType LightmapSettings_Set_Custom_PropBakedColorSpaceDelegate = null;
 
         public unsafe static void LightmapSettings_Set_Custom_PropLightProbes (object paramValue)
         {
             if(LightmapSettings_Set_Custom_PropLightProbesDelegate == null)
-                LightmapSettings_Set_Custom_PropLightProbesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)InternalCallDelegates.LightmapSettings_Set_Custom_PropLightProbes], typeof(D_15_delegateType)) as D_15_delegateType;
+                LightmapSettings_Set_Custom_PropLightProbesDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kLightmapSettings_Set_Custom_PropLightProbesFunc], typeof(D_15_delegateType)) as D_15_delegateType;
             
             // A null value for light probes is sent as 0, and the cast rule for non-null arguments
             // is the same as for the other handle calls.
             LightmapSettings_Set_Custom_PropLightProbesDelegate ((paramValue != null) ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
+        public static D_15_delegateType LightmapSettings_Set_Custom_PropLightProbesDelegate = null;
     }
 
 }

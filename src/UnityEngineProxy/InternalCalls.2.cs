@@ -23,6 +23,7 @@ namespace UnityEngineProxy
             // getter uses slot 93.
             return AnimationState_Get_Custom_PropBlendModeDelegate(self);
         }
+        public static D_5_delegateType AnimationState_Get_Custom_PropBlendModeDelegate = null;
 
         // UnityEngine.RectOffset::get_left()
         public static unsafe int RectOffset_Get_Custom_PropLeft(System.Object self)
@@ -36,6 +37,7 @@ namespace UnityEngineProxy
             }
             return RectOffset_Get_Custom_PropLeftDelegate(self);
         }
+        public static D_5_delegateType RectOffset_Get_Custom_PropLeftDelegate = null;
 
         // UnityEngine.RectOffset::get_right()
         public static unsafe int RectOffset_Get_Custom_PropRight(System.Object self)
@@ -46,6 +48,7 @@ namespace UnityEngineProxy
             }
             return RectOffset_Get_Custom_PropRightDelegate(self);
         }
+        public static D_5_delegateType RectOffset_Get_Custom_PropRightDelegate = null;
 
         // UnityEngine.RectOffset::get_top()
         public static unsafe int RectOffset_Get_Custom_PropTop(System.Object self)
@@ -56,6 +59,7 @@ namespace UnityEngineProxy
             }
             return RectOffset_Get_Custom_PropTopDelegate(self);
         }
+        public static D_5_delegateType RectOffset_Get_Custom_PropTopDelegate = null;
 
         // UnityEngine.RectOffset::get_bottom()
         public static unsafe int RectOffset_Get_Custom_PropBottom(System.Object self)
@@ -68,6 +72,7 @@ namespace UnityEngineProxy
             }
             return RectOffset_Get_Custom_PropBottomDelegate(self);
         }
+        public static D_5_delegateType RectOffset_Get_Custom_PropBottomDelegate = null;
 
         // UnityEngine.RectOffset::get_horizontal()
         public static unsafe int RectOffset_Get_Custom_PropHorizontal(System.Object self)
@@ -78,6 +83,7 @@ namespace UnityEngineProxy
             }
             return RectOffset_Get_Custom_PropHorizontalDelegate(self);
         }
+        public static D_5_delegateType RectOffset_Get_Custom_PropHorizontalDelegate = null;
 
         // UnityEngine.RectOffset::get_vertical()
         public static unsafe int RectOffset_Get_Custom_PropVertical(System.Object self)
@@ -88,6 +94,7 @@ namespace UnityEngineProxy
             }
             return RectOffset_Get_Custom_PropVerticalDelegate(self);
         }
+        public static D_5_delegateType RectOffset_Get_Custom_PropVerticalDelegate = null;
 
         // UnityEngine.GUIStyle::get_imagePosition()
         public static unsafe int GUIStyle_Get_Custom_PropImagePosition(System.Object self)
@@ -98,6 +105,7 @@ namespace UnityEngineProxy
             }
             return GUIStyle_Get_Custom_PropImagePositionDelegate(self);
         }
+        public static D_5_delegateType GUIStyle_Get_Custom_PropImagePositionDelegate = null;
 
         // UnityEngine.GUIStyle::get_alignment()
         public static unsafe int GUIStyle_Get_Custom_PropAlignment(System.Object self)
@@ -108,6 +116,7 @@ namespace UnityEngineProxy
             }
             return GUIStyle_Get_Custom_PropAlignmentDelegate(self);
         }
+        public static D_5_delegateType GUIStyle_Get_Custom_PropAlignmentDelegate = null;
 
         // UnityEngine.GUIStyle::get_clipping()
         public static unsafe int GUIStyle_Get_Custom_PropClipping(System.Object self)
@@ -118,6 +127,7 @@ namespace UnityEngineProxy
             }
             return GUIStyle_Get_Custom_PropClippingDelegate(self);
         }
+        public static D_5_delegateType GUIStyle_Get_Custom_PropClippingDelegate = null;
 
         // UnityEngine.GUIStyle::get_fontSize()
         public static unsafe int GUIStyle_Get_Custom_PropFontSize(System.Object self)
@@ -128,6 +138,7 @@ namespace UnityEngineProxy
             }
             return GUIStyle_Get_Custom_PropFontSizeDelegate(self);
         }
+        public static D_5_delegateType GUIStyle_Get_Custom_PropFontSizeDelegate = null;
 
         // UnityEngine.GUIStyle::get_fontStyle()
         public static unsafe int GUIStyle_Get_Custom_PropFontStyle(System.Object self)
@@ -138,6 +149,7 @@ namespace UnityEngineProxy
             }
             return GUIStyle_Get_Custom_PropFontStyleDelegate(self);
         }
+        public static D_5_delegateType GUIStyle_Get_Custom_PropFontStyleDelegate = null;
 
         // UnityEngine.Event::get_rawType()
         public static unsafe int Event_Get_Custom_PropRawType(System.Object self)
@@ -149,6 +161,7 @@ namespace UnityEngineProxy
             }
             return Event_Get_Custom_PropRawTypeDelegate(self);
         }
+        public static D_5_delegateType Event_Get_Custom_PropRawTypeDelegate = null;
 
         // UnityEngine.Event::get_type()
         public static unsafe int Event_Get_Custom_PropType(System.Object self)
@@ -159,6 +172,7 @@ namespace UnityEngineProxy
             }
             return Event_Get_Custom_PropTypeDelegate(self);
         }
+        public static D_5_delegateType Event_Get_Custom_PropTypeDelegate = null;
 
         // UnityEngine.Event::get_button()
         public static unsafe int Event_Get_Custom_PropButton(System.Object self)
@@ -169,6 +183,7 @@ namespace UnityEngineProxy
             }
             return Event_Get_Custom_PropButtonDelegate(self);
         }
+        public static D_5_delegateType Event_Get_Custom_PropButtonDelegate = null;
 
         // UnityEngine.Event::get_modifiers()
         public static unsafe int Event_Get_Custom_PropModifiers(System.Object self)
@@ -179,6 +194,7 @@ namespace UnityEngineProxy
             }
             return Event_Get_Custom_PropModifiersDelegate(self);
         }
+        public static D_5_delegateType Event_Get_Custom_PropModifiersDelegate = null;
 
         // UnityEngine.Event::get_clickCount()
         public static unsafe int Event_Get_Custom_PropClickCount(System.Object self)
@@ -189,6 +205,7 @@ namespace UnityEngineProxy
             }
             return Event_Get_Custom_PropClickCountDelegate(self);
         }
+        public static D_5_delegateType Event_Get_Custom_PropClickCountDelegate = null;
 
         // UnityEngine.Event::get_keyCode()
         public static unsafe int Event_Get_Custom_PropKeyCode(System.Object self)
@@ -199,6 +216,7 @@ namespace UnityEngineProxy
             }
             return Event_Get_Custom_PropKeyCodeDelegate(self);
         }
+        public static D_5_delegateType Event_Get_Custom_PropKeyCodeDelegate = null;
 
         // UnityEngine.TerrainRenderer::get_lightmapIndex()
         public static unsafe int TerrainRenderer_Get_Custom_PropLightmapIndex(System.Object self)
@@ -211,6 +229,7 @@ namespace UnityEngineProxy
             }
             return TerrainRenderer_Get_Custom_PropLightmapIndexDelegate(self);
         }
+        public static D_5_delegateType TerrainRenderer_Get_Custom_PropLightmapIndexDelegate = null;
 
         // UnityEngine.DetailRenderer::get_lightmapIndex()
         public static unsafe int DetailRenderer_Get_Custom_PropLightmapIndex(System.Object self)
@@ -221,6 +240,7 @@ namespace UnityEngineProxy
             }
             return DetailRenderer_Get_Custom_PropLightmapIndexDelegate(self);
         }
+        public static D_5_delegateType DetailRenderer_Get_Custom_PropLightmapIndexDelegate = null;
 
         // UnityEngine.TreeRenderer::get_lightmapIndex()
         public static unsafe int TreeRenderer_Get_Custom_PropLightmapIndex(System.Object self)
@@ -231,6 +251,7 @@ namespace UnityEngineProxy
             }
             return TreeRenderer_Get_Custom_PropLightmapIndexDelegate(self);
         }
+        public static D_5_delegateType TreeRenderer_Get_Custom_PropLightmapIndexDelegate = null;
 
         // UnityEngine.AsyncOperation::get_priority()
         public static unsafe int AsyncOperation_Get_Custom_PropPriority(System.Object self)
@@ -241,6 +262,7 @@ namespace UnityEngineProxy
             }
             return AsyncOperation_Get_Custom_PropPriorityDelegate(self);
         }
+        public static D_5_delegateType AsyncOperation_Get_Custom_PropPriorityDelegate = null;
 
         // UnityEngine.ComputeBuffer::get_count()
         public static unsafe int ComputeBuffer_Get_Custom_PropCount(System.Object self)
@@ -253,6 +275,7 @@ namespace UnityEngineProxy
             }
             return ComputeBuffer_Get_Custom_PropCountDelegate(self);
         }
+        public static D_5_delegateType ComputeBuffer_Get_Custom_PropCountDelegate = null;
 
         // UnityEngine.ComputeBuffer::get_stride()
         public static unsafe int ComputeBuffer_Get_Custom_PropStride(System.Object self)
@@ -263,6 +286,7 @@ namespace UnityEngineProxy
             }
             return ComputeBuffer_Get_Custom_PropStrideDelegate(self);
         }
+        public static D_5_delegateType ComputeBuffer_Get_Custom_PropStrideDelegate = null;
 
         // UnityEngine.LocationService::get_status()
         public static unsafe int LocationService_Get_Custom_PropStatus(System.Object self)
@@ -273,6 +297,7 @@ namespace UnityEngineProxy
             }
             return LocationService_Get_Custom_PropStatusDelegate(self);
         }
+        public static D_5_delegateType LocationService_Get_Custom_PropStatusDelegate = null;
 
         // UnityEngine.NavMeshPath::get_status()
         public static unsafe int NavMeshPath_Get_Custom_PropStatus(System.Object self)
@@ -283,6 +308,7 @@ namespace UnityEngineProxy
             }
             return NavMeshPath_Get_Custom_PropStatusDelegate(self);
         }
+        public static D_5_delegateType NavMeshPath_Get_Custom_PropStatusDelegate = null;
 
         // UnityEngine.WWW::CUSTOM_GetTexture(System.Boolean)
         public static unsafe System.Object WWW_CUSTOM_GetTexture(System.Object self, System.Boolean markNonReadable)
@@ -295,6 +321,7 @@ namespace UnityEngineProxy
             }
             return WWW_CUSTOM_GetTextureDelegate(self, markNonReadable);
         }
+        public static D_6_delegateType WWW_CUSTOM_GetTextureDelegate = null;
 
         // UnityEngine.WWW::CUSTOM_GetAudioClip(System.Boolean,System.Boolean,UnityEngine.AudioType)
         public static unsafe System.Object WWW_CUSTOM_GetAudioClip(System.Object self, System.Boolean threeD, System.Boolean stream, System.Int32 audioType)
@@ -306,6 +333,7 @@ namespace UnityEngineProxy
             }
             return WWW_CUSTOM_GetAudioClipDelegate(self, threeD, stream, audioType);
         }
+        public static D_7_delegateType WWW_CUSTOM_GetAudioClipDelegate = null;
 
         // UnityEngine.WWW::CUSTOM_LoadImageIntoTexture(UnityEngine.Texture2D)
         public static unsafe void WWW_CUSTOM_LoadImageIntoTexture(System.Object self, System.Object tex)
@@ -322,6 +350,7 @@ namespace UnityEngineProxy
             // InvalidCastException if tex is some other type.
             WWW_CUSTOM_LoadImageIntoTextureDelegate(self, tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : 0);
         }
+        public static D_8_delegateType WWW_CUSTOM_LoadImageIntoTextureDelegate = null;
 
         // UnityEngine.AnimationEvent::set_data(System.String)
         public static unsafe void AnimationEvent_Set_Custom_PropData(System.Object self, System.String paramValue)
@@ -344,6 +373,7 @@ namespace UnityEngineProxy
                 AnimationEvent_Set_Custom_PropDataDelegate(self, (System.Int32)paramValue_ptr);
             }
         }
+        public static D_8_delegateType AnimationEvent_Set_Custom_PropDataDelegate = null;
 
         // UnityEngine.AnimationEvent::set_stringParameter(System.String)
         public static unsafe void AnimationEvent_Set_Custom_PropStringParameter(System.Object self, System.String paramValue)
@@ -359,6 +389,7 @@ namespace UnityEngineProxy
                 AnimationEvent_Set_Custom_PropStringParameterDelegate(self, (System.Int32)paramValue_ptr);
             }
         }
+        public static D_8_delegateType AnimationEvent_Set_Custom_PropStringParameterDelegate = null;
 
         // UnityEngine.AnimationEvent::set_intParameter(System.Int32)
         public static unsafe void AnimationEvent_Set_Custom_PropIntParameter(System.Object self, System.Int32 paramValue)
@@ -370,6 +401,7 @@ namespace UnityEngineProxy
             // An int parameter passes straight through with no conversion.
             AnimationEvent_Set_Custom_PropIntParameterDelegate(self, paramValue);
         }
+        public static D_8_delegateType AnimationEvent_Set_Custom_PropIntParameterDelegate = null;
 
         // UnityEngine.AnimationEvent::set_objectReferenceParameter(UnityEngine.Object)
         public static unsafe void AnimationEvent_Set_Custom_PropObjectReferenceParameter(System.Object self, System.Object paramValue)
@@ -383,6 +415,7 @@ namespace UnityEngineProxy
             // the cast.
             AnimationEvent_Set_Custom_PropObjectReferenceParameterDelegate(self, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
+        public static D_8_delegateType AnimationEvent_Set_Custom_PropObjectReferenceParameterDelegate = null;
 
         // UnityEngine.AnimationEvent::set_functionName(System.String)
         public static unsafe void AnimationEvent_Set_Custom_PropFunctionName(System.Object self, System.String paramValue)
@@ -398,6 +431,7 @@ namespace UnityEngineProxy
                 AnimationEvent_Set_Custom_PropFunctionNameDelegate(self, (System.Int32)paramValue_ptr);
             }
         }
+        public static D_8_delegateType AnimationEvent_Set_Custom_PropFunctionNameDelegate = null;
 
         // UnityEngine.AnimationEvent::set_messageOptions(System.Int32)
         public static unsafe void AnimationEvent_Set_Custom_PropMessageOptions(System.Object self, System.Int32 paramValue)
@@ -410,6 +444,7 @@ namespace UnityEngineProxy
             // here.
             AnimationEvent_Set_Custom_PropMessageOptionsDelegate(self, paramValue);
         }
+        public static D_8_delegateType AnimationEvent_Set_Custom_PropMessageOptionsDelegate = null;
 
         // UnityEngine.AnimationCurve::CUSTOM_RemoveKey(System.Int32)
         public static unsafe void AnimationCurve_CUSTOM_RemoveKey(System.Object self, System.Int32 index)
@@ -422,6 +457,7 @@ namespace UnityEngineProxy
             // here.
             AnimationCurve_CUSTOM_RemoveKeyDelegate(self, index);
         }
+        public static D_8_delegateType AnimationCurve_CUSTOM_RemoveKeyDelegate = null;
 
         // UnityEngine.AnimationCurve::set_preWrapMode(UnityEngine.WrapMode)
         public static unsafe void AnimationCurve_Set_Custom_PropPreWrapMode(System.Object self, System.Int32 paramValue)
@@ -434,6 +470,7 @@ namespace UnityEngineProxy
             // the same.
             AnimationCurve_Set_Custom_PropPreWrapModeDelegate(self, paramValue);
         }
+        public static D_8_delegateType AnimationCurve_Set_Custom_PropPreWrapModeDelegate = null;
 
         // UnityEngine.AnimationCurve::set_postWrapMode(UnityEngine.WrapMode)
         public static unsafe void AnimationCurve_Set_Custom_PropPostWrapMode(System.Object self, System.Int32 paramValue)
@@ -444,6 +481,7 @@ namespace UnityEngineProxy
             }
             AnimationCurve_Set_Custom_PropPostWrapModeDelegate(self, paramValue);
         }
+        public static D_8_delegateType AnimationCurve_Set_Custom_PropPostWrapModeDelegate = null;
 
         // UnityEngine.AnimationState::set_wrapMode(UnityEngine.WrapMode)
         public static unsafe void AnimationState_Set_Custom_PropWrapMode(System.Object self, System.Int32 paramValue)
@@ -455,6 +493,7 @@ namespace UnityEngineProxy
             // The wrap mode is passed as an int. Values outside the enum are not rejected here.
             AnimationState_Set_Custom_PropWrapModeDelegate(self, paramValue);
         }
+        public static D_8_delegateType AnimationState_Set_Custom_PropWrapModeDelegate = null;
 
         // UnityEngine.AnimationState::set_layer(System.Int32)
         public static unsafe void AnimationState_Set_Custom_PropLayer(System.Object self, System.Int32 paramValue)
@@ -465,6 +504,7 @@ namespace UnityEngineProxy
             }
             AnimationState_Set_Custom_PropLayerDelegate(self, paramValue);
         }
+        public static D_8_delegateType AnimationState_Set_Custom_PropLayerDelegate = null;
 
         // UnityEngine.AnimationState::CUSTOM_RemoveMixingTransform(UnityEngine.Transform)
         public static unsafe void AnimationState_CUSTOM_RemoveMixingTransform(System.Object self, System.Object mix)
@@ -477,6 +517,7 @@ namespace UnityEngineProxy
             // routine instead of throwing.
             AnimationState_CUSTOM_RemoveMixingTransformDelegate(self, mix != null ? ((UnityEngine.Object)mix).m_CachedPtr : 0);
         }
+        public static D_8_delegateType AnimationState_CUSTOM_RemoveMixingTransformDelegate = null;
 
         // UnityEngine.AnimationState::set_name(System.String)
         public static unsafe void AnimationState_Set_Custom_PropName(System.Object self, System.String paramValue)
@@ -492,6 +533,7 @@ namespace UnityEngineProxy
                 AnimationState_Set_Custom_PropNameDelegate(self, (System.Int32)paramValue_ptr);
             }
         }
+        public static D_8_delegateType AnimationState_Set_Custom_PropNameDelegate = null;
 
         // UnityEngine.AnimationState::set_blendMode(UnityEngine.AnimationBlendMode)
         public static unsafe void AnimationState_Set_Custom_PropBlendMode(System.Object self, System.Int32 paramValue)
@@ -504,6 +546,7 @@ namespace UnityEngineProxy
             // the same int.
             AnimationState_Set_Custom_PropBlendModeDelegate(self, paramValue);
         }
+        public static D_8_delegateType AnimationState_Set_Custom_PropBlendModeDelegate = null;
 
         // UnityEngine.Material::CUSTOM_Internal_CreateWithString(UnityEngine.Material,System.String)
         public static unsafe void Material_CUSTOM_Internal_CreateWithString(System.Object mono, System.String contents)
@@ -521,6 +564,7 @@ namespace UnityEngineProxy
                 Material_CUSTOM_Internal_CreateWithStringDelegate(mono, (System.Int32)contents_ptr);
             }
         }
+        public static D_8_delegateType Material_CUSTOM_Internal_CreateWithStringDelegate = null;
 
         // UnityEngine.Material::CUSTOM_Internal_CreateWithShader(UnityEngine.Material,UnityEngine.Shader)
         public static unsafe void Material_CUSTOM_Internal_CreateWithShader(System.Object mono, System.Object shader)
@@ -533,6 +577,7 @@ namespace UnityEngineProxy
             // passed to the delegate as the managed object itself.
             Material_CUSTOM_Internal_CreateWithShaderDelegate(mono, shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : 0);
         }
+        public static D_8_delegateType Material_CUSTOM_Internal_CreateWithShaderDelegate = null;
 
         // UnityEngine.Material::CUSTOM_Internal_CreateWithMaterial(UnityEngine.Material,UnityEngine.Material)
         public static unsafe void Material_CUSTOM_Internal_CreateWithMaterial(System.Object mono, System.Object source)
@@ -545,6 +590,7 @@ namespace UnityEngineProxy
             // Unlike source, the target mono is passed as an object.
             Material_CUSTOM_Internal_CreateWithMaterialDelegate(mono, source != null ? ((UnityEngine.Object)source).m_CachedPtr : 0);
         }
+        public static D_8_delegateType Material_CUSTOM_Internal_CreateWithMaterialDelegate = null;
 
         // UnityEngine.Font::CUSTOM_Internal_CreateFont(UnityEngine.Font,System.String)
         public static unsafe void Font_CUSTOM_Internal_CreateFont(System.Object _font, System.String name)
@@ -562,6 +608,7 @@ namespace UnityEngineProxy
                 Font_CUSTOM_Internal_CreateFontDelegate(_font, (System.Int32)name_ptr);
             }
         }
+        public static D_8_delegateType Font_CUSTOM_Internal_CreateFontDelegate = null;
 
         // UnityEngine.GUIStyleState::CUSTOM_SetBackgroundInternal(UnityEngine.Texture2D)
         public static unsafe void GUIStyleState_CUSTOM_SetBackgroundInternal(System.Object self, System.Object paramValue)
@@ -574,6 +621,7 @@ namespace UnityEngineProxy
             // 0.
             GUIStyleState_CUSTOM_SetBackgroundInternalDelegate(self, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
+        public static D_8_delegateType GUIStyleState_CUSTOM_SetBackgroundInternalDelegate = null;
 
         // UnityEngine.GUIStyleState::CUSTOM_INTERNAL_get_textColor(UnityEngine.Color&)
         public static unsafe void GUIStyleState_CUSTOM_INTERNAL_get_textColor(System.Object self, System.Int32 paramValue)
@@ -587,6 +635,7 @@ namespace UnityEngineProxy
             // into.
             GUIStyleState_CUSTOM_INTERNAL_get_textColorDelegate(self, paramValue);
         }
+        public static D_8_delegateType GUIStyleState_CUSTOM_INTERNAL_get_textColorDelegate = null;
 
         // UnityEngine.GUIStyleState::CUSTOM_INTERNAL_set_textColor(UnityEngine.Color&)
         public static unsafe void GUIStyleState_CUSTOM_INTERNAL_set_textColor(System.Object self, System.Int32 paramValue)
@@ -599,6 +648,7 @@ namespace UnityEngineProxy
             // Whatever it points to must stay valid for the whole call.
             GUIStyleState_CUSTOM_INTERNAL_set_textColorDelegate(self, paramValue);
         }
+        public static D_8_delegateType GUIStyleState_CUSTOM_INTERNAL_set_textColorDelegate = null;
 
         // UnityEngine.RectOffset::set_left(System.Int32)
         public static unsafe void RectOffset_Set_Custom_PropLeft(System.Object self, System.Int32 paramValue)
@@ -611,6 +661,7 @@ namespace UnityEngineProxy
             }
             RectOffset_Set_Custom_PropLeftDelegate(self, paramValue);
         }
+        public static D_8_delegateType RectOffset_Set_Custom_PropLeftDelegate = null;
 
         // UnityEngine.RectOffset::set_right(System.Int32)
         public static unsafe void RectOffset_Set_Custom_PropRight(System.Object self, System.Int32 paramValue)
@@ -623,5 +674,6 @@ namespace UnityEngineProxy
             // own slot index and a matching delegate type.
             RectOffset_Set_Custom_PropRightDelegate(self, paramValue);
         }
+        public static D_8_delegateType RectOffset_Set_Custom_PropRightDelegate = null;
     }
 }

@@ -25,10 +25,11 @@ namespace UnityEngineProxy
                 // index is the only link between the two, so changing it silently calls a
                 // different native function. The function must also match the D_8 signature of an
                 // object and an int, or the call will not line up with the native side.
-                RectOffset_Set_Custom_PropTopDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[103]), typeof(D_8_delegateType));
+                RectOffset_Set_Custom_PropTopDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[103]), typeof(D_8_delegateType));
             }
             RectOffset_Set_Custom_PropTopDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType RectOffset_Set_Custom_PropTopDelegate = null;
 
         /// <summary>
         /// Same pattern as the top inset, bound to slot 104.
@@ -39,10 +40,11 @@ namespace UnityEngineProxy
         {
             if (RectOffset_Set_Custom_PropBottomDelegate == null)
             {
-                RectOffset_Set_Custom_PropBottomDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[104]), typeof(D_8_delegateType));
+                RectOffset_Set_Custom_PropBottomDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[104]), typeof(D_8_delegateType));
             }
             RectOffset_Set_Custom_PropBottomDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType RectOffset_Set_Custom_PropBottomDelegate = null;
 
         /// <summary>
         /// Passes the style name to native code as a pointer to its UTF-16 characters rather than
@@ -54,7 +56,7 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_Set_Custom_PropNameDelegate == null)
             {
-                GUIStyle_Set_Custom_PropNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[105]), typeof(D_8_delegateType));
+                GUIStyle_Set_Custom_PropNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[105]), typeof(D_8_delegateType));
             }
             // The char pointer may only be taken while the string is pinned. The native side must
             // read the text before this block ends, and must not keep the pointer afterwards.
@@ -72,6 +74,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_8_delegateType GUIStyle_Set_Custom_PropNameDelegate = null;
 
         /// <summary>
         /// The remaining setters down to SetFontInternal follow the same shape. Each binds its own
@@ -84,10 +87,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_Set_Custom_PropImagePositionDelegate == null)
             {
-                GUIStyle_Set_Custom_PropImagePositionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[106]), typeof(D_8_delegateType));
+                GUIStyle_Set_Custom_PropImagePositionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[106]), typeof(D_8_delegateType));
             }
             GUIStyle_Set_Custom_PropImagePositionDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_Set_Custom_PropImagePositionDelegate = null;
 
         public static unsafe void GUIStyle_Set_Custom_PropAlignment(
             object self,
@@ -95,10 +99,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_Set_Custom_PropAlignmentDelegate == null)
             {
-                GUIStyle_Set_Custom_PropAlignmentDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[107]), typeof(D_8_delegateType));
+                GUIStyle_Set_Custom_PropAlignmentDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[107]), typeof(D_8_delegateType));
             }
             GUIStyle_Set_Custom_PropAlignmentDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_Set_Custom_PropAlignmentDelegate = null;
 
         public static unsafe void GUIStyle_Set_Custom_PropClipping(
             object self,
@@ -106,10 +111,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_Set_Custom_PropClippingDelegate == null)
             {
-                GUIStyle_Set_Custom_PropClippingDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[108]), typeof(D_8_delegateType));
+                GUIStyle_Set_Custom_PropClippingDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[108]), typeof(D_8_delegateType));
             }
             GUIStyle_Set_Custom_PropClippingDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_Set_Custom_PropClippingDelegate = null;
 
         /// <summary>
         /// Despite the get name, this uses the same two-argument, void-returning shape as the
@@ -122,10 +128,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_CUSTOM_INTERNAL_get_contentOffsetDelegate == null)
             {
-                GUIStyle_CUSTOM_INTERNAL_get_contentOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[109]), typeof(D_8_delegateType));
+                GUIStyle_CUSTOM_INTERNAL_get_contentOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[109]), typeof(D_8_delegateType));
             }
             GUIStyle_CUSTOM_INTERNAL_get_contentOffsetDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_CUSTOM_INTERNAL_get_contentOffsetDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_INTERNAL_set_contentOffset(
             object self,
@@ -133,10 +140,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_CUSTOM_INTERNAL_set_contentOffsetDelegate == null)
             {
-                GUIStyle_CUSTOM_INTERNAL_set_contentOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[110]), typeof(D_8_delegateType));
+                GUIStyle_CUSTOM_INTERNAL_set_contentOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[110]), typeof(D_8_delegateType));
             }
             GUIStyle_CUSTOM_INTERNAL_set_contentOffsetDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_CUSTOM_INTERNAL_set_contentOffsetDelegate = null;
 
         /// <summary>
         /// Same shape as the contentOffset pair, bound to slots 111 and 112 for the clip offset.
@@ -147,10 +155,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffsetDelegate == null)
             {
-                GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[111]), typeof(D_8_delegateType));
+                GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[111]), typeof(D_8_delegateType));
             }
             GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffsetDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_CUSTOM_INTERNAL_get_Internal_clipOffsetDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffset(
             object self,
@@ -158,10 +167,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffsetDelegate == null)
             {
-                GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[112]), typeof(D_8_delegateType));
+                GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffsetDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[112]), typeof(D_8_delegateType));
             }
             GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffsetDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_CUSTOM_INTERNAL_set_Internal_clipOffsetDelegate = null;
 
         /// <summary>
         /// Hands a font to native code by its cached native pointer instead of by managed
@@ -173,13 +183,14 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_CUSTOM_SetFontInternalDelegate == null)
             {
-                GUIStyle_CUSTOM_SetFontInternalDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[113]), typeof(D_8_delegateType));
+                GUIStyle_CUSTOM_SetFontInternalDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[113]), typeof(D_8_delegateType));
             }
             // A null font is sent as 0, so native code receives a zero handle rather than a failed
             // cast. A non-null argument must derive from UnityEngine.Object, or the cast throws
             // InvalidCastException before any native call is made.
             GUIStyle_CUSTOM_SetFontInternalDelegate.Invoke(self, (paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr));
         }
+        public static D_8_delegateType GUIStyle_CUSTOM_SetFontInternalDelegate = null;
 
         public static unsafe void GUIStyle_Set_Custom_PropFontSize(
             object self,
@@ -187,10 +198,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_Set_Custom_PropFontSizeDelegate == null)
             {
-                GUIStyle_Set_Custom_PropFontSizeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[114]), typeof(D_8_delegateType));
+                GUIStyle_Set_Custom_PropFontSizeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[114]), typeof(D_8_delegateType));
             }
             GUIStyle_Set_Custom_PropFontSizeDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_Set_Custom_PropFontSizeDelegate = null;
 
         public static unsafe void GUIStyle_Set_Custom_PropFontStyle(
             object self,
@@ -198,10 +210,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_Set_Custom_PropFontStyleDelegate == null)
             {
-                GUIStyle_Set_Custom_PropFontStyleDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[115]), typeof(D_8_delegateType));
+                GUIStyle_Set_Custom_PropFontStyleDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[115]), typeof(D_8_delegateType));
             }
             GUIStyle_Set_Custom_PropFontStyleDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType GUIStyle_Set_Custom_PropFontStyleDelegate = null;
 
         /// <summary>
         /// The first parameter here is named content rather than self, but it is still forwarded as
@@ -213,10 +226,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_CUSTOM_Internal_DrawDelegate == null)
             {
-                GUIStyle_CUSTOM_Internal_DrawDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[116]), typeof(D_8_delegateType));
+                GUIStyle_CUSTOM_Internal_DrawDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[116]), typeof(D_8_delegateType));
             }
             GUIStyle_CUSTOM_Internal_DrawDelegate.Invoke(content, arguments);
         }
+        public static D_8_delegateType GUIStyle_CUSTOM_Internal_DrawDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_Internal_DrawWithTextSelection(
             object content,
@@ -224,10 +238,11 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_CUSTOM_Internal_DrawWithTextSelectionDelegate == null)
             {
-                GUIStyle_CUSTOM_Internal_DrawWithTextSelectionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[117]), typeof(D_8_delegateType));
+                GUIStyle_CUSTOM_Internal_DrawWithTextSelectionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[117]), typeof(D_8_delegateType));
             }
             GUIStyle_CUSTOM_Internal_DrawWithTextSelectionDelegate.Invoke(content, arguments);
         }
+        public static D_8_delegateType GUIStyle_CUSTOM_Internal_DrawWithTextSelectionDelegate = null;
 
         /// <summary>
         /// Forwards ptr unchanged. The caller must supply a value that the native function at slot
@@ -239,10 +254,11 @@ namespace UnityEngineProxy
         {
             if (Event_CUSTOM_InitPtrDelegate == null)
             {
-                Event_CUSTOM_InitPtrDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[118]), typeof(D_8_delegateType));
+                Event_CUSTOM_InitPtrDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[118]), typeof(D_8_delegateType));
             }
             Event_CUSTOM_InitPtrDelegate.Invoke(self, ptr);
         }
+        public static D_8_delegateType Event_CUSTOM_InitPtrDelegate = null;
 
         public static unsafe void Event_Set_Custom_PropType(
             object self,
@@ -250,10 +266,11 @@ namespace UnityEngineProxy
         {
             if (Event_Set_Custom_PropTypeDelegate == null)
             {
-                Event_Set_Custom_PropTypeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[119]), typeof(D_8_delegateType));
+                Event_Set_Custom_PropTypeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[119]), typeof(D_8_delegateType));
             }
             Event_Set_Custom_PropTypeDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_Set_Custom_PropTypeDelegate = null;
 
         /// <summary>
         /// The mouse position and delta setters and getters occupy consecutive slots 120 to 123.
@@ -266,10 +283,11 @@ namespace UnityEngineProxy
         {
             if (Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePositionDelegate == null)
             {
-                Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePositionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[120]), typeof(D_8_delegateType));
+                Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePositionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[120]), typeof(D_8_delegateType));
             }
             Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePositionDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_CUSTOM_INTERNAL_CALL_Internal_SetMousePositionDelegate = null;
 
         public static unsafe void Event_CUSTOM_Internal_GetMousePosition(
             object self,
@@ -277,10 +295,11 @@ namespace UnityEngineProxy
         {
             if (Event_CUSTOM_Internal_GetMousePositionDelegate == null)
             {
-                Event_CUSTOM_Internal_GetMousePositionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[121]), typeof(D_8_delegateType));
+                Event_CUSTOM_Internal_GetMousePositionDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[121]), typeof(D_8_delegateType));
             }
             Event_CUSTOM_Internal_GetMousePositionDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_CUSTOM_Internal_GetMousePositionDelegate = null;
 
         public static unsafe void Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDelta(
             object self,
@@ -288,10 +307,11 @@ namespace UnityEngineProxy
         {
             if (Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDeltaDelegate == null)
             {
-                Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDeltaDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[122]), typeof(D_8_delegateType));
+                Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDeltaDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[122]), typeof(D_8_delegateType));
             }
             Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDeltaDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_CUSTOM_INTERNAL_CALL_Internal_SetMouseDeltaDelegate = null;
 
         public static unsafe void Event_CUSTOM_Internal_GetMouseDelta(
             object self,
@@ -299,10 +319,11 @@ namespace UnityEngineProxy
         {
             if (Event_CUSTOM_Internal_GetMouseDeltaDelegate == null)
             {
-                Event_CUSTOM_Internal_GetMouseDeltaDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[123]), typeof(D_8_delegateType));
+                Event_CUSTOM_Internal_GetMouseDeltaDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[123]), typeof(D_8_delegateType));
             }
             Event_CUSTOM_Internal_GetMouseDeltaDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_CUSTOM_Internal_GetMouseDeltaDelegate = null;
 
         public static unsafe void Event_Set_Custom_PropButton(
             object self,
@@ -310,10 +331,11 @@ namespace UnityEngineProxy
         {
             if (Event_Set_Custom_PropButtonDelegate == null)
             {
-                Event_Set_Custom_PropButtonDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[124]), typeof(D_8_delegateType));
+                Event_Set_Custom_PropButtonDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[124]), typeof(D_8_delegateType));
             }
             Event_Set_Custom_PropButtonDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_Set_Custom_PropButtonDelegate = null;
 
         public static unsafe void Event_Set_Custom_PropModifiers(
             object self,
@@ -321,10 +343,11 @@ namespace UnityEngineProxy
         {
             if (Event_Set_Custom_PropModifiersDelegate == null)
             {
-                Event_Set_Custom_PropModifiersDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[125]), typeof(D_8_delegateType));
+                Event_Set_Custom_PropModifiersDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[125]), typeof(D_8_delegateType));
             }
             Event_Set_Custom_PropModifiersDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_Set_Custom_PropModifiersDelegate = null;
 
         public static unsafe void Event_Set_Custom_PropClickCount(
             object self,
@@ -332,10 +355,11 @@ namespace UnityEngineProxy
         {
             if (Event_Set_Custom_PropClickCountDelegate == null)
             {
-                Event_Set_Custom_PropClickCountDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[126]), typeof(D_8_delegateType));
+                Event_Set_Custom_PropClickCountDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[126]), typeof(D_8_delegateType));
             }
             Event_Set_Custom_PropClickCountDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_Set_Custom_PropClickCountDelegate = null;
 
         /// <summary>
         /// Sends the command name as pinned UTF-16 text in the same way as the GUIStyle name. A
@@ -347,7 +371,7 @@ namespace UnityEngineProxy
         {
             if (Event_Set_Custom_PropCommandNameDelegate == null)
             {
-                Event_Set_Custom_PropCommandNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[127]), typeof(D_8_delegateType));
+                Event_Set_Custom_PropCommandNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[127]), typeof(D_8_delegateType));
             }
             unsafe
             {
@@ -359,6 +383,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_8_delegateType Event_Set_Custom_PropCommandNameDelegate = null;
 
         public static unsafe void Event_Set_Custom_PropKeyCode(
             object self,
@@ -366,10 +391,11 @@ namespace UnityEngineProxy
         {
             if (Event_Set_Custom_PropKeyCodeDelegate == null)
             {
-                Event_Set_Custom_PropKeyCodeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[128]), typeof(D_8_delegateType));
+                Event_Set_Custom_PropKeyCodeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[128]), typeof(D_8_delegateType));
             }
             Event_Set_Custom_PropKeyCodeDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Event_Set_Custom_PropKeyCodeDelegate = null;
 
         /// <summary>
         /// Material and shared material are passed by cached native pointer. Passing null sends 0
@@ -381,12 +407,13 @@ namespace UnityEngineProxy
         {
             if (Collider_Set_Custom_PropMaterialDelegate == null)
             {
-                Collider_Set_Custom_PropMaterialDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[129]), typeof(D_8_delegateType));
+                Collider_Set_Custom_PropMaterialDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[129]), typeof(D_8_delegateType));
             }
             // The cast requires a UnityEngine.Object. Any other non-null type throws before the
             // native call is made.
             Collider_Set_Custom_PropMaterialDelegate.Invoke(self, (paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr));
         }
+        public static D_8_delegateType Collider_Set_Custom_PropMaterialDelegate = null;
 
         public static unsafe void Collider_Set_Custom_PropSharedMaterial(
             object self,
@@ -394,10 +421,11 @@ namespace UnityEngineProxy
         {
             if (Collider_Set_Custom_PropSharedMaterialDelegate == null)
             {
-                Collider_Set_Custom_PropSharedMaterialDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[130]), typeof(D_8_delegateType));
+                Collider_Set_Custom_PropSharedMaterialDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[130]), typeof(D_8_delegateType));
             }
             Collider_Set_Custom_PropSharedMaterialDelegate.Invoke(self, (paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr));
         }
+        public static D_8_delegateType Collider_Set_Custom_PropSharedMaterialDelegate = null;
 
         public static unsafe void Collider_CUSTOM_INTERNAL_get_bounds(
             object self,
@@ -405,10 +433,11 @@ namespace UnityEngineProxy
         {
             if (Collider_CUSTOM_INTERNAL_get_boundsDelegate == null)
             {
-                Collider_CUSTOM_INTERNAL_get_boundsDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[131]), typeof(D_8_delegateType));
+                Collider_CUSTOM_INTERNAL_get_boundsDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[131]), typeof(D_8_delegateType));
             }
             Collider_CUSTOM_INTERNAL_get_boundsDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType Collider_CUSTOM_INTERNAL_get_boundsDelegate = null;
 
         /// <summary>
         /// The first argument is the managed material object, and the name is passed as pinned
@@ -421,7 +450,7 @@ namespace UnityEngineProxy
         {
             if (PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate == null)
             {
-                PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[132]), typeof(D_8_delegateType));
+                PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[132]), typeof(D_8_delegateType));
             }
             unsafe
             {
@@ -433,6 +462,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_8_delegateType PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = null;
 
         /// <summary>
         /// Terrain data follows the same null-to-0 handle rule as the collider materials.
@@ -443,10 +473,11 @@ namespace UnityEngineProxy
         {
             if (TerrainRenderer_Set_Custom_PropTerrainDataDelegate == null)
             {
-                TerrainRenderer_Set_Custom_PropTerrainDataDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[133]), typeof(D_8_delegateType));
+                TerrainRenderer_Set_Custom_PropTerrainDataDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[133]), typeof(D_8_delegateType));
             }
             TerrainRenderer_Set_Custom_PropTerrainDataDelegate.Invoke(self, (paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr));
         }
+        public static D_8_delegateType TerrainRenderer_Set_Custom_PropTerrainDataDelegate = null;
 
         /// <summary>
         /// The three lightmap index setters for terrain, detail and tree renderers share D_8 but
@@ -458,10 +489,11 @@ namespace UnityEngineProxy
         {
             if (TerrainRenderer_Set_Custom_PropLightmapIndexDelegate == null)
             {
-                TerrainRenderer_Set_Custom_PropLightmapIndexDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[134]), typeof(D_8_delegateType));
+                TerrainRenderer_Set_Custom_PropLightmapIndexDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[134]), typeof(D_8_delegateType));
             }
             TerrainRenderer_Set_Custom_PropLightmapIndexDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType TerrainRenderer_Set_Custom_PropLightmapIndexDelegate = null;
 
         public static unsafe void TerrainRenderer_CUSTOM_SetLightmapSize(
             object self,
@@ -469,10 +501,11 @@ namespace UnityEngineProxy
         {
             if (TerrainRenderer_CUSTOM_SetLightmapSizeDelegate == null)
             {
-                TerrainRenderer_CUSTOM_SetLightmapSizeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[135]), typeof(D_8_delegateType));
+                TerrainRenderer_CUSTOM_SetLightmapSizeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[135]), typeof(D_8_delegateType));
             }
             TerrainRenderer_CUSTOM_SetLightmapSizeDelegate.Invoke(self, lightmapSize);
         }
+        public static D_8_delegateType TerrainRenderer_CUSTOM_SetLightmapSizeDelegate = null;
 
         public static unsafe void DetailRenderer_Set_Custom_PropLightmapIndex(
             object self,
@@ -480,10 +513,11 @@ namespace UnityEngineProxy
         {
             if (DetailRenderer_Set_Custom_PropLightmapIndexDelegate == null)
             {
-                DetailRenderer_Set_Custom_PropLightmapIndexDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[136]), typeof(D_8_delegateType));
+                DetailRenderer_Set_Custom_PropLightmapIndexDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[136]), typeof(D_8_delegateType));
             }
             DetailRenderer_Set_Custom_PropLightmapIndexDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType DetailRenderer_Set_Custom_PropLightmapIndexDelegate = null;
 
         /// <summary>
         /// newTree is forwarded as a raw int with no conversion. Its meaning is left to the native
@@ -495,10 +529,11 @@ namespace UnityEngineProxy
         {
             if (TreeRenderer_CUSTOM_InjectTreeDelegate == null)
             {
-                TreeRenderer_CUSTOM_InjectTreeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[137]), typeof(D_8_delegateType));
+                TreeRenderer_CUSTOM_InjectTreeDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[137]), typeof(D_8_delegateType));
             }
             TreeRenderer_CUSTOM_InjectTreeDelegate.Invoke(self, newTree);
         }
+        public static D_8_delegateType TreeRenderer_CUSTOM_InjectTreeDelegate = null;
 
         public static unsafe void TreeRenderer_Set_Custom_PropLightmapIndex(
             object self,
@@ -506,10 +541,11 @@ namespace UnityEngineProxy
         {
             if (TreeRenderer_Set_Custom_PropLightmapIndexDelegate == null)
             {
-                TreeRenderer_Set_Custom_PropLightmapIndexDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[138]), typeof(D_8_delegateType));
+                TreeRenderer_Set_Custom_PropLightmapIndexDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[138]), typeof(D_8_delegateType));
             }
             TreeRenderer_Set_Custom_PropLightmapIndexDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType TreeRenderer_Set_Custom_PropLightmapIndexDelegate = null;
 
         public static unsafe void AsyncOperation_Set_Custom_PropPriority(
             object self,
@@ -517,10 +553,11 @@ namespace UnityEngineProxy
         {
             if (AsyncOperation_Set_Custom_PropPriorityDelegate == null)
             {
-                AsyncOperation_Set_Custom_PropPriorityDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[139]), typeof(D_8_delegateType));
+                AsyncOperation_Set_Custom_PropPriorityDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[139]), typeof(D_8_delegateType));
             }
             AsyncOperation_Set_Custom_PropPriorityDelegate.Invoke(self, paramValue);
         }
+        public static D_8_delegateType AsyncOperation_Set_Custom_PropPriorityDelegate = null;
 
         /// <summary>
         /// Receives the managed object and its name, and passes the name as a pinned UTF-16
@@ -532,7 +569,7 @@ namespace UnityEngineProxy
         {
             if (GameObject_CUSTOM_Internal_CreateGameObjectDelegate == null)
             {
-                GameObject_CUSTOM_Internal_CreateGameObjectDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[140]), typeof(D_8_delegateType));
+                GameObject_CUSTOM_Internal_CreateGameObjectDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[140]), typeof(D_8_delegateType));
             }
             unsafe
             {
@@ -544,6 +581,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_8_delegateType GameObject_CUSTOM_Internal_CreateGameObjectDelegate = null;
 
         /// <summary>
         /// Boolean getters use D_9, which takes only the object and returns bool, so they cannot
@@ -555,10 +593,11 @@ namespace UnityEngineProxy
             {
                 // Casting to D_9 assumes slot 141 holds a function returning a bool-compatible
                 // value. A mismatch would produce wrong results rather than a managed error.
-                WWW_Get_Custom_PropIsDoneDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[141]), typeof(D_9_delegateType));
+                WWW_Get_Custom_PropIsDoneDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[141]), typeof(D_9_delegateType));
             }
             return WWW_Get_Custom_PropIsDoneDelegate.Invoke(self);
         }
+        public static D_9_delegateType WWW_Get_Custom_PropIsDoneDelegate = null;
 
         /// <summary>
         /// The boolean getters from here on differ only in field and slot, which run in order from
@@ -569,110 +608,121 @@ namespace UnityEngineProxy
         {
             if (AnimationState_Get_Custom_PropEnabledDelegate == null)
             {
-                AnimationState_Get_Custom_PropEnabledDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[142]), typeof(D_9_delegateType));
+                AnimationState_Get_Custom_PropEnabledDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[142]), typeof(D_9_delegateType));
             }
             return AnimationState_Get_Custom_PropEnabledDelegate.Invoke(self);
         }
+        public static D_9_delegateType AnimationState_Get_Custom_PropEnabledDelegate = null;
 
         public static unsafe bool GUIStyle_Get_Custom_PropWordWrap(
             object self)
         {
             if (GUIStyle_Get_Custom_PropWordWrapDelegate == null)
             {
-                GUIStyle_Get_Custom_PropWordWrapDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[143]), typeof(D_9_delegateType));
+                GUIStyle_Get_Custom_PropWordWrapDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[143]), typeof(D_9_delegateType));
             }
             return GUIStyle_Get_Custom_PropWordWrapDelegate.Invoke(self);
         }
+        public static D_9_delegateType GUIStyle_Get_Custom_PropWordWrapDelegate = null;
 
         public static unsafe bool GUIStyle_Get_Custom_PropStretchWidth(
             object self)
         {
             if (GUIStyle_Get_Custom_PropStretchWidthDelegate == null)
             {
-                GUIStyle_Get_Custom_PropStretchWidthDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[144]), typeof(D_9_delegateType));
+                GUIStyle_Get_Custom_PropStretchWidthDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[144]), typeof(D_9_delegateType));
             }
             return GUIStyle_Get_Custom_PropStretchWidthDelegate.Invoke(self);
         }
+        public static D_9_delegateType GUIStyle_Get_Custom_PropStretchWidthDelegate = null;
 
         public static unsafe bool GUIStyle_Get_Custom_PropStretchHeight(
             object self)
         {
             if (GUIStyle_Get_Custom_PropStretchHeightDelegate == null)
             {
-                GUIStyle_Get_Custom_PropStretchHeightDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[145]), typeof(D_9_delegateType));
+                GUIStyle_Get_Custom_PropStretchHeightDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[145]), typeof(D_9_delegateType));
             }
             return GUIStyle_Get_Custom_PropStretchHeightDelegate.Invoke(self);
         }
+        public static D_9_delegateType GUIStyle_Get_Custom_PropStretchHeightDelegate = null;
 
         public static unsafe bool GUIStyle_Get_Custom_PropRichText(
             object self)
         {
             if (GUIStyle_Get_Custom_PropRichTextDelegate == null)
             {
-                GUIStyle_Get_Custom_PropRichTextDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[146]), typeof(D_9_delegateType));
+                GUIStyle_Get_Custom_PropRichTextDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[146]), typeof(D_9_delegateType));
             }
             return GUIStyle_Get_Custom_PropRichTextDelegate.Invoke(self);
         }
+        public static D_9_delegateType GUIStyle_Get_Custom_PropRichTextDelegate = null;
 
         public static unsafe bool Collider_Get_Custom_PropEnabled(
             object self)
         {
             if (Collider_Get_Custom_PropEnabledDelegate == null)
             {
-                Collider_Get_Custom_PropEnabledDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[147]), typeof(D_9_delegateType));
+                Collider_Get_Custom_PropEnabledDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[147]), typeof(D_9_delegateType));
             }
             return Collider_Get_Custom_PropEnabledDelegate.Invoke(self);
         }
+        public static D_9_delegateType Collider_Get_Custom_PropEnabledDelegate = null;
 
         public static unsafe bool Collider_Get_Custom_PropIsTrigger(
             object self)
         {
             if (Collider_Get_Custom_PropIsTriggerDelegate == null)
             {
-                Collider_Get_Custom_PropIsTriggerDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[148]), typeof(D_9_delegateType));
+                Collider_Get_Custom_PropIsTriggerDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[148]), typeof(D_9_delegateType));
             }
             return Collider_Get_Custom_PropIsTriggerDelegate.Invoke(self);
         }
+        public static D_9_delegateType Collider_Get_Custom_PropIsTriggerDelegate = null;
 
         public static unsafe bool AsyncOperation_Get_Custom_PropIsDone(
             object self)
         {
             if (AsyncOperation_Get_Custom_PropIsDoneDelegate == null)
             {
-                AsyncOperation_Get_Custom_PropIsDoneDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[149]), typeof(D_9_delegateType));
+                AsyncOperation_Get_Custom_PropIsDoneDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[149]), typeof(D_9_delegateType));
             }
             return AsyncOperation_Get_Custom_PropIsDoneDelegate.Invoke(self);
         }
+        public static D_9_delegateType AsyncOperation_Get_Custom_PropIsDoneDelegate = null;
 
         public static unsafe bool AsyncOperation_Get_Custom_PropAllowSceneActivation(
             object self)
         {
             if (AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate == null)
             {
-                AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[150]), typeof(D_9_delegateType));
+                AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[150]), typeof(D_9_delegateType));
             }
             return AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate.Invoke(self);
         }
+        public static D_9_delegateType AsyncOperation_Get_Custom_PropAllowSceneActivationDelegate = null;
 
         public static unsafe bool LocationService_Get_Custom_PropIsEnabledByUser(
             object self)
         {
             if (LocationService_Get_Custom_PropIsEnabledByUserDelegate == null)
             {
-                LocationService_Get_Custom_PropIsEnabledByUserDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[151]), typeof(D_9_delegateType));
+                LocationService_Get_Custom_PropIsEnabledByUserDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[151]), typeof(D_9_delegateType));
             }
             return LocationService_Get_Custom_PropIsEnabledByUserDelegate.Invoke(self);
         }
+        public static D_9_delegateType LocationService_Get_Custom_PropIsEnabledByUserDelegate = null;
 
         public static unsafe bool Compass_Get_Custom_PropEnabled(
             object self)
         {
             if (Compass_Get_Custom_PropEnabledDelegate == null)
             {
-                Compass_Get_Custom_PropEnabledDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[152]), typeof(D_9_delegateType));
+                Compass_Get_Custom_PropEnabledDelegate = (D_9_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[152]), typeof(D_9_delegateType));
             }
             return Compass_Get_Custom_PropEnabledDelegate.Invoke(self);
         }
+        public static D_9_delegateType Compass_Get_Custom_PropEnabledDelegate = null;
 
         /// <summary>
         /// Float getters use D_10, which takes the object and returns float. Slot 153 must hold a
@@ -684,9 +734,10 @@ namespace UnityEngineProxy
             {
                 // As with the other methods, binding happens once, and later calls reuse the
                 // cached delegate without touching the table again.
-                WWW_Get_Custom_PropProgressDelegate = (D_10_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)UnityEngineDelegates.funcPointers[153]), typeof(D_10_delegateType));
+                WWW_Get_Custom_PropProgressDelegate = (D_10_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[153]), typeof(D_10_delegateType));
             }
             return WWW_Get_Custom_PropProgressDelegate.Invoke(self);
         }
+        public static D_10_delegateType WWW_Get_Custom_PropProgressDelegate = null;
     }
 }

@@ -27,6 +27,7 @@ namespace UnityEngineProxy
             // native side.
             return WWW_Get_Custom_PropUploadProgressDelegate(self);
         }
+        public static D_10_delegateType WWW_Get_Custom_PropUploadProgressDelegate = null;
 
         public static unsafe float AnimationEvent_Get_Custom_PropFloatParameter(object self)
         {
@@ -37,6 +38,7 @@ namespace UnityEngineProxy
 
             return AnimationEvent_Get_Custom_PropFloatParameterDelegate(self);
         }
+        public static D_10_delegateType AnimationEvent_Get_Custom_PropFloatParameterDelegate = null;
 
         public static unsafe float AnimationEvent_Get_Custom_PropTime(object self)
         {
@@ -47,6 +49,7 @@ namespace UnityEngineProxy
 
             return AnimationEvent_Get_Custom_PropTimeDelegate(self);
         }
+        public static D_10_delegateType AnimationEvent_Get_Custom_PropTimeDelegate = null;
 
         public static unsafe float AnimationState_Get_Custom_PropWeight(object self)
         {
@@ -57,6 +60,7 @@ namespace UnityEngineProxy
 
             return AnimationState_Get_Custom_PropWeightDelegate(self);
         }
+        public static D_10_delegateType AnimationState_Get_Custom_PropWeightDelegate = null;
 
         public static unsafe float AnimationState_Get_Custom_PropTime(object self)
         {
@@ -70,6 +74,7 @@ namespace UnityEngineProxy
 
             return AnimationState_Get_Custom_PropTimeDelegate(self);
         }
+        public static D_10_delegateType AnimationState_Get_Custom_PropTimeDelegate = null;
 
         public static unsafe float AnimationState_Get_Custom_PropNormalizedTime(object self)
         {
@@ -80,6 +85,7 @@ namespace UnityEngineProxy
 
             return AnimationState_Get_Custom_PropNormalizedTimeDelegate(self);
         }
+        public static D_10_delegateType AnimationState_Get_Custom_PropNormalizedTimeDelegate = null;
 
         public static unsafe float AnimationState_Get_Custom_PropSpeed(object self)
         {
@@ -90,6 +96,7 @@ namespace UnityEngineProxy
 
             return AnimationState_Get_Custom_PropSpeedDelegate(self);
         }
+        public static D_10_delegateType AnimationState_Get_Custom_PropSpeedDelegate = null;
 
         public static unsafe float AnimationState_Get_Custom_PropNormalizedSpeed(object self)
         {
@@ -100,6 +107,7 @@ namespace UnityEngineProxy
 
             return AnimationState_Get_Custom_PropNormalizedSpeedDelegate(self);
         }
+        public static D_10_delegateType AnimationState_Get_Custom_PropNormalizedSpeedDelegate = null;
 
         public static unsafe float AnimationState_Get_Custom_PropLength(object self)
         {
@@ -110,6 +118,7 @@ namespace UnityEngineProxy
 
             return AnimationState_Get_Custom_PropLengthDelegate(self);
         }
+        public static D_10_delegateType AnimationState_Get_Custom_PropLengthDelegate = null;
 
         public static unsafe float GUIStyle_Get_Custom_PropFixedWidth(object self)
         {
@@ -123,6 +132,7 @@ namespace UnityEngineProxy
 
             return GUIStyle_Get_Custom_PropFixedWidthDelegate(self);
         }
+        public static D_10_delegateType GUIStyle_Get_Custom_PropFixedWidthDelegate = null;
 
         public static unsafe float GUIStyle_Get_Custom_PropFixedHeight(object self)
         {
@@ -133,6 +143,7 @@ namespace UnityEngineProxy
 
             return GUIStyle_Get_Custom_PropFixedHeightDelegate(self);
         }
+        public static D_10_delegateType GUIStyle_Get_Custom_PropFixedHeightDelegate = null;
 
         public static unsafe float Event_Get_Custom_PropPressure(object self)
         {
@@ -143,6 +154,7 @@ namespace UnityEngineProxy
 
             return Event_Get_Custom_PropPressureDelegate(self);
         }
+        public static D_10_delegateType Event_Get_Custom_PropPressureDelegate = null;
 
         public static unsafe float AsyncOperation_Get_Custom_PropProgress(object self)
         {
@@ -155,6 +167,7 @@ namespace UnityEngineProxy
 
             return AsyncOperation_Get_Custom_PropProgressDelegate(self);
         }
+        public static D_10_delegateType AsyncOperation_Get_Custom_PropProgressDelegate = null;
 
         public static unsafe float Compass_Get_Custom_PropMagneticHeading(object self)
         {
@@ -168,6 +181,7 @@ namespace UnityEngineProxy
 
             return Compass_Get_Custom_PropMagneticHeadingDelegate(self);
         }
+        public static D_10_delegateType Compass_Get_Custom_PropMagneticHeadingDelegate = null;
 
         public static unsafe float Compass_Get_Custom_PropTrueHeading(object self)
         {
@@ -178,6 +192,7 @@ namespace UnityEngineProxy
 
             return Compass_Get_Custom_PropTrueHeadingDelegate(self);
         }
+        public static D_10_delegateType Compass_Get_Custom_PropTrueHeadingDelegate = null;
 
         /// <summary>
         /// This and every method below run a native action on the given object and return nothing.
@@ -196,6 +211,7 @@ namespace UnityEngineProxy
 
             WWW_CUSTOM_LoadUnityWebDelegate(self);
         }
+        public static D_11_delegateType WWW_CUSTOM_LoadUnityWebDelegate = null;
 
         public static unsafe void AnimationEvent_CUSTOM_Create(object self)
         {
@@ -208,6 +224,7 @@ namespace UnityEngineProxy
 
             AnimationEvent_CUSTOM_CreateDelegate(self);
         }
+        public static D_11_delegateType AnimationEvent_CUSTOM_CreateDelegate = null;
 
         public static unsafe void AnimationEvent_CUSTOM_Destroy(object self)
         {
@@ -220,6 +237,7 @@ namespace UnityEngineProxy
 
             AnimationEvent_CUSTOM_DestroyDelegate(self);
         }
+        public static D_11_delegateType AnimationEvent_CUSTOM_DestroyDelegate = null;
 
         public static unsafe void AnimationClip_CUSTOM_Internal_CreateAnimationClip(object self)
         {
@@ -230,6 +248,7 @@ namespace UnityEngineProxy
 
             AnimationClip_CUSTOM_Internal_CreateAnimationClipDelegate(self);
         }
+        public static D_11_delegateType AnimationClip_CUSTOM_Internal_CreateAnimationClipDelegate = null;
 
         public static unsafe void AnimationCurve_CUSTOM_Cleanup(object self)
         {
@@ -240,6 +259,7 @@ namespace UnityEngineProxy
 
             AnimationCurve_CUSTOM_CleanupDelegate(self);
         }
+        public static D_11_delegateType AnimationCurve_CUSTOM_CleanupDelegate = null;
 
         public static unsafe void AssetBundleCreateRequest_CUSTOM_DisableCompatibilityChecks(object self)
         {
@@ -250,6 +270,7 @@ namespace UnityEngineProxy
 
             AssetBundleCreateRequest_CUSTOM_DisableCompatibilityChecksDelegate(self);
         }
+        public static D_11_delegateType AssetBundleCreateRequest_CUSTOM_DisableCompatibilityChecksDelegate = null;
 
         public static unsafe void Coroutine_CUSTOM_ReleaseCoroutine(object self)
         {
@@ -260,6 +281,7 @@ namespace UnityEngineProxy
 
             Coroutine_CUSTOM_ReleaseCoroutineDelegate(self);
         }
+        public static D_11_delegateType Coroutine_CUSTOM_ReleaseCoroutineDelegate = null;
 
         public static unsafe void ScriptableObject_CUSTOM_Internal_CreateScriptableObject(object self)
         {
@@ -270,6 +292,7 @@ namespace UnityEngineProxy
 
             ScriptableObject_CUSTOM_Internal_CreateScriptableObjectDelegate(self);
         }
+        public static D_11_delegateType ScriptableObject_CUSTOM_Internal_CreateScriptableObjectDelegate = null;
 
         /// <summary>
         /// The parameter is named mono rather than self, but it is marshaled the same way as every
@@ -284,6 +307,7 @@ namespace UnityEngineProxy
 
             Mesh_CUSTOM_Internal_CreateDelegate(mono);
         }
+        public static D_11_delegateType Mesh_CUSTOM_Internal_CreateDelegate = null;
 
         public static unsafe void MaterialPropertyBlock_CUSTOM_InitBlock(object self)
         {
@@ -297,6 +321,7 @@ namespace UnityEngineProxy
 
             MaterialPropertyBlock_CUSTOM_InitBlockDelegate(self);
         }
+        public static D_11_delegateType MaterialPropertyBlock_CUSTOM_InitBlockDelegate = null;
 
         public static unsafe void MaterialPropertyBlock_CUSTOM_DestroyBlock(object self)
         {
@@ -307,6 +332,7 @@ namespace UnityEngineProxy
 
             MaterialPropertyBlock_CUSTOM_DestroyBlockDelegate(self);
         }
+        public static D_11_delegateType MaterialPropertyBlock_CUSTOM_DestroyBlockDelegate = null;
 
         public static unsafe void MaterialPropertyBlock_CUSTOM_Clear(object self)
         {
@@ -317,6 +343,7 @@ namespace UnityEngineProxy
 
             MaterialPropertyBlock_CUSTOM_ClearDelegate(self);
         }
+        public static D_11_delegateType MaterialPropertyBlock_CUSTOM_ClearDelegate = null;
 
         /// <summary>
         /// The parameter name differs from the others, but the call shape is the same: one object
@@ -331,6 +358,7 @@ namespace UnityEngineProxy
 
             RenderTexture_CUSTOM_Internal_CreateRenderTextureDelegate(rt);
         }
+        public static D_11_delegateType RenderTexture_CUSTOM_Internal_CreateRenderTextureDelegate = null;
 
         public static unsafe void Gradient_CUSTOM_Init(object self)
         {
@@ -344,6 +372,7 @@ namespace UnityEngineProxy
 
             Gradient_CUSTOM_InitDelegate(self);
         }
+        public static D_11_delegateType Gradient_CUSTOM_InitDelegate = null;
 
         public static unsafe void Gradient_CUSTOM_Cleanup(object self)
         {
@@ -354,6 +383,7 @@ namespace UnityEngineProxy
 
             Gradient_CUSTOM_CleanupDelegate(self);
         }
+        public static D_11_delegateType Gradient_CUSTOM_CleanupDelegate = null;
 
         public static unsafe void GUIStyleState_CUSTOM_Init(object self)
         {
@@ -364,6 +394,7 @@ namespace UnityEngineProxy
 
             GUIStyleState_CUSTOM_InitDelegate(self);
         }
+        public static D_11_delegateType GUIStyleState_CUSTOM_InitDelegate = null;
 
         public static unsafe void GUIStyleState_CUSTOM_Cleanup(object self)
         {
@@ -374,6 +405,7 @@ namespace UnityEngineProxy
 
             GUIStyleState_CUSTOM_CleanupDelegate(self);
         }
+        public static D_11_delegateType GUIStyleState_CUSTOM_CleanupDelegate = null;
 
         public static unsafe void RectOffset_CUSTOM_Init(object self)
         {
@@ -384,6 +416,7 @@ namespace UnityEngineProxy
 
             RectOffset_CUSTOM_InitDelegate(self);
         }
+        public static D_11_delegateType RectOffset_CUSTOM_InitDelegate = null;
 
         public static unsafe void RectOffset_CUSTOM_Cleanup(object self)
         {
@@ -394,6 +427,7 @@ namespace UnityEngineProxy
 
             RectOffset_CUSTOM_CleanupDelegate(self);
         }
+        public static D_11_delegateType RectOffset_CUSTOM_CleanupDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_Init(object self)
         {
@@ -404,6 +438,7 @@ namespace UnityEngineProxy
 
             GUIStyle_CUSTOM_InitDelegate(self);
         }
+        public static D_11_delegateType GUIStyle_CUSTOM_InitDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_Cleanup(object self)
         {
@@ -414,6 +449,7 @@ namespace UnityEngineProxy
 
             GUIStyle_CUSTOM_CleanupDelegate(self);
         }
+        public static D_11_delegateType GUIStyle_CUSTOM_CleanupDelegate = null;
 
         public static unsafe void Event_CUSTOM_Init(object self)
         {
@@ -424,6 +460,7 @@ namespace UnityEngineProxy
 
             Event_CUSTOM_InitDelegate(self);
         }
+        public static D_11_delegateType Event_CUSTOM_InitDelegate = null;
 
         public static unsafe void Event_CUSTOM_Cleanup(object self)
         {
@@ -434,6 +471,7 @@ namespace UnityEngineProxy
 
             Event_CUSTOM_CleanupDelegate(self);
         }
+        public static D_11_delegateType Event_CUSTOM_CleanupDelegate = null;
 
         public static unsafe void Event_CUSTOM_Use(object self)
         {
@@ -446,6 +484,7 @@ namespace UnityEngineProxy
 
             Event_CUSTOM_UseDelegate(self);
         }
+        public static D_11_delegateType Event_CUSTOM_UseDelegate = null;
 
         public static unsafe void TerrainRenderer_CUSTOM_Dispose(object self)
         {
@@ -458,6 +497,7 @@ namespace UnityEngineProxy
 
             TerrainRenderer_CUSTOM_DisposeDelegate(self);
         }
+        public static D_11_delegateType TerrainRenderer_CUSTOM_DisposeDelegate = null;
 
         public static unsafe void TerrainRenderer_CUSTOM_ReloadPrecomputedError(object self)
         {
@@ -468,6 +508,7 @@ namespace UnityEngineProxy
 
             TerrainRenderer_CUSTOM_ReloadPrecomputedErrorDelegate(self);
         }
+        public static D_11_delegateType TerrainRenderer_CUSTOM_ReloadPrecomputedErrorDelegate = null;
 
         public static unsafe void TerrainRenderer_CUSTOM_ReloadBounds(object self)
         {
@@ -478,6 +519,7 @@ namespace UnityEngineProxy
 
             TerrainRenderer_CUSTOM_ReloadBoundsDelegate(self);
         }
+        public static D_11_delegateType TerrainRenderer_CUSTOM_ReloadBoundsDelegate = null;
 
         public static unsafe void TerrainRenderer_CUSTOM_ReloadAll(object self)
         {
@@ -488,6 +530,7 @@ namespace UnityEngineProxy
 
             TerrainRenderer_CUSTOM_ReloadAllDelegate(self);
         }
+        public static D_11_delegateType TerrainRenderer_CUSTOM_ReloadAllDelegate = null;
 
         public static unsafe void TerrainRenderer_CUSTOM_RenderStep2(object self)
         {
@@ -500,6 +543,7 @@ namespace UnityEngineProxy
 
             TerrainRenderer_CUSTOM_RenderStep2Delegate(self);
         }
+        public static D_11_delegateType TerrainRenderer_CUSTOM_RenderStep2Delegate = null;
 
         public static unsafe void DetailRenderer_CUSTOM_Dispose(object self)
         {
@@ -513,6 +557,7 @@ namespace UnityEngineProxy
 
             DetailRenderer_CUSTOM_DisposeDelegate(self);
         }
+        public static D_11_delegateType DetailRenderer_CUSTOM_DisposeDelegate = null;
 
         public static unsafe void DetailRenderer_CUSTOM_ReloadAllDetails(object self)
         {
@@ -523,6 +568,7 @@ namespace UnityEngineProxy
 
             DetailRenderer_CUSTOM_ReloadAllDetailsDelegate(self);
         }
+        public static D_11_delegateType DetailRenderer_CUSTOM_ReloadAllDetailsDelegate = null;
 
         public static unsafe void DetailRenderer_CUSTOM_ReloadDirtyDetails(object self)
         {
@@ -533,6 +579,7 @@ namespace UnityEngineProxy
 
             DetailRenderer_CUSTOM_ReloadDirtyDetailsDelegate(self);
         }
+        public static D_11_delegateType DetailRenderer_CUSTOM_ReloadDirtyDetailsDelegate = null;
 
         public static unsafe void TreeRenderer_CUSTOM_ReloadTrees(object self)
         {
@@ -543,6 +590,7 @@ namespace UnityEngineProxy
 
             TreeRenderer_CUSTOM_ReloadTreesDelegate(self);
         }
+        public static D_11_delegateType TreeRenderer_CUSTOM_ReloadTreesDelegate = null;
 
         public static unsafe void TreeRenderer_CUSTOM_Cleanup(object self)
         {
@@ -553,6 +601,7 @@ namespace UnityEngineProxy
 
             TreeRenderer_CUSTOM_CleanupDelegate(self);
         }
+        public static D_11_delegateType TreeRenderer_CUSTOM_CleanupDelegate = null;
 
         public static unsafe void TreeRenderer_CUSTOM_InvalidateImposters(object self)
         {
@@ -563,6 +612,7 @@ namespace UnityEngineProxy
 
             TreeRenderer_CUSTOM_InvalidateImpostersDelegate(self);
         }
+        public static D_11_delegateType TreeRenderer_CUSTOM_InvalidateImpostersDelegate = null;
 
         public static unsafe void AsyncOperation_CUSTOM_InternalDestroy(object self)
         {
@@ -575,6 +625,7 @@ namespace UnityEngineProxy
 
             AsyncOperation_CUSTOM_InternalDestroyDelegate(self);
         }
+        public static D_11_delegateType AsyncOperation_CUSTOM_InternalDestroyDelegate = null;
 
         public static unsafe void ComputeBuffer_CUSTOM_DestroyBuffer(object buf)
         {
@@ -587,6 +638,7 @@ namespace UnityEngineProxy
 
             ComputeBuffer_CUSTOM_DestroyBufferDelegate(buf);
         }
+        public static D_11_delegateType ComputeBuffer_CUSTOM_DestroyBufferDelegate = null;
 
         public static unsafe void LocationService_CUSTOM_Stop(object self)
         {
@@ -597,6 +649,7 @@ namespace UnityEngineProxy
 
             LocationService_CUSTOM_StopDelegate(self);
         }
+        public static D_11_delegateType LocationService_CUSTOM_StopDelegate = null;
 
         public static unsafe void NavMeshPath_CUSTOM_NavMeshPath(object self)
         {
@@ -609,5 +662,6 @@ namespace UnityEngineProxy
 
             NavMeshPath_CUSTOM_NavMeshPathDelegate(self);
         }
+        public static D_11_delegateType NavMeshPath_CUSTOM_NavMeshPathDelegate = null;
     }
 }

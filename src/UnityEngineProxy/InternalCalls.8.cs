@@ -30,6 +30,7 @@ namespace UnityEngineProxy {
 			// on every call, so a changed handle is seen on the next read.
 			return ConfigurableJoint_Get_Custom_PropProjectionAngleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ConfigurableJoint_Get_Custom_PropProjectionAngleDelegate = null;
 		
 		public static unsafe float SphereCollider_Get_Custom_PropRadius(object self) {
 			if (SphereCollider_Get_Custom_PropRadiusDelegate == null)  {
@@ -37,6 +38,7 @@ namespace UnityEngineProxy {
 			}
 			return SphereCollider_Get_Custom_PropRadiusDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType SphereCollider_Get_Custom_PropRadiusDelegate = null;
 		
 		/// <summary>
 		/// The CapsuleCollider radius and height sit in adjacent slots, 2816 and 2824. Swapping the
@@ -48,6 +50,7 @@ namespace UnityEngineProxy {
 			}
 			return CapsuleCollider_Get_Custom_PropRadiusDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType CapsuleCollider_Get_Custom_PropRadiusDelegate = null;
 		
 		public static unsafe float CapsuleCollider_Get_Custom_PropHeight(object self) {
 			if (CapsuleCollider_Get_Custom_PropHeightDelegate == null)  {
@@ -55,6 +58,7 @@ namespace UnityEngineProxy {
 			}
 			return CapsuleCollider_Get_Custom_PropHeightDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType CapsuleCollider_Get_Custom_PropHeightDelegate = null;
 		
 		/// <summary>
 		/// RaycastCollider takes the single slot at 2832, between the capsule getters and the wheel
@@ -67,6 +71,7 @@ namespace UnityEngineProxy {
 			}
 			return RaycastCollider_Get_Custom_PropLengthDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType RaycastCollider_Get_Custom_PropLengthDelegate = null;
 		
 		/// <summary>
 		/// The WheelCollider getters take seven consecutive slots from 2840 to 2888. Their order
@@ -78,6 +83,7 @@ namespace UnityEngineProxy {
 			}
 			return WheelCollider_Get_Custom_PropRadiusDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType WheelCollider_Get_Custom_PropRadiusDelegate = null;
 		
 		public static unsafe float WheelCollider_Get_Custom_PropSuspensionDistance(object self) {
 			if (WheelCollider_Get_Custom_PropSuspensionDistanceDelegate == null)  {
@@ -85,6 +91,7 @@ namespace UnityEngineProxy {
 			}
 			return WheelCollider_Get_Custom_PropSuspensionDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType WheelCollider_Get_Custom_PropSuspensionDistanceDelegate = null;
 		
 		public static unsafe float WheelCollider_Get_Custom_PropMass(object self) {
 			if (WheelCollider_Get_Custom_PropMassDelegate == null)  {
@@ -92,6 +99,7 @@ namespace UnityEngineProxy {
 			}
 			return WheelCollider_Get_Custom_PropMassDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType WheelCollider_Get_Custom_PropMassDelegate = null;
 		
 		public static unsafe float WheelCollider_Get_Custom_PropMotorTorque(object self) {
 			if (WheelCollider_Get_Custom_PropMotorTorqueDelegate == null)  {
@@ -99,6 +107,7 @@ namespace UnityEngineProxy {
 			}
 			return WheelCollider_Get_Custom_PropMotorTorqueDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType WheelCollider_Get_Custom_PropMotorTorqueDelegate = null;
 		
 		public static unsafe float WheelCollider_Get_Custom_PropBrakeTorque(object self) {
 			if (WheelCollider_Get_Custom_PropBrakeTorqueDelegate == null)  {
@@ -106,6 +115,7 @@ namespace UnityEngineProxy {
 			}
 			return WheelCollider_Get_Custom_PropBrakeTorqueDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType WheelCollider_Get_Custom_PropBrakeTorqueDelegate = null;
 		
 		public static unsafe float WheelCollider_Get_Custom_PropSteerAngle(object self) {
 			if (WheelCollider_Get_Custom_PropSteerAngleDelegate == null)  {
@@ -113,6 +123,7 @@ namespace UnityEngineProxy {
 			}
 			return WheelCollider_Get_Custom_PropSteerAngleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType WheelCollider_Get_Custom_PropSteerAngleDelegate = null;
 		
 		/// <summary>
 		/// Rpm is a live value from the engine. Only the function lookup is cached, so each call
@@ -124,6 +135,7 @@ namespace UnityEngineProxy {
 			}
 			return WheelCollider_Get_Custom_PropRpmDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType WheelCollider_Get_Custom_PropRpmDelegate = null;
 		
 		/// <summary>
 		/// The PhysicMaterial getters take five slots from 2896 to 2928.
@@ -134,6 +146,7 @@ namespace UnityEngineProxy {
 			}
 			return PhysicMaterial_Get_Custom_PropDynamicFrictionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType PhysicMaterial_Get_Custom_PropDynamicFrictionDelegate = null;
 		
 		public static unsafe float PhysicMaterial_Get_Custom_PropStaticFriction(object self) {
 			if (PhysicMaterial_Get_Custom_PropStaticFrictionDelegate == null)  {
@@ -141,6 +154,7 @@ namespace UnityEngineProxy {
 			}
 			return PhysicMaterial_Get_Custom_PropStaticFrictionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType PhysicMaterial_Get_Custom_PropStaticFrictionDelegate = null;
 		
 		public static unsafe float PhysicMaterial_Get_Custom_PropBounciness(object self) {
 			if (PhysicMaterial_Get_Custom_PropBouncinessDelegate == null)  {
@@ -148,6 +162,7 @@ namespace UnityEngineProxy {
 			}
 			return PhysicMaterial_Get_Custom_PropBouncinessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType PhysicMaterial_Get_Custom_PropBouncinessDelegate = null;
 		
 		/// <summary>
 		/// The two "2" getters use slots 2920 and 2928. These are separate from DynamicFriction at
@@ -160,6 +175,7 @@ namespace UnityEngineProxy {
 			}
 			return PhysicMaterial_Get_Custom_PropDynamicFriction2Delegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType PhysicMaterial_Get_Custom_PropDynamicFriction2Delegate = null;
 		
 		public static unsafe float PhysicMaterial_Get_Custom_PropStaticFriction2(object self) {
 			if (PhysicMaterial_Get_Custom_PropStaticFriction2Delegate == null)  {
@@ -167,6 +183,7 @@ namespace UnityEngineProxy {
 			}
 			return PhysicMaterial_Get_Custom_PropStaticFriction2Delegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType PhysicMaterial_Get_Custom_PropStaticFriction2Delegate = null;
 		
 		/// <summary>
 		/// The CharacterController getters take four slots from 2936 to 2960.
@@ -177,6 +194,7 @@ namespace UnityEngineProxy {
 			}
 			return CharacterController_Get_Custom_PropRadiusDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType CharacterController_Get_Custom_PropRadiusDelegate = null;
 		
 		public static unsafe float CharacterController_Get_Custom_PropHeight(object self) {
 			if (CharacterController_Get_Custom_PropHeightDelegate == null)  {
@@ -184,6 +202,7 @@ namespace UnityEngineProxy {
 			}
 			return CharacterController_Get_Custom_PropHeightDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType CharacterController_Get_Custom_PropHeightDelegate = null;
 		
 		public static unsafe float CharacterController_Get_Custom_PropSlopeLimit(object self) {
 			if (CharacterController_Get_Custom_PropSlopeLimitDelegate == null)  {
@@ -191,6 +210,7 @@ namespace UnityEngineProxy {
 			}
 			return CharacterController_Get_Custom_PropSlopeLimitDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType CharacterController_Get_Custom_PropSlopeLimitDelegate = null;
 		
 		public static unsafe float CharacterController_Get_Custom_PropStepOffset(object self) {
 			if (CharacterController_Get_Custom_PropStepOffsetDelegate == null)  {
@@ -198,6 +218,7 @@ namespace UnityEngineProxy {
 			}
 			return CharacterController_Get_Custom_PropStepOffsetDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType CharacterController_Get_Custom_PropStepOffsetDelegate = null;
 		
 		/// <summary>
 		/// The Cloth getters take four slots from 2968 to 2992. The InteractiveCloth block begins
@@ -209,6 +230,7 @@ namespace UnityEngineProxy {
 			}
 			return Cloth_Get_Custom_PropBendingStiffnessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType Cloth_Get_Custom_PropBendingStiffnessDelegate = null;
 		
 		public static unsafe float Cloth_Get_Custom_PropStretchingStiffness(object self) {
 			if (Cloth_Get_Custom_PropStretchingStiffnessDelegate == null)  {
@@ -216,6 +238,7 @@ namespace UnityEngineProxy {
 			}
 			return Cloth_Get_Custom_PropStretchingStiffnessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType Cloth_Get_Custom_PropStretchingStiffnessDelegate = null;
 		
 		public static unsafe float Cloth_Get_Custom_PropDamping(object self) {
 			if (Cloth_Get_Custom_PropDampingDelegate == null)  {
@@ -223,6 +246,7 @@ namespace UnityEngineProxy {
 			}
 			return Cloth_Get_Custom_PropDampingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType Cloth_Get_Custom_PropDampingDelegate = null;
 		
 		public static unsafe float Cloth_Get_Custom_PropThickness(object self) {
 			if (Cloth_Get_Custom_PropThicknessDelegate == null)  {
@@ -230,6 +254,7 @@ namespace UnityEngineProxy {
 			}
 			return Cloth_Get_Custom_PropThicknessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType Cloth_Get_Custom_PropThicknessDelegate = null;
 		
 		/// <summary>
 		/// The InteractiveCloth getters take seven slots from 3000 to 3048, that is 3000 plus 6 ×
@@ -241,6 +266,7 @@ namespace UnityEngineProxy {
 			}
 			return InteractiveCloth_Get_Custom_PropFrictionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType InteractiveCloth_Get_Custom_PropFrictionDelegate = null;
 		
 		public static unsafe float InteractiveCloth_Get_Custom_PropDensity(object self) {
 			if (InteractiveCloth_Get_Custom_PropDensityDelegate == null)  {
@@ -248,6 +274,7 @@ namespace UnityEngineProxy {
 			}
 			return InteractiveCloth_Get_Custom_PropDensityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType InteractiveCloth_Get_Custom_PropDensityDelegate = null;
 		
 		public static unsafe float InteractiveCloth_Get_Custom_PropPressure(object self) {
 			if (InteractiveCloth_Get_Custom_PropPressureDelegate == null)  {
@@ -255,6 +282,7 @@ namespace UnityEngineProxy {
 			}
 			return InteractiveCloth_Get_Custom_PropPressureDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType InteractiveCloth_Get_Custom_PropPressureDelegate = null;
 		
 		public static unsafe float InteractiveCloth_Get_Custom_PropCollisionResponse(object self) {
 			if (InteractiveCloth_Get_Custom_PropCollisionResponseDelegate == null)  {
@@ -262,6 +290,7 @@ namespace UnityEngineProxy {
 			}
 			return InteractiveCloth_Get_Custom_PropCollisionResponseDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType InteractiveCloth_Get_Custom_PropCollisionResponseDelegate = null;
 		
 		public static unsafe float InteractiveCloth_Get_Custom_PropTearFactor(object self) {
 			if (InteractiveCloth_Get_Custom_PropTearFactorDelegate == null)  {
@@ -269,6 +298,7 @@ namespace UnityEngineProxy {
 			}
 			return InteractiveCloth_Get_Custom_PropTearFactorDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType InteractiveCloth_Get_Custom_PropTearFactorDelegate = null;
 		
 		public static unsafe float InteractiveCloth_Get_Custom_PropAttachmentTearFactor(object self) {
 			if (InteractiveCloth_Get_Custom_PropAttachmentTearFactorDelegate == null)  {
@@ -276,6 +306,7 @@ namespace UnityEngineProxy {
 			}
 			return InteractiveCloth_Get_Custom_PropAttachmentTearFactorDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType InteractiveCloth_Get_Custom_PropAttachmentTearFactorDelegate = null;
 		
 		public static unsafe float InteractiveCloth_Get_Custom_PropAttachmentResponse(object self) {
 			if (InteractiveCloth_Get_Custom_PropAttachmentResponseDelegate == null)  {
@@ -283,6 +314,7 @@ namespace UnityEngineProxy {
 			}
 			return InteractiveCloth_Get_Custom_PropAttachmentResponseDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType InteractiveCloth_Get_Custom_PropAttachmentResponseDelegate = null;
 		
 		/// <summary>
 		/// The SkinnedCloth getters take the two slots at 3056 and 3064.
@@ -293,6 +325,7 @@ namespace UnityEngineProxy {
 			}
 			return SkinnedCloth_Get_Custom_PropWorldVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType SkinnedCloth_Get_Custom_PropWorldVelocityScaleDelegate = null;
 		
 		public static unsafe float SkinnedCloth_Get_Custom_PropWorldAccelerationScale(object self) {
 			if (SkinnedCloth_Get_Custom_PropWorldAccelerationScaleDelegate == null)  {
@@ -300,6 +333,7 @@ namespace UnityEngineProxy {
 			}
 			return SkinnedCloth_Get_Custom_PropWorldAccelerationScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType SkinnedCloth_Get_Custom_PropWorldAccelerationScaleDelegate = null;
 		
 		/// <summary>
 		/// The ParticleSystem getters take ten slots from 3072 to 3144, that is 3072 plus 9 × 8.
@@ -310,6 +344,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropStartDelayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropStartDelayDelegate = null;
 		
 		/// <summary>
 		/// Time changes while the system plays. Each call asks the engine again, and only the
@@ -321,6 +356,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropTimeDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropDuration(object self) {
 			if (ParticleSystem_Get_Custom_PropDurationDelegate == null)  {
@@ -328,6 +364,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropDurationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropDurationDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropPlaybackSpeed(object self) {
 			if (ParticleSystem_Get_Custom_PropPlaybackSpeedDelegate == null)  {
@@ -335,6 +372,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropPlaybackSpeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropPlaybackSpeedDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropEmissionRate(object self) {
 			if (ParticleSystem_Get_Custom_PropEmissionRateDelegate == null)  {
@@ -342,6 +380,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropEmissionRateDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropEmissionRateDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropStartSpeed(object self) {
 			if (ParticleSystem_Get_Custom_PropStartSpeedDelegate == null)  {
@@ -349,6 +388,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropStartSpeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropStartSpeedDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropStartSize(object self) {
 			if (ParticleSystem_Get_Custom_PropStartSizeDelegate == null)  {
@@ -356,6 +396,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropStartSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropStartSizeDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropStartRotation(object self) {
 			if (ParticleSystem_Get_Custom_PropStartRotationDelegate == null)  {
@@ -363,6 +404,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropStartRotationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropStartRotationDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropStartLifetime(object self) {
 			if (ParticleSystem_Get_Custom_PropStartLifetimeDelegate == null)  {
@@ -370,6 +412,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropStartLifetimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropStartLifetimeDelegate = null;
 		
 		public static unsafe float ParticleSystem_Get_Custom_PropGravityModifier(object self) {
 			if (ParticleSystem_Get_Custom_PropGravityModifierDelegate == null)  {
@@ -377,6 +420,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystem_Get_Custom_PropGravityModifierDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystem_Get_Custom_PropGravityModifierDelegate = null;
 		
 		/// <summary>
 		/// The ParticleSystemRenderer getters take three slots from 3152 to 3168.
@@ -387,6 +431,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystemRenderer_Get_Custom_PropLengthScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystemRenderer_Get_Custom_PropLengthScaleDelegate = null;
 		
 		public static unsafe float ParticleSystemRenderer_Get_Custom_PropVelocityScale(object self) {
 			if (ParticleSystemRenderer_Get_Custom_PropVelocityScaleDelegate == null)  {
@@ -394,6 +439,7 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystemRenderer_Get_Custom_PropVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystemRenderer_Get_Custom_PropVelocityScaleDelegate = null;
 		
 		/// <summary>
 		/// This is the last slot read here. Its 8 bytes end at offset 3176, so the table must span
@@ -405,5 +451,6 @@ namespace UnityEngineProxy {
 			}
 			return ParticleSystemRenderer_Get_Custom_PropCameraVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 		}
+		public static D_13_delegateType ParticleSystemRenderer_Get_Custom_PropCameraVelocityScaleDelegate = null;
 	}
 }

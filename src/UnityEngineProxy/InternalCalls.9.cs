@@ -32,6 +32,7 @@ namespace UnityEngineProxy
             // 1065353216.
             return *(float*)&result;
         }
+        public static D_13_delegateType ParticleSystemRenderer_Get_Custom_PropMaxParticleSizeDelegate = null;
         /// <summary>
         /// Same steps as above, using slot 398. The same null and cast rules apply to self.
         /// </summary>
@@ -42,6 +43,7 @@ namespace UnityEngineProxy
             var result = TerrainData_Get_Custom_PropWavingGrassStrengthDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType TerrainData_Get_Custom_PropWavingGrassStrengthDelegate = null;
         /// <summary>
         /// Same steps, using slot 399.
         /// </summary>
@@ -52,6 +54,7 @@ namespace UnityEngineProxy
             var result = TerrainData_Get_Custom_PropWavingGrassAmountDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType TerrainData_Get_Custom_PropWavingGrassAmountDelegate = null;
         /// <summary>
         /// Same steps, using slot 400.
         /// </summary>
@@ -62,6 +65,7 @@ namespace UnityEngineProxy
             var result = TerrainData_Get_Custom_PropWavingGrassSpeedDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType TerrainData_Get_Custom_PropWavingGrassSpeedDelegate = null;
         /// <summary>
         /// Same steps, using slot 401.
         /// </summary>
@@ -72,6 +76,7 @@ namespace UnityEngineProxy
             var result = WindZone_Get_Custom_PropRadiusDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType WindZone_Get_Custom_PropRadiusDelegate = null;
         /// <summary>
         /// Same steps, using slot 402.
         /// </summary>
@@ -82,6 +87,7 @@ namespace UnityEngineProxy
             var result = WindZone_Get_Custom_PropWindMainDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType WindZone_Get_Custom_PropWindMainDelegate = null;
         /// <summary>
         /// Same steps, using slot 403.
         /// </summary>
@@ -92,6 +98,7 @@ namespace UnityEngineProxy
             var result = WindZone_Get_Custom_PropWindTurbulenceDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType WindZone_Get_Custom_PropWindTurbulenceDelegate = null;
         /// <summary>
         /// Same steps, using slot 404.
         /// </summary>
@@ -102,6 +109,7 @@ namespace UnityEngineProxy
             var result = WindZone_Get_Custom_PropWindPulseMagnitudeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType WindZone_Get_Custom_PropWindPulseMagnitudeDelegate = null;
         /// <summary>
         /// Same steps, using slot 405.
         /// </summary>
@@ -112,6 +120,7 @@ namespace UnityEngineProxy
             var result = WindZone_Get_Custom_PropWindPulseFrequencyDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType WindZone_Get_Custom_PropWindPulseFrequencyDelegate = null;
         /// <summary>
         /// Takes a level name rather than an object, so no cast can fail here. Uses slot 406.
         /// </summary>
@@ -133,6 +142,7 @@ namespace UnityEngineProxy
                 return *(float*)&result;
             }
         }
+        public static D_13_delegateType Application_CUSTOM_GetStreamProgressForLevelByNameDelegate = null;
         /// <summary>
         /// The level index is passed through unchanged, with no range check on this side. Uses slot
         /// 407.
@@ -144,6 +154,7 @@ namespace UnityEngineProxy
             var result = Application_CUSTOM_GetStreamProgressForLevelDelegate(levelIndex);
             return *(float*)&result;
         }
+        public static D_13_delegateType Application_CUSTOM_GetStreamProgressForLevelDelegate = null;
         /// <summary>
         /// Same steps as the first getter, using slot 408.
         /// </summary>
@@ -154,6 +165,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropFieldOfViewDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropFieldOfViewDelegate = null;
         /// <summary>
         /// Same steps, using slot 409.
         /// </summary>
@@ -164,6 +176,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropNearClipPlaneDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropNearClipPlaneDelegate = null;
         /// <summary>
         /// Same steps, using slot 410.
         /// </summary>
@@ -174,6 +187,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropFarClipPlaneDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropFarClipPlaneDelegate = null;
         /// <summary>
         /// Same steps, using slot 411.
         /// </summary>
@@ -184,6 +198,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropOrthographicSizeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropOrthographicSizeDelegate = null;
         /// <summary>
         /// Same steps, using slot 412.
         /// </summary>
@@ -194,6 +209,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropDepthDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropDepthDelegate = null;
         /// <summary>
         /// Same steps, using slot 413.
         /// </summary>
@@ -204,6 +220,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropAspectDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropAspectDelegate = null;
         /// <summary>
         /// Same steps, using slot 414. The result still goes through the float reinterpretation, so
         /// the native side has to return float bits for this value.
@@ -215,6 +232,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropPixelWidthDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropPixelWidthDelegate = null;
         /// <summary>
         /// Same steps, using slot 415. The same float bit rule applies as for the width.
         /// </summary>
@@ -225,6 +243,7 @@ namespace UnityEngineProxy
             var result = Camera_Get_Custom_PropPixelHeightDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_Get_Custom_PropPixelHeightDelegate = null;
         /// <summary>
         /// Same steps, using slot 416.
         /// </summary>
@@ -235,6 +254,7 @@ namespace UnityEngineProxy
             var result = Camera_CUSTOM_GetScreenWidthDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_CUSTOM_GetScreenWidthDelegate = null;
         /// <summary>
         /// Same steps, using slot 417.
         /// </summary>
@@ -245,6 +265,7 @@ namespace UnityEngineProxy
             var result = Camera_CUSTOM_GetScreenHeightDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Camera_CUSTOM_GetScreenHeightDelegate = null;
         /// <summary>
         /// The index is passed to native code unchanged, with no range check on this side. Uses
         /// slot 418.
@@ -256,6 +277,7 @@ namespace UnityEngineProxy
             var result = Gyroscope_CUSTOM_getUpdateInterval_InternalDelegate(idx);
             return *(float*)&result;
         }
+        public static D_13_delegateType Gyroscope_CUSTOM_getUpdateInterval_InternalDelegate = null;
         /// <summary>
         /// Uses slot 419. The axis name is pinned for the whole call, in the same way as the level
         /// name above.
@@ -273,6 +295,7 @@ namespace UnityEngineProxy
                 return *(float*)&result;
             }
         }
+        public static D_13_delegateType Input_CUSTOM_GetAxisDelegate = null;
         /// <summary>
         /// Same steps as the axis getter above, using slot 420.
         /// </summary>
@@ -287,6 +310,7 @@ namespace UnityEngineProxy
                 return *(float*)&result;
             }
         }
+        public static D_13_delegateType Input_CUSTOM_GetAxisRawDelegate = null;
         /// <summary>
         /// Same steps as the first getter, using slot 421.
         /// </summary>
@@ -297,6 +321,7 @@ namespace UnityEngineProxy
             var result = Light_Get_Custom_PropIntensityDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Light_Get_Custom_PropIntensityDelegate = null;
         /// <summary>
         /// Same steps, using slot 422.
         /// </summary>
@@ -307,6 +332,7 @@ namespace UnityEngineProxy
             var result = Light_Get_Custom_PropShadowStrengthDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Light_Get_Custom_PropShadowStrengthDelegate = null;
         /// <summary>
         /// Same steps, using slot 423.
         /// </summary>
@@ -317,6 +343,7 @@ namespace UnityEngineProxy
             var result = Light_Get_Custom_PropShadowBiasDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Light_Get_Custom_PropShadowBiasDelegate = null;
         /// <summary>
         /// Same steps, using slot 424.
         /// </summary>
@@ -327,6 +354,7 @@ namespace UnityEngineProxy
             var result = Light_Get_Custom_PropShadowSoftnessDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Light_Get_Custom_PropShadowSoftnessDelegate = null;
         /// <summary>
         /// Same steps, using slot 425.
         /// </summary>
@@ -337,6 +365,7 @@ namespace UnityEngineProxy
             var result = Light_Get_Custom_PropShadowSoftnessFadeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Light_Get_Custom_PropShadowSoftnessFadeDelegate = null;
         /// <summary>
         /// Same steps, using slot 426.
         /// </summary>
@@ -347,6 +376,7 @@ namespace UnityEngineProxy
             var result = Light_Get_Custom_PropRangeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Light_Get_Custom_PropRangeDelegate = null;
         /// <summary>
         /// Same steps, using slot 427.
         /// </summary>
@@ -357,6 +387,7 @@ namespace UnityEngineProxy
             var result = Light_Get_Custom_PropSpotAngleDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType Light_Get_Custom_PropSpotAngleDelegate = null;
         /// <summary>
         /// Same steps, using slot 428.
         /// </summary>
@@ -367,6 +398,7 @@ namespace UnityEngineProxy
             var result = WebCamTexture_Get_Custom_PropRequestedFPSDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType WebCamTexture_Get_Custom_PropRequestedFPSDelegate = null;
         /// <summary>
         /// Same steps, using slot 429.
         /// </summary>
@@ -377,6 +409,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropStoppingDistanceDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropStoppingDistanceDelegate = null;
         /// <summary>
         /// Same steps, using slot 430.
         /// </summary>
@@ -387,6 +420,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropRemainingDistanceDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropRemainingDistanceDelegate = null;
         /// <summary>
         /// Same steps, using slot 431.
         /// </summary>
@@ -397,6 +431,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropBaseOffsetDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropBaseOffsetDelegate = null;
         /// <summary>
         /// Same steps, using slot 432.
         /// </summary>
@@ -407,6 +442,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropSpeedDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropSpeedDelegate = null;
         /// <summary>
         /// Same steps, using slot 433.
         /// </summary>
@@ -417,6 +453,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropAngularSpeedDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropAngularSpeedDelegate = null;
         /// <summary>
         /// Same steps, using slot 434.
         /// </summary>
@@ -427,6 +464,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropAccelerationDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropAccelerationDelegate = null;
         /// <summary>
         /// Same steps, using slot 435.
         /// </summary>
@@ -437,6 +475,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropRadiusDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropRadiusDelegate = null;
         /// <summary>
         /// Same steps, using slot 436.
         /// </summary>
@@ -447,6 +486,7 @@ namespace UnityEngineProxy
             var result = NavMeshAgent_Get_Custom_PropHeightDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshAgent_Get_Custom_PropHeightDelegate = null;
         /// <summary>
         /// The layer number is passed to native code unchanged, with no range check on this side.
         /// Uses slot 437.
@@ -458,6 +498,7 @@ namespace UnityEngineProxy
             var result = NavMesh_CUSTOM_GetLayerCostDelegate(layer);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMesh_CUSTOM_GetLayerCostDelegate = null;
         /// <summary>
         /// Same steps as the first getter, using slot 438.
         /// </summary>
@@ -468,6 +509,7 @@ namespace UnityEngineProxy
             var result = OffMeshLink_Get_Custom_PropCostOverrideDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType OffMeshLink_Get_Custom_PropCostOverrideDelegate = null;
         /// <summary>
         /// Same steps, using slot 439.
         /// </summary>
@@ -478,6 +520,7 @@ namespace UnityEngineProxy
             var result = NavMeshObstacle_Get_Custom_PropHeightDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshObstacle_Get_Custom_PropHeightDelegate = null;
         /// <summary>
         /// Same steps, using slot 440.
         /// </summary>
@@ -488,6 +531,7 @@ namespace UnityEngineProxy
             var result = NavMeshObstacle_Get_Custom_PropRadiusDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
             return *(float*)&result;
         }
+        public static D_13_delegateType NavMeshObstacle_Get_Custom_PropRadiusDelegate = null;
         /// <summary>
         /// Uses the D_15 delegate type, whose result is never read, so nothing comes back to the
         /// caller. Uses slot 442. The delegate type has to match the native signature exactly,
@@ -501,6 +545,7 @@ namespace UnityEngineProxy
             // UnityEngine.Object throws at the cast, before the call.
             AnimationClip_CUSTOM_INTERNAL_CALL_EnsureQuaternionContinuityDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
         }
+        public static D_15_delegateType AnimationClip_CUSTOM_INTERNAL_CALL_EnsureQuaternionContinuityDelegate = null;
         /// <summary>
         /// Same steps as the method above, using slot 443.
         /// </summary>
@@ -511,6 +556,7 @@ namespace UnityEngineProxy
             // The same null and cast rules apply to self here.
             AnimationClip_CUSTOM_INTERNAL_CALL_ClearCurvesDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
         }
+        public static D_15_delegateType AnimationClip_CUSTOM_INTERNAL_CALL_ClearCurvesDelegate = null;
         /// <summary>
         /// Same steps as the two void calls above, using slot 444.
         /// </summary>
@@ -521,5 +567,6 @@ namespace UnityEngineProxy
             // The same null and cast rules apply to self here.
             Animation_CUSTOM_INTERNAL_CALL_StopDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
         }
+        public static D_15_delegateType Animation_CUSTOM_INTERNAL_CALL_StopDelegate = null;
     }
 }

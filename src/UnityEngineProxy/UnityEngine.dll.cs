@@ -24,6 +24,7 @@ namespace UnityEngineProxy
 			// The int is handed through unchanged; what it means is decided by the native side.
 			Screen_Set_Custom_PropOrientationDelegate(paramValue);
 		}
+		public static D_15_delegateType Screen_Set_Custom_PropOrientationDelegate = null;
 
 		/* Screen.Set_Custom_PropSleepTimeout */
 		public static unsafe void Screen_Set_Custom_PropSleepTimeout(int paramValue)
@@ -35,6 +36,7 @@ namespace UnityEngineProxy
 			}
 			Screen_Set_Custom_PropSleepTimeoutDelegate(paramValue);
 		}
+		public static D_15_delegateType Screen_Set_Custom_PropSleepTimeoutDelegate = null;
 
 		/* RenderTexture.CUSTOM_ReleaseTemporary */
 		public static unsafe void RenderTexture_CUSTOM_ReleaseTemporary(object temp)
@@ -52,6 +54,7 @@ namespace UnityEngineProxy
 			// native code runs.
 			RenderTexture_CUSTOM_ReleaseTemporaryDelegate(temp == null ? 0 : ((UnityEngine.Object)temp).m_CachedPtr);
 		}
+		public static D_15_delegateType RenderTexture_CUSTOM_ReleaseTemporaryDelegate = null;
 
 		/* RenderTexture.CUSTOM_INTERNAL_CALL_Release */
 		public static unsafe void RenderTexture_CUSTOM_INTERNAL_CALL_Release(object self)
@@ -64,6 +67,7 @@ namespace UnityEngineProxy
 			// a UnityEngine.Object.
 			RenderTexture_CUSTOM_INTERNAL_CALL_ReleaseDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 		}
+		public static D_15_delegateType RenderTexture_CUSTOM_INTERNAL_CALL_ReleaseDelegate = null;
 
 		/* RenderTexture.CUSTOM_INTERNAL_CALL_DiscardContents */
 		public static unsafe void RenderTexture_CUSTOM_INTERNAL_CALL_DiscardContents(object self)
@@ -74,6 +78,7 @@ namespace UnityEngineProxy
 			}
 			RenderTexture_CUSTOM_INTERNAL_CALL_DiscardContentsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 		}
+		public static D_15_delegateType RenderTexture_CUSTOM_INTERNAL_CALL_DiscardContentsDelegate = null;
 
 		/* RenderTexture.CUSTOM_INTERNAL_CALL_MarkRestoreExpected */
 		public static unsafe void RenderTexture_CUSTOM_INTERNAL_CALL_MarkRestoreExpected(object self)
@@ -84,6 +89,7 @@ namespace UnityEngineProxy
 			}
 			RenderTexture_CUSTOM_INTERNAL_CALL_MarkRestoreExpectedDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 		}
+		public static D_15_delegateType RenderTexture_CUSTOM_INTERNAL_CALL_MarkRestoreExpectedDelegate = null;
 
 		/* RenderTexture.Set_Custom_PropActive */
 		public static unsafe void RenderTexture_Set_Custom_PropActive(object paramValue)
@@ -95,6 +101,7 @@ namespace UnityEngineProxy
 			// Passing null sends 0 to the native setter as the new value; nothing here rejects it.
 			RenderTexture_Set_Custom_PropActiveDelegate(paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
 		}
+		public static D_15_delegateType RenderTexture_Set_Custom_PropActiveDelegate = null;
 
 		/* MovieTexture.CUSTOM_INTERNAL_CALL_Play */
 		public static unsafe void MovieTexture_CUSTOM_INTERNAL_CALL_Play(object self)
@@ -107,6 +114,7 @@ namespace UnityEngineProxy
 			// before the native call.
 			MovieTexture_CUSTOM_INTERNAL_CALL_PlayDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 		}
+		public static D_15_delegateType MovieTexture_CUSTOM_INTERNAL_CALL_PlayDelegate = null;
 
 		/* MovieTexture.CUSTOM_INTERNAL_CALL_Stop */
 		public static unsafe void MovieTexture_CUSTOM_INTERNAL_CALL_Stop(object self)
@@ -117,6 +125,7 @@ namespace UnityEngineProxy
 			}
 			MovieTexture_CUSTOM_INTERNAL_CALL_StopDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 		}
+		public static D_15_delegateType MovieTexture_CUSTOM_INTERNAL_CALL_StopDelegate = null;
 
 		/* MovieTexture.CUSTOM_INTERNAL_CALL_Pause */
 		public static unsafe void MovieTexture_CUSTOM_INTERNAL_CALL_Pause(object self)
@@ -127,6 +136,7 @@ namespace UnityEngineProxy
 			}
 			MovieTexture_CUSTOM_INTERNAL_CALL_PauseDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 		}
+		public static D_15_delegateType MovieTexture_CUSTOM_INTERNAL_CALL_PauseDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_CALL_Vertex */
 		public static unsafe void GL_CUSTOM_INTERNAL_CALL_Vertex(int v)
@@ -138,6 +148,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_CALL_VertexDelegate(v);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_CALL_VertexDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_CALL_Color */
 		public static unsafe void GL_CUSTOM_INTERNAL_CALL_Color(int c)
@@ -148,6 +159,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_CALL_ColorDelegate(c);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_CALL_ColorDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_CALL_TexCoord */
 		public static unsafe void GL_CUSTOM_INTERNAL_CALL_TexCoord(int v)
@@ -158,6 +170,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_CALL_TexCoordDelegate(v);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_CALL_TexCoordDelegate = null;
 
 		/* GL.CUSTOM_Begin */
 		public static unsafe void GL_CUSTOM_Begin(int mode)
@@ -169,6 +182,7 @@ namespace UnityEngineProxy
 			// The mode is passed on unchecked; any range rule belongs to the native side.
 			GL_CUSTOM_BeginDelegate(mode);
 		}
+		public static D_15_delegateType GL_CUSTOM_BeginDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_CALL_Viewport */
 		public static unsafe void GL_CUSTOM_INTERNAL_CALL_Viewport(int pixelRect)
@@ -179,6 +193,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_CALL_ViewportDelegate(pixelRect);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_CALL_ViewportDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_CALL_LoadProjectionMatrix */
 		public static unsafe void GL_CUSTOM_INTERNAL_CALL_LoadProjectionMatrix(int mat)
@@ -189,6 +204,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_CALL_LoadProjectionMatrixDelegate(mat);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_CALL_LoadProjectionMatrixDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_get_modelview */
 		public static unsafe void GL_CUSTOM_INTERNAL_get_modelview(int paramValue)
@@ -199,6 +215,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_get_modelviewDelegate(paramValue);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_get_modelviewDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_set_modelview */
 		public static unsafe void GL_CUSTOM_INTERNAL_set_modelview(int paramValue)
@@ -210,6 +227,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_set_modelviewDelegate(paramValue);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_set_modelviewDelegate = null;
 
 		/* GL.CUSTOM_INTERNAL_CALL_MultMatrix */
 		public static unsafe void GL_CUSTOM_INTERNAL_CALL_MultMatrix(int mat)
@@ -220,6 +238,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_INTERNAL_CALL_MultMatrixDelegate(mat);
 		}
+		public static D_15_delegateType GL_CUSTOM_INTERNAL_CALL_MultMatrixDelegate = null;
 
 		/* GL.CUSTOM_IssuePluginEvent */
 		public static unsafe void GL_CUSTOM_IssuePluginEvent(int eventID)
@@ -230,6 +249,7 @@ namespace UnityEngineProxy
 			}
 			GL_CUSTOM_IssuePluginEventDelegate(eventID);
 		}
+		public static D_15_delegateType GL_CUSTOM_IssuePluginEventDelegate = null;
 
 		/* LODGroup.CUSTOM_RecalculateBounds */
 		public static unsafe void LODGroup_CUSTOM_RecalculateBounds(object self)
@@ -242,6 +262,7 @@ namespace UnityEngineProxy
 			// the native call.
 			LODGroup_CUSTOM_RecalculateBoundsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr);
 		}
+		public static D_15_delegateType LODGroup_CUSTOM_RecalculateBoundsDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_get_color */
 		public static unsafe void GUI_CUSTOM_INTERNAL_get_color(int paramValue)
@@ -252,6 +273,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_INTERNAL_get_colorDelegate(paramValue);
 		}
+		public static D_15_delegateType GUI_CUSTOM_INTERNAL_get_colorDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_set_color */
 		public static unsafe void GUI_CUSTOM_INTERNAL_set_color(int paramValue)
@@ -262,6 +284,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_INTERNAL_set_colorDelegate(paramValue);
 		}
+		public static D_15_delegateType GUI_CUSTOM_INTERNAL_set_colorDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_get_backgroundColor */
 		public static unsafe void GUI_CUSTOM_INTERNAL_get_backgroundColor(int paramValue)
@@ -272,6 +295,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_INTERNAL_get_backgroundColorDelegate(paramValue);
 		}
+		public static D_15_delegateType GUI_CUSTOM_INTERNAL_get_backgroundColorDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_set_backgroundColor */
 		public static unsafe void GUI_CUSTOM_INTERNAL_set_backgroundColor(int paramValue)
@@ -282,6 +306,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_INTERNAL_set_backgroundColorDelegate(paramValue);
 		}
+		public static D_15_delegateType GUI_CUSTOM_INTERNAL_set_backgroundColorDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_get_contentColor */
 		public static unsafe void GUI_CUSTOM_INTERNAL_get_contentColor(int paramValue)
@@ -292,6 +317,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_INTERNAL_get_contentColorDelegate(paramValue);
 		}
+		public static D_15_delegateType GUI_CUSTOM_INTERNAL_get_contentColorDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_set_contentColor */
 		public static unsafe void GUI_CUSTOM_INTERNAL_set_contentColor(int paramValue)
@@ -302,6 +328,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_INTERNAL_set_contentColorDelegate(paramValue);
 		}
+		public static D_15_delegateType GUI_CUSTOM_INTERNAL_set_contentColorDelegate = null;
 
 		/* GUI.CUSTOM_Internal_SetTooltip */
 		public static unsafe void GUI_CUSTOM_Internal_SetTooltip(String paramValue)
@@ -321,6 +348,7 @@ namespace UnityEngineProxy
 				GUI_CUSTOM_Internal_SetTooltipDelegate((int)str_pinned);
 			}
 		}
+		public static D_15_delegateType GUI_CUSTOM_Internal_SetTooltipDelegate = null;
 
 		/* GUI.Set_Custom_PropDepth */
 		public static unsafe void GUI_Set_Custom_PropDepth(int paramValue)
@@ -331,6 +359,7 @@ namespace UnityEngineProxy
 			}
 			GUI_Set_Custom_PropDepthDelegate(paramValue);
 		}
+		public static D_15_delegateType GUI_Set_Custom_PropDepthDelegate = null;
 
 		/* GUI.CUSTOM_SetNextControlName */
 		public static unsafe void GUI_CUSTOM_SetNextControlName(String name)
@@ -346,6 +375,7 @@ namespace UnityEngineProxy
 				GUI_CUSTOM_SetNextControlNameDelegate((int)str_pinned);
 			}
 		}
+		public static D_15_delegateType GUI_CUSTOM_SetNextControlNameDelegate = null;
 
 		/* GUI.CUSTOM_FocusControl */
 		public static unsafe void GUI_CUSTOM_FocusControl(String name)
@@ -360,6 +390,7 @@ namespace UnityEngineProxy
 				GUI_CUSTOM_FocusControlDelegate((int)str_pinned);
 			}
 		}
+		public static D_15_delegateType GUI_CUSTOM_FocusControlDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_CALL_DragWindow */
 		public static unsafe void GUI_CUSTOM_INTERNAL_CALL_DragWindow(int position)
@@ -370,6 +401,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_INTERNAL_CALL_DragWindowDelegate(position);
 		}
+		public static D_15_delegateType GUI_CUSTOM_INTERNAL_CALL_DragWindowDelegate = null;
 
 		/* GUI.CUSTOM_BringWindowToFront */
 		public static unsafe void GUI_CUSTOM_BringWindowToFront(int windowID)
@@ -380,6 +412,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_BringWindowToFrontDelegate(windowID);
 		}
+		public static D_15_delegateType GUI_CUSTOM_BringWindowToFrontDelegate = null;
 
 		/* GUI.CUSTOM_BringWindowToBack */
 		public static unsafe void GUI_CUSTOM_BringWindowToBack(int windowID)
@@ -390,6 +423,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_BringWindowToBackDelegate(windowID);
 		}
+		public static D_15_delegateType GUI_CUSTOM_BringWindowToBackDelegate = null;
 
 		/* GUI.CUSTOM_FocusWindow */
 		public static unsafe void GUI_CUSTOM_FocusWindow(int windowID)
@@ -400,6 +434,7 @@ namespace UnityEngineProxy
 			}
 			GUI_CUSTOM_FocusWindowDelegate(windowID);
 		}
+		public static D_15_delegateType GUI_CUSTOM_FocusWindowDelegate = null;
 
 		/* GUIUtility.CUSTOM_Internal_SetHotControl */
 		public static unsafe void GUIUtility_CUSTOM_Internal_SetHotControl(int paramValue)
@@ -410,6 +445,7 @@ namespace UnityEngineProxy
 			}
 			GUIUtility_CUSTOM_Internal_SetHotControlDelegate(paramValue);
 		}
+		public static D_15_delegateType GUIUtility_CUSTOM_Internal_SetHotControlDelegate = null;
 
 		/* GUIUtility.Set_Custom_PropKeyboardControl */
 		public static unsafe void GUIUtility_Set_Custom_PropKeyboardControl(int paramValue)
@@ -420,6 +456,7 @@ namespace UnityEngineProxy
 			}
 			GUIUtility_Set_Custom_PropKeyboardControlDelegate(paramValue);
 		}
+		public static D_15_delegateType GUIUtility_Set_Custom_PropKeyboardControlDelegate = null;
 
 		/* GUIUtility.Set_Custom_PropSystemCopyBuffer */
 		public static unsafe void GUIUtility_Set_Custom_PropSystemCopyBuffer(String paramValue)
@@ -435,6 +472,7 @@ namespace UnityEngineProxy
 				GUIUtility_Set_Custom_PropSystemCopyBufferDelegate((int)str_pinned);
 			}
 		}
+		public static D_15_delegateType GUIUtility_Set_Custom_PropSystemCopyBufferDelegate = null;
 
 		/* GUIClip.CUSTOM_INTERNAL_CALL_Unclip_Vector2 */
 		public static unsafe void GUIClip_CUSTOM_INTERNAL_CALL_Unclip_Vector2(int pos)
@@ -445,6 +483,7 @@ namespace UnityEngineProxy
 			}
 			GUIClip_CUSTOM_INTERNAL_CALL_Unclip_Vector2Delegate(pos);
 		}
+		public static D_15_delegateType GUIClip_CUSTOM_INTERNAL_CALL_Unclip_Vector2Delegate = null;
 
 		/* GUIClip.CUSTOM_INTERNAL_CALL_Unclip_Rect */
 		public static unsafe void GUIClip_CUSTOM_INTERNAL_CALL_Unclip_Rect(int rect)
@@ -455,6 +494,7 @@ namespace UnityEngineProxy
 			}
 			GUIClip_CUSTOM_INTERNAL_CALL_Unclip_RectDelegate(rect);
 		}
+		public static D_15_delegateType GUIClip_CUSTOM_INTERNAL_CALL_Unclip_RectDelegate = null;
 
 		/* GUIClip.CUSTOM_INTERNAL_CALL_Clip_Vector2 */
 		public static unsafe void GUIClip_CUSTOM_INTERNAL_CALL_Clip_Vector2(int absolutePos)
@@ -465,6 +505,7 @@ namespace UnityEngineProxy
 			}
 			GUIClip_CUSTOM_INTERNAL_CALL_Clip_Vector2Delegate(absolutePos);
 		}
+		public static D_15_delegateType GUIClip_CUSTOM_INTERNAL_CALL_Clip_Vector2Delegate = null;
 
 		/* GUIClip.CUSTOM_INTERNAL_CALL_Internal_Clip_Rect */
 		public static unsafe void GUIClip_CUSTOM_INTERNAL_CALL_Internal_Clip_Rect(int absoluteRect)
@@ -475,6 +516,7 @@ namespace UnityEngineProxy
 			}
 			GUIClip_CUSTOM_INTERNAL_CALL_Internal_Clip_RectDelegate(absoluteRect);
 		}
+		public static D_15_delegateType GUIClip_CUSTOM_INTERNAL_CALL_Internal_Clip_RectDelegate = null;
 
 		/* GUIClip.CUSTOM_INTERNAL_CALL_SetMatrix */
 		public static unsafe void GUIClip_CUSTOM_INTERNAL_CALL_SetMatrix(int m)
@@ -485,6 +527,7 @@ namespace UnityEngineProxy
 			}
 			GUIClip_CUSTOM_INTERNAL_CALL_SetMatrixDelegate(m);
 		}
+		public static D_15_delegateType GUIClip_CUSTOM_INTERNAL_CALL_SetMatrixDelegate = null;
 
 		/* GUIClip.CUSTOM_Internal_GetAbsoluteMousePosition */
 		public static unsafe void GUIClip_CUSTOM_Internal_GetAbsoluteMousePosition(int output)
@@ -495,6 +538,7 @@ namespace UnityEngineProxy
 			}
 			GUIClip_CUSTOM_Internal_GetAbsoluteMousePositionDelegate(output);
 		}
+		public static D_15_delegateType GUIClip_CUSTOM_Internal_GetAbsoluteMousePositionDelegate = null;
 
 		/* GUIStyle.CUSTOM_SetDefaultFont */
 		public static unsafe void GUIStyle_CUSTOM_SetDefaultFont(object font)
@@ -507,6 +551,7 @@ namespace UnityEngineProxy
 			// the cast throws before the native call.
 			GUIStyle_CUSTOM_SetDefaultFontDelegate(font == null ? 0 : ((UnityEngine.Object)font).m_CachedPtr);
 		}
+		public static D_15_delegateType GUIStyle_CUSTOM_SetDefaultFontDelegate = null;
 
 		/* Event.CUSTOM_Internal_SetNativeEvent */
 		public static unsafe void Event_CUSTOM_Internal_SetNativeEvent(int ptr)
@@ -519,6 +564,7 @@ namespace UnityEngineProxy
 			// unlike the object-taking methods.
 			Event_CUSTOM_Internal_SetNativeEventDelegate(ptr);
 		}
+		public static D_15_delegateType Event_CUSTOM_Internal_SetNativeEventDelegate = null;
 
 		/* Gizmos.CUSTOM_INTERNAL_get_color */
 		public static unsafe void Gizmos_CUSTOM_INTERNAL_get_color(int paramValue)
@@ -529,6 +575,7 @@ namespace UnityEngineProxy
 			}
 			Gizmos_CUSTOM_INTERNAL_get_colorDelegate(paramValue);
 		}
+		public static D_15_delegateType Gizmos_CUSTOM_INTERNAL_get_colorDelegate = null;
 
 		/* Gizmos.CUSTOM_INTERNAL_set_color */
 		public static unsafe void Gizmos_CUSTOM_INTERNAL_set_color(int paramValue)
@@ -539,6 +586,7 @@ namespace UnityEngineProxy
 			}
 			Gizmos_CUSTOM_INTERNAL_set_colorDelegate(paramValue);
 		}
+		public static D_15_delegateType Gizmos_CUSTOM_INTERNAL_set_colorDelegate = null;
 
 		/* Gizmos.CUSTOM_INTERNAL_get_matrix */
 		public static unsafe void Gizmos_CUSTOM_INTERNAL_get_matrix(int paramValue)
@@ -550,5 +598,6 @@ namespace UnityEngineProxy
 			// Slot 543 (4344 / 8), the highest offset in this class.
 			Gizmos_CUSTOM_INTERNAL_get_matrixDelegate(paramValue);
 		}
+		public static D_15_delegateType Gizmos_CUSTOM_INTERNAL_get_matrixDelegate = null;
 	}
 }

@@ -1,0 +1,30 @@
+using UnityEngineDelegates;
+using UnityEngineProxy;
+using WinRTBridge;
+using Xunit;
+
+namespace UnityEngineProxy.Tests
+{
+    /// <summary>How the wrappers hand arrays, strings, structs and objects to the engine and back.</summary>
+    public class ConversionTests
+    {
+        public ConversionTests()
+        {
+            Engine.Start();
+        }
+
+        [Fact]
+        public void AnArrayGoesToTheEngineWrappedAndComesBackUnwrapped()
+        {
+            var colors = new int[] { 1, 2, 3 };
+            var pixels = new int[] { 4, 5 };
+            FunctionDefsDictionary.QueueAnswer(Engine.Slot(nameof(InternalCalls.WebCamTexture_CUSTOM_GetPixels32)), new ScriptingPinnedArray(pixels));
+
+            object result = InternalCalls.WebCamTexture_CUSTOM_GetPixels32(Engine.Object(9), colors);
+
+            Assert.Equal(9, Engine.Last.Arguments[0]);
+            Assert.Same(colors, Assert.IsType<ScriptingPinnedArray>(Engine.Last.Arguments[1]).ArrayObject);
+            Assert.Same(pixels, result);
+        }
+    }
+}
