@@ -33,6 +33,7 @@ namespace UnityEngineProxy
                 Gizmos_CUSTOM_INTERNAL_set_matrixDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Gizmos_CUSTOM_INTERNAL_set_matrixDelegate = null;
 
         /// <summary>
         /// This returns void even though "get" is in its name. Its int is forwarded unchanged, so
@@ -50,6 +51,7 @@ namespace UnityEngineProxy
                 Physics_CUSTOM_INTERNAL_get_gravityDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Physics_CUSTOM_INTERNAL_get_gravityDelegate = null;
 
         /// <summary>
         /// Getter and setter for gravity use neighbouring slots, 545 and 546. Swapping the indices
@@ -67,6 +69,7 @@ namespace UnityEngineProxy
                 Physics_CUSTOM_INTERNAL_set_gravityDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Physics_CUSTOM_INTERNAL_set_gravityDelegate = null;
 
         /// <summary>
         /// The iteration count is forwarded without clamping.
@@ -83,6 +86,7 @@ namespace UnityEngineProxy
                 Physics_Set_Custom_PropSolverIterationCountDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Physics_Set_Custom_PropSolverIterationCountDelegate = null;
 
         /// <summary>
         /// Object handles are forwarded as m_CachedPtr, and a null argument becomes 0. A non-null
@@ -103,6 +107,7 @@ namespace UnityEngineProxy
                 Rigidbody_CUSTOM_INTERNAL_CALL_SleepDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_SleepDelegate = null;
 
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_WakeUp(object self)
         {
@@ -116,6 +121,7 @@ namespace UnityEngineProxy
                 Rigidbody_CUSTOM_INTERNAL_CALL_WakeUpDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_WakeUpDelegate = null;
 
         public static void ParticleSystem_CUSTOM_Internal_Play(object self)
         {
@@ -129,6 +135,7 @@ namespace UnityEngineProxy
                 ParticleSystem_CUSTOM_Internal_PlayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType ParticleSystem_CUSTOM_Internal_PlayDelegate = null;
 
         public static void ParticleSystem_CUSTOM_Internal_Stop(object self)
         {
@@ -142,6 +149,7 @@ namespace UnityEngineProxy
                 ParticleSystem_CUSTOM_Internal_StopDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType ParticleSystem_CUSTOM_Internal_StopDelegate = null;
 
         public static void ParticleSystem_CUSTOM_Internal_Pause(object self)
         {
@@ -155,6 +163,7 @@ namespace UnityEngineProxy
                 ParticleSystem_CUSTOM_Internal_PauseDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType ParticleSystem_CUSTOM_Internal_PauseDelegate = null;
 
         public static void ParticleSystem_CUSTOM_Internal_Clear(object self)
         {
@@ -168,6 +177,7 @@ namespace UnityEngineProxy
                 ParticleSystem_CUSTOM_Internal_ClearDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType ParticleSystem_CUSTOM_Internal_ClearDelegate = null;
 
         public static void TerrainData_CUSTOM_ResetDirtyDetails(object self)
         {
@@ -181,6 +191,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_ResetDirtyDetailsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType TerrainData_CUSTOM_ResetDirtyDetailsDelegate = null;
 
         public static void TerrainData_CUSTOM_RefreshPrototypes(object self)
         {
@@ -194,6 +205,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_RefreshPrototypesDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType TerrainData_CUSTOM_RefreshPrototypesDelegate = null;
 
         public static void TerrainData_CUSTOM_RecalculateTreePositions(object self)
         {
@@ -207,6 +219,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_RecalculateTreePositionsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType TerrainData_CUSTOM_RecalculateTreePositionsDelegate = null;
 
         public static void TerrainData_CUSTOM_RecalculateBasemapIfDirty(object self)
         {
@@ -220,6 +233,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_RecalculateBasemapIfDirtyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType TerrainData_CUSTOM_RecalculateBasemapIfDirtyDelegate = null;
 
         /// <summary>
         /// The delay is forwarded unchanged. Units and limits are up to the native side.
@@ -236,6 +250,7 @@ namespace UnityEngineProxy
                 Caching_Set_Custom_PropExpirationDelayDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Caching_Set_Custom_PropExpirationDelayDelegate = null;
 
         /// <summary>
         /// This binds slot 559. Object_CUSTOM_DontDestroyOnLoad uses slot 577 for the same kind of
@@ -253,6 +268,7 @@ namespace UnityEngineProxy
                 Application_CUSTOM_DontDestroyOnLoadDelegate(mono != null ? ((UnityEngine.Object)mono).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Application_CUSTOM_DontDestroyOnLoadDelegate = null;
 
         public static void Application_CUSTOM_OpenURL(string url)
         {
@@ -275,6 +291,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_15_delegateType Application_CUSTOM_OpenURLDelegate = null;
 
         /// <summary>
         /// mode is forwarded unchecked. Any range rule lives on the native side.
@@ -291,6 +308,7 @@ namespace UnityEngineProxy
                 Application_CUSTOM_CommitSuicideDelegate(mode);
             }
         }
+        public static D_15_delegateType Application_CUSTOM_CommitSuicideDelegate = null;
 
         /// <summary>
         /// The frame rate is forwarded unchanged. This method gives no special meaning to zero or
@@ -308,6 +326,7 @@ namespace UnityEngineProxy
                 Application_Set_Custom_PropTargetFrameRateDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Application_Set_Custom_PropTargetFrameRateDelegate = null;
 
         /// <summary>
         /// The priority is forwarded as a plain int, without checking it against known levels.
@@ -324,6 +343,7 @@ namespace UnityEngineProxy
                 Application_Set_Custom_PropBackgroundLoadingPriorityDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Application_Set_Custom_PropBackgroundLoadingPriorityDelegate = null;
 
         public static void Camera_CUSTOM_INTERNAL_CALL_ResetWorldToCameraMatrix(object self)
         {
@@ -337,6 +357,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ResetWorldToCameraMatrixDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_INTERNAL_CALL_ResetWorldToCameraMatrixDelegate = null;
 
         public static void Camera_CUSTOM_INTERNAL_CALL_ResetProjectionMatrix(object self)
         {
@@ -350,6 +371,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ResetProjectionMatrixDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_INTERNAL_CALL_ResetProjectionMatrixDelegate = null;
 
         public static void Camera_CUSTOM_INTERNAL_CALL_ResetAspect(object self)
         {
@@ -363,6 +385,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ResetAspectDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_INTERNAL_CALL_ResetAspectDelegate = null;
 
         public static void Camera_CUSTOM_DoClear(object self)
         {
@@ -376,6 +399,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_DoClearDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_DoClearDelegate = null;
 
         public static void Camera_CUSTOM_Render(object self)
         {
@@ -389,6 +413,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_RenderDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_RenderDelegate = null;
 
         public static void Camera_CUSTOM_INTERNAL_CALL_ResetReplacementShader(object self)
         {
@@ -402,6 +427,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ResetReplacementShaderDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_INTERNAL_CALL_ResetReplacementShaderDelegate = null;
 
         public static void Camera_CUSTOM_RenderDontRestore(object self)
         {
@@ -415,6 +441,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_RenderDontRestoreDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_RenderDontRestoreDelegate = null;
 
         /// <summary>
         /// cur is the camera handle to make current. null forwards 0.
@@ -431,6 +458,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_SetupCurrentDelegate(cur != null ? ((UnityEngine.Object)cur).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Camera_CUSTOM_SetupCurrentDelegate = null;
 
         public static void MonoBehaviour_CUSTOM_Internal_CancelInvokeAll(object self)
         {
@@ -444,6 +472,7 @@ namespace UnityEngineProxy
                 MonoBehaviour_CUSTOM_Internal_CancelInvokeAllDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType MonoBehaviour_CUSTOM_Internal_CancelInvokeAllDelegate = null;
 
         public static void MonoBehaviour_CUSTOM_StopAllCoroutines(object self)
         {
@@ -457,6 +486,7 @@ namespace UnityEngineProxy
                 MonoBehaviour_CUSTOM_StopAllCoroutinesDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType MonoBehaviour_CUSTOM_StopAllCoroutinesDelegate = null;
 
         /// <summary>
         /// The mode value is forwarded as a plain int, without a check against any enum range.
@@ -473,6 +503,7 @@ namespace UnityEngineProxy
                 Input_Set_Custom_PropImeCompositionModeDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Input_Set_Custom_PropImeCompositionModeDelegate = null;
 
         /// <summary>
         /// Same shape as the setter below, with its own slot, 575. This method returns nothing
@@ -491,6 +522,7 @@ namespace UnityEngineProxy
                 Input_CUSTOM_INTERNAL_get_compositionCursorPosDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Input_CUSTOM_INTERNAL_get_compositionCursorPosDelegate = null;
 
         public static void Input_CUSTOM_INTERNAL_set_compositionCursorPos(int paramValue)
         {
@@ -504,6 +536,7 @@ namespace UnityEngineProxy
                 Input_CUSTOM_INTERNAL_set_compositionCursorPosDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Input_CUSTOM_INTERNAL_set_compositionCursorPosDelegate = null;
 
         /// <summary>
         /// This binds slot 577, which is separate from Application_CUSTOM_DontDestroyOnLoad at slot
@@ -521,6 +554,7 @@ namespace UnityEngineProxy
                 Object_CUSTOM_DontDestroyOnLoadDelegate(target != null ? ((UnityEngine.Object)target).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Object_CUSTOM_DontDestroyOnLoadDelegate = null;
 
         /// <summary>
         /// The count is forwarded without clamping, so negative values reach native code as is.
@@ -537,6 +571,7 @@ namespace UnityEngineProxy
                 Light_Set_Custom_PropPixelLightCountDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Light_Set_Custom_PropPixelLightCountDelegate = null;
 
         public static void GameObject_CUSTOM_StopAnimation(object self)
         {
@@ -550,6 +585,7 @@ namespace UnityEngineProxy
                 GameObject_CUSTOM_StopAnimationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType GameObject_CUSTOM_StopAnimationDelegate = null;
 
         public static void Transform_CUSTOM_DetachChildren(object self)
         {
@@ -563,6 +599,7 @@ namespace UnityEngineProxy
                 Transform_CUSTOM_DetachChildrenDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType Transform_CUSTOM_DetachChildrenDelegate = null;
 
         /// <summary>
         /// Zero and negative values are forwarded unchanged.
@@ -579,6 +616,7 @@ namespace UnityEngineProxy
                 Time_Set_Custom_PropCaptureFramerateDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Time_Set_Custom_PropCaptureFramerateDelegate = null;
 
         /// <summary>
         /// The seed is passed through as is, including zero and negative values.
@@ -595,6 +633,7 @@ namespace UnityEngineProxy
                 Random_Set_Custom_PropSeedDelegate(paramValue);
             }
         }
+        public static D_15_delegateType Random_Set_Custom_PropSeedDelegate = null;
 
         /// <summary>
         /// output is forwarded as a plain int. No value is returned from this method.
@@ -611,6 +650,7 @@ namespace UnityEngineProxy
                 Random_CUSTOM_GetRandomUnitCircleDelegate(output);
             }
         }
+        public static D_15_delegateType Random_CUSTOM_GetRandomUnitCircleDelegate = null;
 
         public static void WebCamTexture_CUSTOM_INTERNAL_CALL_Play(object self)
         {
@@ -624,6 +664,7 @@ namespace UnityEngineProxy
                 WebCamTexture_CUSTOM_INTERNAL_CALL_PlayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType WebCamTexture_CUSTOM_INTERNAL_CALL_PlayDelegate = null;
 
         public static void WebCamTexture_CUSTOM_INTERNAL_CALL_Pause(object self)
         {
@@ -637,6 +678,7 @@ namespace UnityEngineProxy
                 WebCamTexture_CUSTOM_INTERNAL_CALL_PauseDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType WebCamTexture_CUSTOM_INTERNAL_CALL_PauseDelegate = null;
 
         public static void WebCamTexture_CUSTOM_INTERNAL_CALL_Stop(object self)
         {
@@ -650,6 +692,7 @@ namespace UnityEngineProxy
                 WebCamTexture_CUSTOM_INTERNAL_CALL_StopDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType WebCamTexture_CUSTOM_INTERNAL_CALL_StopDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_CompleteOffMeshLink(object self)
         {
@@ -665,6 +708,7 @@ namespace UnityEngineProxy
                 NavMeshAgent_CUSTOM_CompleteOffMeshLinkDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType NavMeshAgent_CUSTOM_CompleteOffMeshLinkDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_Resume(object self)
         {
@@ -678,6 +722,7 @@ namespace UnityEngineProxy
                 NavMeshAgent_CUSTOM_ResumeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType NavMeshAgent_CUSTOM_ResumeDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_ResetPath(object self)
         {
@@ -691,6 +736,7 @@ namespace UnityEngineProxy
                 NavMeshAgent_CUSTOM_ResetPathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
             }
         }
+        public static D_15_delegateType NavMeshAgent_CUSTOM_ResetPathDelegate = null;
 
         /// <summary>
         /// The value goes to the native writer unchanged, with no range check here.
@@ -707,6 +753,7 @@ namespace UnityEngineProxy
                 SerializedStateWriter_CUSTOM_INTERNAL_WriteInt32Delegate(paramValue);
             }
         }
+        public static D_15_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteInt32Delegate = null;
 
         /// <summary>
         /// The boolean arrives already as an int. The caller decides which int stands for true.
@@ -726,5 +773,6 @@ namespace UnityEngineProxy
                 SerializedStateWriter_CUSTOM_INTERNAL_WriteBooleanDelegate(paramValue);
             }
         }
+        public static D_15_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteBooleanDelegate = null;
     }
 }

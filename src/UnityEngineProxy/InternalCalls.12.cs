@@ -38,6 +38,7 @@ namespace UnityEngineProxy
                 SerializedStateWriter_CUSTOM_INTERNAL_WriteStringDelegate((int)tmp_paramValue);
             }
         }
+        public static D_15_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteStringDelegate = null;
 
         public static void SerializedStateWriter_CUSTOM_INTERNAL_WriteUnityEngineObject(int paramValue)
         {
@@ -54,6 +55,7 @@ namespace UnityEngineProxy
             // null check or m_CachedPtr lookup; the value is forwarded unchanged.
             SerializedStateWriter_CUSTOM_INTERNAL_WriteUnityEngineObjectDelegate(paramValue);
         }
+        public static D_15_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteUnityEngineObjectDelegate = null;
 
         /// <summary>
         /// Slot 594 (4752 / 8). The method name alone carries the slot's meaning, so a name and an
@@ -75,6 +77,7 @@ namespace UnityEngineProxy
             // apply in every getter below that takes an object.
             return AnimationClip_Get_Custom_PropWrapModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AnimationClip_Get_Custom_PropWrapModeDelegate = null;
 
         public static int Animation_Get_Custom_PropWrapMode(object self)
         {
@@ -85,6 +88,7 @@ namespace UnityEngineProxy
             }
             return Animation_Get_Custom_PropWrapModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Animation_Get_Custom_PropWrapModeDelegate = null;
 
         public static int Animation_CUSTOM_GetClipCount(object self)
         {
@@ -95,6 +99,7 @@ namespace UnityEngineProxy
             }
             return Animation_CUSTOM_GetClipCountDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Animation_CUSTOM_GetClipCountDelegate = null;
 
         public static int Animation_CUSTOM_GetStateCount(object self)
         {
@@ -105,6 +110,7 @@ namespace UnityEngineProxy
             }
             return Animation_CUSTOM_GetStateCountDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Animation_CUSTOM_GetStateCountDelegate = null;
 
         public static int Animation_Get_Custom_PropCullingType(object self)
         {
@@ -115,6 +121,7 @@ namespace UnityEngineProxy
             }
             return Animation_Get_Custom_PropCullingTypeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Animation_Get_Custom_PropCullingTypeDelegate = null;
 
         public static int Animator_Get_Custom_PropLayerCount(object self)
         {
@@ -125,6 +132,7 @@ namespace UnityEngineProxy
             }
             return Animator_Get_Custom_PropLayerCountDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Animator_Get_Custom_PropLayerCountDelegate = null;
 
         public static int Animator_Get_Custom_PropCullingMode(object self)
         {
@@ -135,6 +143,7 @@ namespace UnityEngineProxy
             }
             return Animator_Get_Custom_PropCullingModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Animator_Get_Custom_PropCullingModeDelegate = null;
 
         /// <summary>
         /// The hash is computed natively on every call from the pinned characters. Nothing here
@@ -156,6 +165,7 @@ namespace UnityEngineProxy
                 return __temp_ret;
             }
         }
+        public static D_16_delegateType Animator_CUSTOM_StringToHashDelegate = null;
 
         public static int HumanTrait_CUSTOM_BoneFromMuscle(int i)
         {
@@ -168,6 +178,7 @@ namespace UnityEngineProxy
             // are valid and what comes back for the others.
             return HumanTrait_CUSTOM_BoneFromMuscleDelegate(i);
         }
+        public static D_16_delegateType HumanTrait_CUSTOM_BoneFromMuscleDelegate = null;
 
         public static int LayerMask_CUSTOM_NameToLayer(string layerName)
         {
@@ -184,6 +195,7 @@ namespace UnityEngineProxy
                 return __temp_ret;
             }
         }
+        public static D_16_delegateType LayerMask_CUSTOM_NameToLayerDelegate = null;
 
         /// <summary>
         /// The three AudioClip getters use consecutive slots 604, 605 and 606 (4832, 4840, 4848
@@ -198,6 +210,7 @@ namespace UnityEngineProxy
             }
             return AudioClip_Get_Custom_PropSamplesDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioClip_Get_Custom_PropSamplesDelegate = null;
 
         public static int AudioClip_Get_Custom_PropChannels(object self)
         {
@@ -208,6 +221,7 @@ namespace UnityEngineProxy
             }
             return AudioClip_Get_Custom_PropChannelsDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioClip_Get_Custom_PropChannelsDelegate = null;
 
         public static int AudioClip_Get_Custom_PropFrequency(object self)
         {
@@ -218,6 +232,7 @@ namespace UnityEngineProxy
             }
             return AudioClip_Get_Custom_PropFrequencyDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioClip_Get_Custom_PropFrequencyDelegate = null;
 
         public static int AudioListener_Get_Custom_PropVelocityUpdateMode(object self)
         {
@@ -228,6 +243,7 @@ namespace UnityEngineProxy
             }
             return AudioListener_Get_Custom_PropVelocityUpdateModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioListener_Get_Custom_PropVelocityUpdateModeDelegate = null;
 
         public static int Microphone_CUSTOM_GetPosition(string deviceName)
         {
@@ -244,6 +260,7 @@ namespace UnityEngineProxy
                 return __temp_ret;
             }
         }
+        public static D_16_delegateType Microphone_CUSTOM_GetPositionDelegate = null;
 
         public static int AudioSource_Get_Custom_PropTimeSamples(object self)
         {
@@ -254,6 +271,7 @@ namespace UnityEngineProxy
             }
             return AudioSource_Get_Custom_PropTimeSamplesDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioSource_Get_Custom_PropTimeSamplesDelegate = null;
 
         public static int AudioSource_Get_Custom_PropVelocityUpdateMode(object self)
         {
@@ -264,6 +282,7 @@ namespace UnityEngineProxy
             }
             return AudioSource_Get_Custom_PropVelocityUpdateModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioSource_Get_Custom_PropVelocityUpdateModeDelegate = null;
 
         public static int AudioSource_Get_Custom_PropPriority(object self)
         {
@@ -274,6 +293,7 @@ namespace UnityEngineProxy
             }
             return AudioSource_Get_Custom_PropPriorityDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioSource_Get_Custom_PropPriorityDelegate = null;
 
         public static int AudioSource_Get_Custom_PropRolloffMode(object self)
         {
@@ -284,6 +304,7 @@ namespace UnityEngineProxy
             }
             return AudioSource_Get_Custom_PropRolloffModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioSource_Get_Custom_PropRolloffModeDelegate = null;
 
         /// <summary>
         /// The AudioReverbZone getters run from slot 613 to 618 (4904 to 4944). Reordering these
@@ -298,6 +319,7 @@ namespace UnityEngineProxy
             }
             return AudioReverbZone_Get_Custom_PropReverbPresetDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioReverbZone_Get_Custom_PropReverbPresetDelegate = null;
 
         public static int AudioReverbZone_Get_Custom_PropRoom(object self)
         {
@@ -308,6 +330,7 @@ namespace UnityEngineProxy
             }
             return AudioReverbZone_Get_Custom_PropRoomDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioReverbZone_Get_Custom_PropRoomDelegate = null;
 
         public static int AudioReverbZone_Get_Custom_PropRoomHF(object self)
         {
@@ -318,6 +341,7 @@ namespace UnityEngineProxy
             }
             return AudioReverbZone_Get_Custom_PropRoomHFDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioReverbZone_Get_Custom_PropRoomHFDelegate = null;
 
         public static int AudioReverbZone_Get_Custom_PropRoomLF(object self)
         {
@@ -328,6 +352,7 @@ namespace UnityEngineProxy
             }
             return AudioReverbZone_Get_Custom_PropRoomLFDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioReverbZone_Get_Custom_PropRoomLFDelegate = null;
 
         public static int AudioReverbZone_Get_Custom_PropReflections(object self)
         {
@@ -338,6 +363,7 @@ namespace UnityEngineProxy
             }
             return AudioReverbZone_Get_Custom_PropReflectionsDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioReverbZone_Get_Custom_PropReflectionsDelegate = null;
 
         public static int AudioReverbZone_Get_Custom_PropReverb(object self)
         {
@@ -348,6 +374,7 @@ namespace UnityEngineProxy
             }
             return AudioReverbZone_Get_Custom_PropReverbDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioReverbZone_Get_Custom_PropReverbDelegate = null;
 
         public static int AudioReverbFilter_Get_Custom_PropReverbPreset(object self)
         {
@@ -358,6 +385,7 @@ namespace UnityEngineProxy
             }
             return AudioReverbFilter_Get_Custom_PropReverbPresetDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType AudioReverbFilter_Get_Custom_PropReverbPresetDelegate = null;
 
         public static int Profiler_CUSTOM_GetRuntimeMemorySize(object o)
         {
@@ -370,6 +398,7 @@ namespace UnityEngineProxy
             // as handle 0, and anything that is not a UnityEngine.Object fails at the cast.
             return Profiler_CUSTOM_GetRuntimeMemorySizeDelegate(((o != null) ? ((UnityEngine.Object)o).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Profiler_CUSTOM_GetRuntimeMemorySizeDelegate = null;
 
         public static int Shader_Get_Custom_PropMaximumLOD(object self)
         {
@@ -380,6 +409,7 @@ namespace UnityEngineProxy
             }
             return Shader_Get_Custom_PropMaximumLODDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Shader_Get_Custom_PropMaximumLODDelegate = null;
 
         public static int Shader_Get_Custom_PropRenderQueue(object self)
         {
@@ -390,6 +420,7 @@ namespace UnityEngineProxy
             }
             return Shader_Get_Custom_PropRenderQueueDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Shader_Get_Custom_PropRenderQueueDelegate = null;
 
         public static int Shader_CUSTOM_PropertyToID(string name)
         {
@@ -406,6 +437,7 @@ namespace UnityEngineProxy
                 return __temp_ret;
             }
         }
+        public static D_16_delegateType Shader_CUSTOM_PropertyToIDDelegate = null;
 
         public static int Texture_CUSTOM_Internal_GetWidth(object mono)
         {
@@ -418,6 +450,7 @@ namespace UnityEngineProxy
             // cast to UnityEngine.Object.
             return Texture_CUSTOM_Internal_GetWidthDelegate(((mono != null) ? ((UnityEngine.Object)mono).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture_CUSTOM_Internal_GetWidthDelegate = null;
 
         public static int Texture_CUSTOM_Internal_GetHeight(object mono)
         {
@@ -428,6 +461,7 @@ namespace UnityEngineProxy
             }
             return Texture_CUSTOM_Internal_GetHeightDelegate(((mono != null) ? ((UnityEngine.Object)mono).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture_CUSTOM_Internal_GetHeightDelegate = null;
 
         public static int Texture_Get_Custom_PropFilterMode(object self)
         {
@@ -438,6 +472,7 @@ namespace UnityEngineProxy
             }
             return Texture_Get_Custom_PropFilterModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture_Get_Custom_PropFilterModeDelegate = null;
 
         public static int Texture_Get_Custom_PropAnisoLevel(object self)
         {
@@ -448,6 +483,7 @@ namespace UnityEngineProxy
             }
             return Texture_Get_Custom_PropAnisoLevelDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture_Get_Custom_PropAnisoLevelDelegate = null;
 
         public static int Texture_Get_Custom_PropWrapMode(object self)
         {
@@ -458,6 +494,7 @@ namespace UnityEngineProxy
             }
             return Texture_Get_Custom_PropWrapModeDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture_Get_Custom_PropWrapModeDelegate = null;
 
         public static int Texture_CUSTOM_GetNativeTexturePtr(object self)
         {
@@ -468,6 +505,7 @@ namespace UnityEngineProxy
             }
             return Texture_CUSTOM_GetNativeTexturePtrDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture_CUSTOM_GetNativeTexturePtrDelegate = null;
 
         public static int Texture_CUSTOM_GetNativeTextureID(object self)
         {
@@ -478,6 +516,7 @@ namespace UnityEngineProxy
             }
             return Texture_CUSTOM_GetNativeTextureIDDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture_CUSTOM_GetNativeTextureIDDelegate = null;
 
         public static int Texture2D_Get_Custom_PropMipmapCount(object self)
         {
@@ -488,6 +527,7 @@ namespace UnityEngineProxy
             }
             return Texture2D_Get_Custom_PropMipmapCountDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture2D_Get_Custom_PropMipmapCountDelegate = null;
 
         public static int Texture2D_Get_Custom_PropFormat(object self)
         {
@@ -498,6 +538,7 @@ namespace UnityEngineProxy
             }
             return Texture2D_Get_Custom_PropFormatDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture2D_Get_Custom_PropFormatDelegate = null;
 
         public static int Cubemap_Get_Custom_PropFormat(object self)
         {
@@ -508,6 +549,7 @@ namespace UnityEngineProxy
             }
             return Cubemap_Get_Custom_PropFormatDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Cubemap_Get_Custom_PropFormatDelegate = null;
 
         public static int Texture3D_Get_Custom_PropDepth(object self)
         {
@@ -518,6 +560,7 @@ namespace UnityEngineProxy
             }
             return Texture3D_Get_Custom_PropDepthDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture3D_Get_Custom_PropDepthDelegate = null;
 
         public static int Texture3D_Get_Custom_PropFormat(object self)
         {
@@ -528,6 +571,7 @@ namespace UnityEngineProxy
             }
             return Texture3D_Get_Custom_PropFormatDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Texture3D_Get_Custom_PropFormatDelegate = null;
 
         /// <summary>
         /// Mesh getters use slots 636 and 637 (5088 and 5096). A null mesh is sent as handle 0,
@@ -542,6 +586,7 @@ namespace UnityEngineProxy
             }
             return Mesh_Get_Custom_PropVertexCountDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Mesh_Get_Custom_PropVertexCountDelegate = null;
 
         public static int Mesh_Get_Custom_PropSubMeshCount(object self)
         {
@@ -552,6 +597,7 @@ namespace UnityEngineProxy
             }
             return Mesh_Get_Custom_PropSubMeshCountDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Mesh_Get_Custom_PropSubMeshCountDelegate = null;
 
         public static int SkinnedMeshRenderer_Get_Custom_PropQuality(object self)
         {
@@ -562,6 +608,7 @@ namespace UnityEngineProxy
             }
             return SkinnedMeshRenderer_Get_Custom_PropQualityDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType SkinnedMeshRenderer_Get_Custom_PropQualityDelegate = null;
 
         public static int Material_Get_Custom_PropPassCount(object self)
         {
@@ -572,5 +619,6 @@ namespace UnityEngineProxy
             }
             return Material_Get_Custom_PropPassCountDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0));
         }
+        public static D_16_delegateType Material_Get_Custom_PropPassCountDelegate = null;
     }
 }

@@ -28,6 +28,7 @@ namespace UnityEngineProxy
             // match the delegate's argument.
             return TerrainData_Get_Custom_PropHeightmapWidthDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropHeightmapWidthDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropHeightmapHeight(object self)
         {
@@ -36,6 +37,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropHeightmapHeightDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropHeightmapHeightDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropHeightmapResolution(object self)
         {
@@ -44,6 +46,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropHeightmapResolutionDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropHeightmapResolutionDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropDetailWidth(object self)
         {
@@ -52,6 +55,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropDetailWidthDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropDetailWidthDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropDetailHeight(object self)
         {
@@ -60,6 +64,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropDetailHeightDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropDetailHeightDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropDetailResolution(object self)
         {
@@ -68,6 +73,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropDetailResolutionDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropDetailResolutionDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropDetailResolutionPerPatch(object self)
         {
@@ -76,6 +82,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropDetailResolutionPerPatchDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropDetailResolutionPerPatchDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropAlphamapLayers(object self)
         {
@@ -84,6 +91,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropAlphamapLayersDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropAlphamapLayersDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropAlphamapResolution(object self)
         {
@@ -92,6 +100,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropAlphamapResolutionDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropAlphamapResolutionDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropAlphamapWidth(object self)
         {
@@ -100,6 +109,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropAlphamapWidthDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropAlphamapWidthDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropAlphamapHeight(object self)
         {
@@ -108,6 +118,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropAlphamapHeightDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropAlphamapHeightDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropBaseMapResolution(object self)
         {
@@ -116,6 +127,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropBaseMapResolutionDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropBaseMapResolutionDelegate = null;
 
         public static unsafe Int32 TerrainData_Get_Custom_PropAlphamapTextureCount(object self)
         {
@@ -124,6 +136,7 @@ namespace UnityEngineProxy
 
             return TerrainData_Get_Custom_PropAlphamapTextureCountDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType TerrainData_Get_Custom_PropAlphamapTextureCountDelegate = null;
 
         public static unsafe Int32 WindZone_Get_Custom_PropMode(object self)
         {
@@ -132,6 +145,7 @@ namespace UnityEngineProxy
 
             return WindZone_Get_Custom_PropModeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType WindZone_Get_Custom_PropModeDelegate = null;
 
         /// <summary>
         /// Sends the url's character data by address, not an object handle, through the same
@@ -154,6 +168,7 @@ namespace UnityEngineProxy
                 return Caching_CUSTOM_GetVersionFromCacheDelegate((Int32)urlPtr);
             }
         }
+        public static D_16_delegateType Caching_CUSTOM_GetVersionFromCacheDelegate = null;
 
         public static unsafe Int32 Application_CUSTOM_GetNumericUnityVersion(string version)
         {
@@ -167,6 +182,7 @@ namespace UnityEngineProxy
                 return Application_CUSTOM_GetNumericUnityVersionDelegate((Int32)versionPtr);
             }
         }
+        public static D_16_delegateType Application_CUSTOM_GetNumericUnityVersionDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropRenderingPath(object self)
         {
@@ -175,6 +191,7 @@ namespace UnityEngineProxy
 
             return Camera_Get_Custom_PropRenderingPathDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Camera_Get_Custom_PropRenderingPathDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropActualRenderingPath(object self)
         {
@@ -183,6 +200,7 @@ namespace UnityEngineProxy
 
             return Camera_Get_Custom_PropActualRenderingPathDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Camera_Get_Custom_PropActualRenderingPathDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropTransparencySortMode(object self)
         {
@@ -191,6 +209,7 @@ namespace UnityEngineProxy
 
             return Camera_Get_Custom_PropTransparencySortModeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Camera_Get_Custom_PropTransparencySortModeDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropCullingMask(object self)
         {
@@ -199,6 +218,7 @@ namespace UnityEngineProxy
 
             return Camera_Get_Custom_PropCullingMaskDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Camera_Get_Custom_PropCullingMaskDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropEventMask(object self)
         {
@@ -207,6 +227,7 @@ namespace UnityEngineProxy
 
             return Camera_Get_Custom_PropEventMaskDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Camera_Get_Custom_PropEventMaskDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropClearFlags(object self)
         {
@@ -215,6 +236,7 @@ namespace UnityEngineProxy
 
             return Camera_Get_Custom_PropClearFlagsDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Camera_Get_Custom_PropClearFlagsDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropDepthTextureMode(object self)
         {
@@ -223,6 +245,7 @@ namespace UnityEngineProxy
 
             return Camera_Get_Custom_PropDepthTextureModeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Camera_Get_Custom_PropDepthTextureModeDelegate = null;
 
         public static unsafe Int32 Object_Get_Custom_PropHideFlags(object self)
         {
@@ -231,6 +254,7 @@ namespace UnityEngineProxy
 
             return Object_Get_Custom_PropHideFlagsDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Object_Get_Custom_PropHideFlagsDelegate = null;
 
         /// <summary>
         /// The result comes back as a raw Int32 from slot 711. No managed object is built from it
@@ -243,6 +267,7 @@ namespace UnityEngineProxy
 
             return Component_CUSTOM_InternalGetTransformHandleDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Component_CUSTOM_InternalGetTransformHandleDelegate = null;
 
         /// <summary>
         /// Same shape as the transform handle call but reads slot 712. The result stays a raw
@@ -255,6 +280,7 @@ namespace UnityEngineProxy
 
             return Component_CUSTOM_InternalGetGameObjectHandleDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Component_CUSTOM_InternalGetGameObjectHandleDelegate = null;
 
         public static unsafe Int32 Light_Get_Custom_PropType(object self)
         {
@@ -263,6 +289,7 @@ namespace UnityEngineProxy
 
             return Light_Get_Custom_PropTypeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Light_Get_Custom_PropTypeDelegate = null;
 
         public static unsafe Int32 Light_Get_Custom_PropShadows(object self)
         {
@@ -271,6 +298,7 @@ namespace UnityEngineProxy
 
             return Light_Get_Custom_PropShadowsDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Light_Get_Custom_PropShadowsDelegate = null;
 
         public static unsafe Int32 Light_Get_Custom_PropRenderMode(object self)
         {
@@ -279,6 +307,7 @@ namespace UnityEngineProxy
 
             return Light_Get_Custom_PropRenderModeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Light_Get_Custom_PropRenderModeDelegate = null;
 
         public static unsafe Int32 Light_Get_Custom_PropCullingMask(object self)
         {
@@ -287,6 +316,7 @@ namespace UnityEngineProxy
 
             return Light_Get_Custom_PropCullingMaskDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Light_Get_Custom_PropCullingMaskDelegate = null;
 
         public static unsafe Int32 GameObject_Get_Custom_PropLayer(object self)
         {
@@ -295,6 +325,7 @@ namespace UnityEngineProxy
 
             return GameObject_Get_Custom_PropLayerDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType GameObject_Get_Custom_PropLayerDelegate = null;
 
         public static unsafe Int32 Transform_Get_Custom_PropChildCount(object self)
         {
@@ -303,6 +334,7 @@ namespace UnityEngineProxy
 
             return Transform_Get_Custom_PropChildCountDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Transform_Get_Custom_PropChildCountDelegate = null;
 
         /// <summary>
         /// Calls slot 719, which is separate from the property getter in slot 718. The two are
@@ -315,6 +347,7 @@ namespace UnityEngineProxy
 
             return Transform_CUSTOM_GetChildCountDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType Transform_CUSTOM_GetChildCountDelegate = null;
 
         public static unsafe Int32 WebCamTexture_Get_Custom_PropRequestedWidth(object self)
         {
@@ -323,6 +356,7 @@ namespace UnityEngineProxy
 
             return WebCamTexture_Get_Custom_PropRequestedWidthDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType WebCamTexture_Get_Custom_PropRequestedWidthDelegate = null;
 
         public static unsafe Int32 WebCamTexture_Get_Custom_PropRequestedHeight(object self)
         {
@@ -331,6 +365,7 @@ namespace UnityEngineProxy
 
             return WebCamTexture_Get_Custom_PropRequestedHeightDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType WebCamTexture_Get_Custom_PropRequestedHeightDelegate = null;
 
         public static unsafe Int32 WebCamTexture_Get_Custom_PropVideoRotationAngle(object self)
         {
@@ -339,6 +374,7 @@ namespace UnityEngineProxy
 
             return WebCamTexture_Get_Custom_PropVideoRotationAngleDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType WebCamTexture_Get_Custom_PropVideoRotationAngleDelegate = null;
 
         public static unsafe Int32 NavMeshAgent_Get_Custom_PropPathStatus(object self)
         {
@@ -347,6 +383,7 @@ namespace UnityEngineProxy
 
             return NavMeshAgent_Get_Custom_PropPathStatusDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType NavMeshAgent_Get_Custom_PropPathStatusDelegate = null;
 
         public static unsafe Int32 NavMeshAgent_Get_Custom_PropWalkableMask(object self)
         {
@@ -355,6 +392,7 @@ namespace UnityEngineProxy
 
             return NavMeshAgent_Get_Custom_PropWalkableMaskDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType NavMeshAgent_Get_Custom_PropWalkableMaskDelegate = null;
 
         public static unsafe Int32 NavMeshAgent_Get_Custom_PropObstacleAvoidanceType(object self)
         {
@@ -363,6 +401,7 @@ namespace UnityEngineProxy
 
             return NavMeshAgent_Get_Custom_PropObstacleAvoidanceTypeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType NavMeshAgent_Get_Custom_PropObstacleAvoidanceTypeDelegate = null;
 
         public static unsafe Int32 NavMeshAgent_Get_Custom_PropAvoidancePriority(object self)
         {
@@ -371,6 +410,7 @@ namespace UnityEngineProxy
 
             return NavMeshAgent_Get_Custom_PropAvoidancePriorityDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0));
         }
+        public static D_16_delegateType NavMeshAgent_Get_Custom_PropAvoidancePriorityDelegate = null;
 
         /// <summary>
         /// Takes a string instead of an object handle. The D_16_delegateType argument therefore
@@ -387,6 +427,7 @@ namespace UnityEngineProxy
                 return NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate((Int32)layerNamePtr);
             }
         }
+        public static D_16_delegateType NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate = null;
 
         /// <summary>
         /// Setters use D_17_delegateType: the object handle first, then the value. paramValue is
@@ -401,6 +442,7 @@ namespace UnityEngineProxy
             // Int32 values would still compile.
             AnimationClip_Set_Custom_PropWrapModeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (Int32)paramValue);
         }
+        public static D_17_delegateType AnimationClip_Set_Custom_PropWrapModeDelegate = null;
 
         /// <summary>
         /// This returns void and uses the two-argument D_17_delegateType, the same as the setters.
@@ -415,6 +457,7 @@ namespace UnityEngineProxy
             // raised.
             AnimationClip_CUSTOM_INTERNAL_get_localBoundsDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (Int32)paramValue);
         }
+        public static D_17_delegateType AnimationClip_CUSTOM_INTERNAL_get_localBoundsDelegate = null;
 
         public static unsafe void AnimationClip_CUSTOM_INTERNAL_set_localBounds(object self, Int32 paramValue)
         {
@@ -423,6 +466,7 @@ namespace UnityEngineProxy
 
             AnimationClip_CUSTOM_INTERNAL_set_localBoundsDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (Int32)paramValue);
         }
+        public static D_17_delegateType AnimationClip_CUSTOM_INTERNAL_set_localBoundsDelegate = null;
 
         /// <summary>
         /// The clip is passed by its native handle, not by value.
@@ -437,6 +481,7 @@ namespace UnityEngineProxy
             // and the native call is not made.
             Animation_Set_Custom_PropClipDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (Int32)((paramValue != null) ? (((UnityEngine.Object)paramValue).m_CachedPtr) : 0));
         }
+        public static D_17_delegateType Animation_Set_Custom_PropClipDelegate = null;
 
         public static unsafe void Animation_Set_Custom_PropWrapMode(object self, Int32 paramValue)
         {
@@ -445,6 +490,7 @@ namespace UnityEngineProxy
 
             Animation_Set_Custom_PropWrapModeDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (Int32)paramValue);
         }
+        public static D_17_delegateType Animation_Set_Custom_PropWrapModeDelegate = null;
 
         public static unsafe void Animation_CUSTOM_Internal_StopByName(object self, string name)
         {
@@ -460,6 +506,7 @@ namespace UnityEngineProxy
                 Animation_CUSTOM_Internal_StopByNameDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (Int32)namePtr);
             }
         }
+        public static D_17_delegateType Animation_CUSTOM_Internal_StopByNameDelegate = null;
 
     } // end of class InternalCalls
 } // end of UnityEngineProxy

@@ -31,6 +31,7 @@ namespace UnityEngineProxy
                 Shader_CUSTOM_SetGlobalTexGenModeDelegate((int)propertyNameP, mode);
             }
         }
+        public static D_17_delegateType Shader_CUSTOM_SetGlobalTexGenModeDelegate = null;
 
         /// <summary>
         /// Both ints go straight through with no handle lookup. Neither value is range-checked
@@ -46,6 +47,7 @@ namespace UnityEngineProxy
             }
             Texture_CUSTOM_SetGlobalAnisotropicFilteringLimitsDelegate(forcedMin, globalMax);
         }
+        public static D_17_delegateType Texture_CUSTOM_SetGlobalAnisotropicFilteringLimitsDelegate = null;
 
         /// <summary>
         /// This is the setter shape used through the rest of the class. The managed object is
@@ -63,6 +65,7 @@ namespace UnityEngineProxy
             // UnityEngine.Object makes the cast throw InvalidCastException before the native call.
             Texture_Set_Custom_PropFilterModeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Texture_Set_Custom_PropFilterModeDelegate = null;
 
         public static unsafe void Texture_Set_Custom_PropAnisoLevel(object self, int paramValue)
         {
@@ -72,6 +75,7 @@ namespace UnityEngineProxy
             }
             Texture_Set_Custom_PropAnisoLevelDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Texture_Set_Custom_PropAnisoLevelDelegate = null;
 
         public static unsafe void Texture_Set_Custom_PropWrapMode(object self, int paramValue)
         {
@@ -81,6 +85,7 @@ namespace UnityEngineProxy
             }
             Texture_Set_Custom_PropWrapModeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Texture_Set_Custom_PropWrapModeDelegate = null;
 
         /// <summary>
         /// output is forwarded as a raw int and is neither read nor changed on the managed side.
@@ -93,6 +98,7 @@ namespace UnityEngineProxy
             }
             Texture_CUSTOM_Internal_GetTexelSizeDelegate(tex == null ? 0 : ((UnityEngine.Object)tex).m_CachedPtr, output);
         }
+        public static D_17_delegateType Texture_CUSTOM_Internal_GetTexelSizeDelegate = null;
 
         public static unsafe void Texture2D_CUSTOM_UpdateExternalTexture(object self, int nativeTex)
         {
@@ -102,6 +108,7 @@ namespace UnityEngineProxy
             }
             Texture2D_CUSTOM_UpdateExternalTextureDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, nativeTex);
         }
+        public static D_17_delegateType Texture2D_CUSTOM_UpdateExternalTextureDelegate = null;
 
         public static unsafe void Cubemap_CUSTOM_SmoothEdges(object self, int smoothRegionWidthInPixels)
         {
@@ -111,6 +118,7 @@ namespace UnityEngineProxy
             }
             Cubemap_CUSTOM_SmoothEdgesDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, smoothRegionWidthInPixels);
         }
+        public static D_17_delegateType Cubemap_CUSTOM_SmoothEdgesDelegate = null;
 
         /// <summary>
         /// The component and the assigned mesh are each converted to a handle on their own. A null
@@ -124,6 +132,7 @@ namespace UnityEngineProxy
             }
             MeshFilter_Set_Custom_PropMeshDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType MeshFilter_Set_Custom_PropMeshDelegate = null;
 
         public static unsafe void MeshFilter_Set_Custom_PropSharedMesh(object self, object paramValue)
         {
@@ -133,6 +142,7 @@ namespace UnityEngineProxy
             }
             MeshFilter_Set_Custom_PropSharedMeshDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType MeshFilter_Set_Custom_PropSharedMeshDelegate = null;
 
         /// <summary>
         /// The bounds getter and setter use the same delegate type and differ only by slot. The
@@ -147,6 +157,7 @@ namespace UnityEngineProxy
             }
             Mesh_CUSTOM_INTERNAL_get_boundsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Mesh_CUSTOM_INTERNAL_get_boundsDelegate = null;
 
         public static unsafe void Mesh_CUSTOM_INTERNAL_set_bounds(object self, int paramValue)
         {
@@ -156,6 +167,7 @@ namespace UnityEngineProxy
             }
             Mesh_CUSTOM_INTERNAL_set_boundsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Mesh_CUSTOM_INTERNAL_set_boundsDelegate = null;
 
         /// <summary>
         /// The sub-mesh count is not validated here, so zero or negative values reach native code
@@ -169,6 +181,7 @@ namespace UnityEngineProxy
             }
             Mesh_Set_Custom_PropSubMeshCountDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Mesh_Set_Custom_PropSubMeshCountDelegate = null;
 
         public static unsafe void SkinnedMeshRenderer_Set_Custom_PropRootBone(object self, object paramValue)
         {
@@ -178,6 +191,7 @@ namespace UnityEngineProxy
             }
             SkinnedMeshRenderer_Set_Custom_PropRootBoneDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType SkinnedMeshRenderer_Set_Custom_PropRootBoneDelegate = null;
 
         public static unsafe void SkinnedMeshRenderer_Set_Custom_PropQuality(object self, int paramValue)
         {
@@ -187,6 +201,7 @@ namespace UnityEngineProxy
             }
             SkinnedMeshRenderer_Set_Custom_PropQualityDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType SkinnedMeshRenderer_Set_Custom_PropQualityDelegate = null;
 
         public static unsafe void SkinnedMeshRenderer_Set_Custom_PropSharedMesh(object self, object paramValue)
         {
@@ -196,6 +211,7 @@ namespace UnityEngineProxy
             }
             SkinnedMeshRenderer_Set_Custom_PropSharedMeshDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType SkinnedMeshRenderer_Set_Custom_PropSharedMeshDelegate = null;
 
         public static unsafe void SkinnedMeshRenderer_CUSTOM_INTERNAL_get_localBounds(object self, int paramValue)
         {
@@ -205,6 +221,7 @@ namespace UnityEngineProxy
             }
             SkinnedMeshRenderer_CUSTOM_INTERNAL_get_localBoundsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType SkinnedMeshRenderer_CUSTOM_INTERNAL_get_localBoundsDelegate = null;
 
         public static unsafe void SkinnedMeshRenderer_CUSTOM_INTERNAL_set_localBounds(object self, int paramValue)
         {
@@ -214,6 +231,7 @@ namespace UnityEngineProxy
             }
             SkinnedMeshRenderer_CUSTOM_INTERNAL_set_localBoundsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType SkinnedMeshRenderer_CUSTOM_INTERNAL_set_localBoundsDelegate = null;
 
         /// <summary>
         /// Both the renderer and the target mesh are sent as handles. A null mesh becomes 0 instead
@@ -227,6 +245,7 @@ namespace UnityEngineProxy
             }
             SkinnedMeshRenderer_CUSTOM_BakeMeshDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, mesh == null ? 0 : ((UnityEngine.Object)mesh).m_CachedPtr);
         }
+        public static D_17_delegateType SkinnedMeshRenderer_CUSTOM_BakeMeshDelegate = null;
 
         public static unsafe void Material_Set_Custom_PropShader(object self, object paramValue)
         {
@@ -236,6 +255,7 @@ namespace UnityEngineProxy
             }
             Material_Set_Custom_PropShaderDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType Material_Set_Custom_PropShaderDelegate = null;
 
         public static unsafe void Material_Set_Custom_PropRenderQueue(object self, int paramValue)
         {
@@ -245,6 +265,7 @@ namespace UnityEngineProxy
             }
             Material_Set_Custom_PropRenderQueueDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Material_Set_Custom_PropRenderQueueDelegate = null;
 
         /// <summary>
         /// self and mat are converted separately. Passing the same object for both sends two equal
@@ -258,6 +279,7 @@ namespace UnityEngineProxy
             }
             Material_CUSTOM_CopyPropertiesFromMaterialDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, mat == null ? 0 : ((UnityEngine.Object)mat).m_CachedPtr);
         }
+        public static D_17_delegateType Material_CUSTOM_CopyPropertiesFromMaterialDelegate = null;
 
         public static unsafe void LensFlare_Set_Custom_PropFlare(object self, object paramValue)
         {
@@ -267,6 +289,7 @@ namespace UnityEngineProxy
             }
             LensFlare_Set_Custom_PropFlareDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType LensFlare_Set_Custom_PropFlareDelegate = null;
 
         public static unsafe void LensFlare_CUSTOM_INTERNAL_get_color(object self, int paramValue)
         {
@@ -276,6 +299,7 @@ namespace UnityEngineProxy
             }
             LensFlare_CUSTOM_INTERNAL_get_colorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType LensFlare_CUSTOM_INTERNAL_get_colorDelegate = null;
 
         public static unsafe void LensFlare_CUSTOM_INTERNAL_set_color(object self, int paramValue)
         {
@@ -285,6 +309,7 @@ namespace UnityEngineProxy
             }
             LensFlare_CUSTOM_INTERNAL_set_colorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType LensFlare_CUSTOM_INTERNAL_set_colorDelegate = null;
 
         public static unsafe void Renderer_Set_Custom_PropStaticBatchRootTransform(object self, object paramValue)
         {
@@ -294,6 +319,7 @@ namespace UnityEngineProxy
             }
             Renderer_Set_Custom_PropStaticBatchRootTransformDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType Renderer_Set_Custom_PropStaticBatchRootTransformDelegate = null;
 
         /// <summary>
         /// Both matrix getters forward an int alongside the handle. Neither getter reads or changes
@@ -307,6 +333,7 @@ namespace UnityEngineProxy
             }
             Renderer_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Renderer_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate = null;
 
         public static unsafe void Renderer_CUSTOM_INTERNAL_get_localToWorldMatrix(object self, int paramValue)
         {
@@ -316,6 +343,7 @@ namespace UnityEngineProxy
             }
             Renderer_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Renderer_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate = null;
 
         public static unsafe void Renderer_Set_Custom_PropMaterial(object self, object paramValue)
         {
@@ -325,6 +353,7 @@ namespace UnityEngineProxy
             }
             Renderer_Set_Custom_PropMaterialDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType Renderer_Set_Custom_PropMaterialDelegate = null;
 
         public static unsafe void Renderer_Set_Custom_PropSharedMaterial(object self, object paramValue)
         {
@@ -334,6 +363,7 @@ namespace UnityEngineProxy
             }
             Renderer_Set_Custom_PropSharedMaterialDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType Renderer_Set_Custom_PropSharedMaterialDelegate = null;
 
         /// <summary>
         /// The lightmap index is passed unchanged, and negative values are not filtered here.
@@ -346,6 +376,7 @@ namespace UnityEngineProxy
             }
             Renderer_Set_Custom_PropLightmapIndexDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Renderer_Set_Custom_PropLightmapIndexDelegate = null;
 
         public static unsafe void Renderer_CUSTOM_INTERNAL_get_lightmapTilingOffset(object self, int paramValue)
         {
@@ -355,6 +386,7 @@ namespace UnityEngineProxy
             }
             Renderer_CUSTOM_INTERNAL_get_lightmapTilingOffsetDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Renderer_CUSTOM_INTERNAL_get_lightmapTilingOffsetDelegate = null;
 
         public static unsafe void Renderer_CUSTOM_INTERNAL_set_lightmapTilingOffset(object self, int paramValue)
         {
@@ -364,6 +396,7 @@ namespace UnityEngineProxy
             }
             Renderer_CUSTOM_INTERNAL_set_lightmapTilingOffsetDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Renderer_CUSTOM_INTERNAL_set_lightmapTilingOffsetDelegate = null;
 
         public static unsafe void Renderer_Set_Custom_PropLightProbeAnchor(object self, object paramValue)
         {
@@ -373,6 +406,7 @@ namespace UnityEngineProxy
             }
             Renderer_Set_Custom_PropLightProbeAnchorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType Renderer_Set_Custom_PropLightProbeAnchorDelegate = null;
 
         /// <summary>
         /// material is an int here, not an object, so it is forwarded as is with no handle
@@ -387,6 +421,7 @@ namespace UnityEngineProxy
             }
             Renderer_CUSTOM_RenderDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, material);
         }
+        public static D_17_delegateType Renderer_CUSTOM_RenderDelegate = null;
 
         public static unsafe void Projector_Set_Custom_PropIgnoreLayers(object self, int paramValue)
         {
@@ -396,6 +431,7 @@ namespace UnityEngineProxy
             }
             Projector_Set_Custom_PropIgnoreLayersDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType Projector_Set_Custom_PropIgnoreLayersDelegate = null;
 
         public static unsafe void Projector_Set_Custom_PropMaterial(object self, object paramValue)
         {
@@ -405,6 +441,7 @@ namespace UnityEngineProxy
             }
             Projector_Set_Custom_PropMaterialDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType Projector_Set_Custom_PropMaterialDelegate = null;
 
         public static unsafe void Skybox_Set_Custom_PropMaterial(object self, object paramValue)
         {
@@ -414,6 +451,7 @@ namespace UnityEngineProxy
             }
             Skybox_Set_Custom_PropMaterialDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType Skybox_Set_Custom_PropMaterialDelegate = null;
 
         /// <summary>
         /// The string is pinned the same way as in Shader_CUSTOM_SetGlobalTexGenMode. The text
@@ -436,6 +474,7 @@ namespace UnityEngineProxy
                 TextMesh_Set_Custom_PropTextDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValueP);
             }
         }
+        public static D_17_delegateType TextMesh_Set_Custom_PropTextDelegate = null;
 
         /// <summary>
         /// The font is converted like any other object argument. A null font is sent as handle 0.
@@ -448,6 +487,7 @@ namespace UnityEngineProxy
             }
             TextMesh_Set_Custom_PropFontDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
         }
+        public static D_17_delegateType TextMesh_Set_Custom_PropFontDelegate = null;
 
         public static unsafe void TextMesh_Set_Custom_PropFontSize(object self, int paramValue)
         {
@@ -457,6 +497,7 @@ namespace UnityEngineProxy
             }
             TextMesh_Set_Custom_PropFontSizeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType TextMesh_Set_Custom_PropFontSizeDelegate = null;
 
         public static unsafe void TextMesh_Set_Custom_PropFontStyle(object self, int paramValue)
         {
@@ -466,6 +507,7 @@ namespace UnityEngineProxy
             }
             TextMesh_Set_Custom_PropFontStyleDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType TextMesh_Set_Custom_PropFontStyleDelegate = null;
 
         public static unsafe void TextMesh_Set_Custom_PropAlignment(object self, int paramValue)
         {
@@ -475,6 +517,7 @@ namespace UnityEngineProxy
             }
             TextMesh_Set_Custom_PropAlignmentDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType TextMesh_Set_Custom_PropAlignmentDelegate = null;
 
         /// <summary>
         /// This is the last slot read in this group: 0x19B0 / 8 = 822. It is 44 slots after the
@@ -488,5 +531,6 @@ namespace UnityEngineProxy
             }
             TextMesh_Set_Custom_PropAnchorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
+        public static D_17_delegateType TextMesh_Set_Custom_PropAnchorDelegate = null;
     }
 }

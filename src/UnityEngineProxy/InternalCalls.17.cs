@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Windows.ApplicationModel.Core;
-using Windows.Storage.Streams;
-using UnityEngine.Internal;
 
 namespace UnityEngineProxy
 {

@@ -36,6 +36,7 @@ namespace UnityEngineProxy
             // compares equal to null still has its m_CachedPtr read and passed on.
             WheelCollider_CUSTOM_INTERNAL_set_centerDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WheelCollider_CUSTOM_INTERNAL_set_centerDelegate = null;
         /// <summary>
         /// Same shape; slot 994.
         /// </summary>
@@ -47,6 +48,7 @@ namespace UnityEngineProxy
             }
             WheelCollider_CUSTOM_INTERNAL_get_suspensionSpringDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WheelCollider_CUSTOM_INTERNAL_get_suspensionSpringDelegate = null;
         public static unsafe void WheelCollider_CUSTOM_INTERNAL_set_suspensionSpring(object self, int paramValue)
         {
             if (WheelCollider_CUSTOM_INTERNAL_set_suspensionSpringDelegate == null)
@@ -55,6 +57,7 @@ namespace UnityEngineProxy
             }
             WheelCollider_CUSTOM_INTERNAL_set_suspensionSpringDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WheelCollider_CUSTOM_INTERNAL_set_suspensionSpringDelegate = null;
         /// <summary>
         /// The forward and sideways friction pairs take slots 996 to 999. Each getter and setter
         /// has its own slot and cached delegate, so moving one never affects the other.
@@ -67,6 +70,7 @@ namespace UnityEngineProxy
             }
             WheelCollider_CUSTOM_INTERNAL_get_forwardFrictionDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WheelCollider_CUSTOM_INTERNAL_get_forwardFrictionDelegate = null;
         public static unsafe void WheelCollider_CUSTOM_INTERNAL_set_forwardFriction(object self, int paramValue)
         {
             if (WheelCollider_CUSTOM_INTERNAL_set_forwardFrictionDelegate == null)
@@ -75,6 +79,7 @@ namespace UnityEngineProxy
             }
             WheelCollider_CUSTOM_INTERNAL_set_forwardFrictionDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WheelCollider_CUSTOM_INTERNAL_set_forwardFrictionDelegate = null;
         public static unsafe void WheelCollider_CUSTOM_INTERNAL_get_sidewaysFriction(object self, int paramValue)
         {
             if (WheelCollider_CUSTOM_INTERNAL_get_sidewaysFrictionDelegate == null)
@@ -83,6 +88,7 @@ namespace UnityEngineProxy
             }
             WheelCollider_CUSTOM_INTERNAL_get_sidewaysFrictionDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WheelCollider_CUSTOM_INTERNAL_get_sidewaysFrictionDelegate = null;
         public static unsafe void WheelCollider_CUSTOM_INTERNAL_set_sidewaysFriction(object self, int paramValue)
         {
             if (WheelCollider_CUSTOM_INTERNAL_set_sidewaysFrictionDelegate == null)
@@ -91,6 +97,7 @@ namespace UnityEngineProxy
             }
             WheelCollider_CUSTOM_INTERNAL_set_sidewaysFrictionDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WheelCollider_CUSTOM_INTERNAL_set_sidewaysFrictionDelegate = null;
         /// <summary>
         /// Physics material entries start at slot 1000. Only the handle and the integer cross the
         /// boundary, in the same order as for colliders.
@@ -103,6 +110,7 @@ namespace UnityEngineProxy
             }
             PhysicMaterial_CUSTOM_INTERNAL_get_frictionDirection2Delegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType PhysicMaterial_CUSTOM_INTERNAL_get_frictionDirection2Delegate = null;
         public static unsafe void PhysicMaterial_CUSTOM_INTERNAL_set_frictionDirection2(object self, int paramValue)
         {
             if (PhysicMaterial_CUSTOM_INTERNAL_set_frictionDirection2Delegate == null)
@@ -111,6 +119,7 @@ namespace UnityEngineProxy
             }
             PhysicMaterial_CUSTOM_INTERNAL_set_frictionDirection2Delegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType PhysicMaterial_CUSTOM_INTERNAL_set_frictionDirection2Delegate = null;
         /// <summary>
         /// Combine mode setters use slots 1002 and 1003. The enum value is passed as a raw int, so
         /// its numeric value must match what native code expects.
@@ -123,6 +132,7 @@ namespace UnityEngineProxy
             }
             PhysicMaterial_Set_Custom_PropFrictionCombineDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType PhysicMaterial_Set_Custom_PropFrictionCombineDelegate = null;
         public static unsafe void PhysicMaterial_Set_Custom_PropBounceCombine(object self, int paramValue)
         {
             if (PhysicMaterial_Set_Custom_PropBounceCombineDelegate == null)
@@ -131,6 +141,7 @@ namespace UnityEngineProxy
             }
             PhysicMaterial_Set_Custom_PropBounceCombineDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType PhysicMaterial_Set_Custom_PropBounceCombineDelegate = null;
         /// <summary>
         /// Character controller entries take slots 1004 to 1006.
         /// </summary>
@@ -142,6 +153,7 @@ namespace UnityEngineProxy
             }
             CharacterController_CUSTOM_INTERNAL_get_velocityDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType CharacterController_CUSTOM_INTERNAL_get_velocityDelegate = null;
         public static unsafe void CharacterController_CUSTOM_INTERNAL_get_center(object self, int paramValue)
         {
             if (CharacterController_CUSTOM_INTERNAL_get_centerDelegate == null)
@@ -150,6 +162,7 @@ namespace UnityEngineProxy
             }
             CharacterController_CUSTOM_INTERNAL_get_centerDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType CharacterController_CUSTOM_INTERNAL_get_centerDelegate = null;
         public static unsafe void CharacterController_CUSTOM_INTERNAL_set_center(object self, int paramValue)
         {
             if (CharacterController_CUSTOM_INTERNAL_set_centerDelegate == null)
@@ -158,6 +171,7 @@ namespace UnityEngineProxy
             }
             CharacterController_CUSTOM_INTERNAL_set_centerDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType CharacterController_CUSTOM_INTERNAL_set_centerDelegate = null;
         /// <summary>
         /// Cloth acceleration accessors use slots 1007 to 1010, in get/set pairs.
         /// </summary>
@@ -169,6 +183,7 @@ namespace UnityEngineProxy
             }
             Cloth_CUSTOM_INTERNAL_get_externalAccelerationDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType Cloth_CUSTOM_INTERNAL_get_externalAccelerationDelegate = null;
         public static unsafe void Cloth_CUSTOM_INTERNAL_set_externalAcceleration(object self, int paramValue)
         {
             if (Cloth_CUSTOM_INTERNAL_set_externalAccelerationDelegate == null)
@@ -177,6 +192,7 @@ namespace UnityEngineProxy
             }
             Cloth_CUSTOM_INTERNAL_set_externalAccelerationDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType Cloth_CUSTOM_INTERNAL_set_externalAccelerationDelegate = null;
         public static unsafe void Cloth_CUSTOM_INTERNAL_get_randomAcceleration(object self, int paramValue)
         {
             if (Cloth_CUSTOM_INTERNAL_get_randomAccelerationDelegate == null)
@@ -185,6 +201,7 @@ namespace UnityEngineProxy
             }
             Cloth_CUSTOM_INTERNAL_get_randomAccelerationDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType Cloth_CUSTOM_INTERNAL_get_randomAccelerationDelegate = null;
         public static unsafe void Cloth_CUSTOM_INTERNAL_set_randomAcceleration(object self, int paramValue)
         {
             if (Cloth_CUSTOM_INTERNAL_set_randomAccelerationDelegate == null)
@@ -193,6 +210,7 @@ namespace UnityEngineProxy
             }
             Cloth_CUSTOM_INTERNAL_set_randomAccelerationDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType Cloth_CUSTOM_INTERNAL_set_randomAccelerationDelegate = null;
         /// <summary>
         /// Both arguments are Unity objects and both become handles. A null mesh is passed as 0,
         /// and a mesh of the wrong type throws at its cast before the native call.
@@ -207,6 +225,7 @@ namespace UnityEngineProxy
             // comes from self.
             InteractiveCloth_Set_Custom_PropMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, ((UnityEngine.Object)paramValue)?.m_CachedPtr ?? 0);
         }
+        public static D_17_delegateType InteractiveCloth_Set_Custom_PropMeshDelegate = null;
         /// <summary>
         /// Particle system entries take slots 1012 to 1016.
         /// </summary>
@@ -218,6 +237,7 @@ namespace UnityEngineProxy
             }
             ParticleSystem_CUSTOM_INTERNAL_get_startColorDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType ParticleSystem_CUSTOM_INTERNAL_get_startColorDelegate = null;
         public static unsafe void ParticleSystem_CUSTOM_INTERNAL_set_startColor(object self, int paramValue)
         {
             if (ParticleSystem_CUSTOM_INTERNAL_set_startColorDelegate == null)
@@ -226,6 +246,7 @@ namespace UnityEngineProxy
             }
             ParticleSystem_CUSTOM_INTERNAL_set_startColorDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType ParticleSystem_CUSTOM_INTERNAL_set_startColorDelegate = null;
         public static unsafe void ParticleSystem_Set_Custom_PropSimulationSpace(object self, int paramValue)
         {
             if (ParticleSystem_Set_Custom_PropSimulationSpaceDelegate == null)
@@ -234,6 +255,7 @@ namespace UnityEngineProxy
             }
             ParticleSystem_Set_Custom_PropSimulationSpaceDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType ParticleSystem_Set_Custom_PropSimulationSpaceDelegate = null;
         /// <summary>
         /// count is forwarded as given. Zero or negative values are not checked here.
         /// </summary>
@@ -245,6 +267,7 @@ namespace UnityEngineProxy
             }
             ParticleSystem_CUSTOM_INTERNAL_CALL_EmitDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, count);
         }
+        public static D_17_delegateType ParticleSystem_CUSTOM_INTERNAL_CALL_EmitDelegate = null;
         /// <summary>
         /// The particle argument here is a single int, forwarded without checks.
         /// </summary>
@@ -256,6 +279,7 @@ namespace UnityEngineProxy
             }
             ParticleSystem_CUSTOM_Internal_EmitDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, particle);
         }
+        public static D_17_delegateType ParticleSystem_CUSTOM_Internal_EmitDelegate = null;
         /// <summary>
         /// Renderer setters use slots 1017 and 1018. The mesh setter converts its second argument
         /// to a handle, as in the cloth mesh setter.
@@ -268,6 +292,7 @@ namespace UnityEngineProxy
             }
             ParticleSystemRenderer_Set_Custom_PropRenderModeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType ParticleSystemRenderer_Set_Custom_PropRenderModeDelegate = null;
         public static unsafe void ParticleSystemRenderer_Set_Custom_PropMesh(object self, object paramValue)
         {
             if (ParticleSystemRenderer_Set_Custom_PropMeshDelegate == null)
@@ -276,6 +301,7 @@ namespace UnityEngineProxy
             }
             ParticleSystemRenderer_Set_Custom_PropMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, ((UnityEngine.Object)paramValue)?.m_CachedPtr ?? 0);
         }
+        public static D_17_delegateType ParticleSystemRenderer_Set_Custom_PropMeshDelegate = null;
         /// <summary>
         /// Terrain data entries take slots 1019 to 1030. AddUser and RemoveUser both pass two
         /// handles, and either may be 0 when its argument is null.
@@ -288,6 +314,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_AddUserDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, ((UnityEngine.Object)user)?.m_CachedPtr ?? 0);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_AddUserDelegate = null;
         public static unsafe void TerrainData_CUSTOM_RemoveUser(object self, object user)
         {
             if (TerrainData_CUSTOM_RemoveUserDelegate == null)
@@ -296,6 +323,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_RemoveUserDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, ((UnityEngine.Object)user)?.m_CachedPtr ?? 0);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_RemoveUserDelegate = null;
         /// <summary>
         /// Resolution values are passed through without range checks.
         /// </summary>
@@ -307,6 +335,7 @@ namespace UnityEngineProxy
             }
             TerrainData_Set_Custom_PropHeightmapResolutionDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType TerrainData_Set_Custom_PropHeightmapResolutionDelegate = null;
         public static unsafe void TerrainData_CUSTOM_INTERNAL_get_size(object self, int paramValue)
         {
             if (TerrainData_CUSTOM_INTERNAL_get_sizeDelegate == null)
@@ -315,6 +344,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_INTERNAL_get_sizeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_INTERNAL_get_sizeDelegate = null;
         public static unsafe void TerrainData_CUSTOM_INTERNAL_set_size(object self, int paramValue)
         {
             if (TerrainData_CUSTOM_INTERNAL_set_sizeDelegate == null)
@@ -323,6 +353,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_INTERNAL_set_sizeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_INTERNAL_set_sizeDelegate = null;
         public static unsafe void TerrainData_CUSTOM_INTERNAL_get_wavingGrassTint(object self, int paramValue)
         {
             if (TerrainData_CUSTOM_INTERNAL_get_wavingGrassTintDelegate == null)
@@ -331,6 +362,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_INTERNAL_get_wavingGrassTintDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_INTERNAL_get_wavingGrassTintDelegate = null;
         public static unsafe void TerrainData_CUSTOM_INTERNAL_set_wavingGrassTint(object self, int paramValue)
         {
             if (TerrainData_CUSTOM_INTERNAL_set_wavingGrassTintDelegate == null)
@@ -339,6 +371,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_INTERNAL_set_wavingGrassTintDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_INTERNAL_set_wavingGrassTintDelegate = null;
         /// <summary>
         /// index is passed to native code as given. No bounds check happens on the managed side, so
         /// an out-of-range index reaches native code as is.
@@ -351,6 +384,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_RemoveTreePrototypeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, index);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_RemoveTreePrototypeDelegate = null;
         public static unsafe void TerrainData_CUSTOM_RemoveDetailPrototype(object self, int index)
         {
             if (TerrainData_CUSTOM_RemoveDetailPrototypeDelegate == null)
@@ -359,6 +393,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_RemoveDetailPrototypeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, index);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_RemoveDetailPrototypeDelegate = null;
         public static unsafe void TerrainData_Set_Custom_PropAlphamapResolution(object self, int paramValue)
         {
             if (TerrainData_Set_Custom_PropAlphamapResolutionDelegate == null)
@@ -367,6 +402,7 @@ namespace UnityEngineProxy
             }
             TerrainData_Set_Custom_PropAlphamapResolutionDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType TerrainData_Set_Custom_PropAlphamapResolutionDelegate = null;
         public static unsafe void TerrainData_Set_Custom_PropBaseMapResolution(object self, int paramValue)
         {
             if (TerrainData_Set_Custom_PropBaseMapResolutionDelegate == null)
@@ -375,6 +411,7 @@ namespace UnityEngineProxy
             }
             TerrainData_Set_Custom_PropBaseMapResolutionDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType TerrainData_Set_Custom_PropBaseMapResolutionDelegate = null;
         /// <summary>
         /// tree is forwarded as a plain int, like every other non-object argument here.
         /// </summary>
@@ -386,6 +423,7 @@ namespace UnityEngineProxy
             }
             TerrainData_CUSTOM_AddTreeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, tree);
         }
+        public static D_17_delegateType TerrainData_CUSTOM_AddTreeDelegate = null;
         /// <summary>
         /// Wind, tree and terrain collider setters take slots 1031 to 1033.
         /// </summary>
@@ -397,6 +435,7 @@ namespace UnityEngineProxy
             }
             WindZone_Set_Custom_PropModeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType WindZone_Set_Custom_PropModeDelegate = null;
         /// <summary>
         /// The data argument becomes a handle. Null gives 0, and a non-Unity object throws at the
         /// cast.
@@ -409,6 +448,7 @@ namespace UnityEngineProxy
             }
             Tree_Set_Custom_PropDataDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, ((UnityEngine.Object)paramValue)?.m_CachedPtr ?? 0);
         }
+        public static D_17_delegateType Tree_Set_Custom_PropDataDelegate = null;
         public static unsafe void TerrainCollider_Set_Custom_PropTerrainData(object self, object paramValue)
         {
             if (TerrainCollider_Set_Custom_PropTerrainDataDelegate == null)
@@ -417,6 +457,7 @@ namespace UnityEngineProxy
             }
             TerrainCollider_Set_Custom_PropTerrainDataDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, ((UnityEngine.Object)paramValue)?.m_CachedPtr ?? 0);
         }
+        public static D_17_delegateType TerrainCollider_Set_Custom_PropTerrainDataDelegate = null;
         /// <summary>
         /// This is the only entry with no object handle. Its first argument is the address of the
         /// filename's characters, pinned for the length of the call.
@@ -437,6 +478,7 @@ namespace UnityEngineProxy
                 Application_CUSTOM_CaptureScreenshotDelegate((int)filename_native, superSize);
             }
         }
+        public static D_17_delegateType Application_CUSTOM_CaptureScreenshotDelegate = null;
         /// <summary>
         /// Same shape as the other setters; slot 1035. The rendering path enum crosses as its raw
         /// int value.
@@ -449,5 +491,6 @@ namespace UnityEngineProxy
             }
             Camera_Set_Custom_PropRenderingPathDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, paramValue);
         }
+        public static D_17_delegateType Camera_Set_Custom_PropRenderingPathDelegate = null;
     }
 }

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Runtime.InteropServices;
 
-using WinRTLegacy;
 using UnityEngineDelegates;
 
 namespace UnityEngineProxy
@@ -28,6 +27,7 @@ namespace UnityEngineProxy
 			// UnityEngine.Object throws InvalidCastException at the cast.
 			Camera_Set_Custom_PropTransparencySortModeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_Set_Custom_PropTransparencySortModeDelegate = null;
 		/// <summary>
 		/// Entry 1037 (8296 / 8). Camera and Light each have their own culling-mask setter, at
 		/// different entries.
@@ -38,6 +38,7 @@ namespace UnityEngineProxy
 				Camera_Set_Custom_PropCullingMaskDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8296)), typeof(D_17_delegateType));
 			Camera_Set_Custom_PropCullingMaskDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_Set_Custom_PropCullingMaskDelegate = null;
 		/// <summary>
 		/// Entry 1038 (8304 / 8).
 		/// </summary>
@@ -47,6 +48,7 @@ namespace UnityEngineProxy
 				Camera_Set_Custom_PropEventMaskDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8304)), typeof(D_17_delegateType));
 			Camera_Set_Custom_PropEventMaskDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_Set_Custom_PropEventMaskDelegate = null;
 		/// <summary>
 		/// Entry 1039 (8312 / 8). Despite the get name, this returns nothing and passes paramValue
 		/// on unchanged, the same as the setters.
@@ -57,6 +59,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_get_backgroundColorDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8312)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_get_backgroundColorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_get_backgroundColorDelegate = null;
 		/// <summary>
 		/// Entry 1040 (8320 / 8).
 		/// </summary>
@@ -66,6 +69,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_set_backgroundColorDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8320)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_set_backgroundColorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_set_backgroundColorDelegate = null;
 		/// <summary>
 		/// Entry 1041 (8328 / 8). Like the other getters, it hands paramValue over as given.
 		/// </summary>
@@ -75,6 +79,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_get_rectDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8328)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_get_rectDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_get_rectDelegate = null;
 		/// <summary>
 		/// Entry 1042 (8336 / 8).
 		/// </summary>
@@ -84,6 +89,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_set_rectDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8336)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_set_rectDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_set_rectDelegate = null;
 		/// <summary>
 		/// Entry 1043 (8344 / 8).
 		/// </summary>
@@ -93,6 +99,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_get_pixelRectDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8344)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_get_pixelRectDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_get_pixelRectDelegate = null;
 		/// <summary>
 		/// Entry 1044 (8352 / 8).
 		/// </summary>
@@ -102,6 +109,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_set_pixelRectDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8352)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_set_pixelRectDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_set_pixelRectDelegate = null;
 		/// <summary>
 		/// Entry 1045 (8360 / 8). Both arguments are engine objects, so a null texture is sent as
 		/// handle 0, the same as a null self. A non-null paramValue that is not a
@@ -113,6 +121,7 @@ namespace UnityEngineProxy
 				Camera_Set_Custom_PropTargetTextureDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8360)), typeof(D_17_delegateType));
 			Camera_Set_Custom_PropTargetTextureDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
 		}
+		public static D_17_delegateType Camera_Set_Custom_PropTargetTextureDelegate = null;
 		/// <summary>
 		/// Entry 1046 (8368 / 8). There is no matching setter for this matrix among these methods.
 		/// </summary>
@@ -122,6 +131,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_get_cameraToWorldMatrixDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8368)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_get_cameraToWorldMatrixDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_get_cameraToWorldMatrixDelegate = null;
 		/// <summary>
 		/// Entry 1047 (8376 / 8).
 		/// </summary>
@@ -131,6 +141,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_get_worldToCameraMatrixDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8376)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_get_worldToCameraMatrixDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_get_worldToCameraMatrixDelegate = null;
 		/// <summary>
 		/// Entry 1048 (8384 / 8).
 		/// </summary>
@@ -140,6 +151,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_set_worldToCameraMatrixDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8384)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_set_worldToCameraMatrixDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_set_worldToCameraMatrixDelegate = null;
 		/// <summary>
 		/// Entry 1049 (8392 / 8).
 		/// </summary>
@@ -149,6 +161,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_get_projectionMatrixDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8392)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_get_projectionMatrixDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_get_projectionMatrixDelegate = null;
 		/// <summary>
 		/// Entry 1050 (8400 / 8).
 		/// </summary>
@@ -158,6 +171,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_set_projectionMatrixDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8400)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_set_projectionMatrixDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_set_projectionMatrixDelegate = null;
 		/// <summary>
 		/// Entry 1051 (8408 / 8). There is no matching setter among these methods.
 		/// </summary>
@@ -167,6 +181,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_INTERNAL_get_velocityDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8408)), typeof(D_17_delegateType));
 			Camera_CUSTOM_INTERNAL_get_velocityDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_CUSTOM_INTERNAL_get_velocityDelegate = null;
 		/// <summary>
 		/// Entry 1052 (8416 / 8).
 		/// </summary>
@@ -176,6 +191,7 @@ namespace UnityEngineProxy
 				Camera_Set_Custom_PropClearFlagsDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8416)), typeof(D_17_delegateType));
 			Camera_Set_Custom_PropClearFlagsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_Set_Custom_PropClearFlagsDelegate = null;
 		/// <summary>
 		/// Entry 1053 (8424 / 8). Both arguments become handles, so a null other is sent as 0
 		/// rather than being rejected here.
@@ -186,6 +202,7 @@ namespace UnityEngineProxy
 				Camera_CUSTOM_CopyFromDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8424)), typeof(D_17_delegateType));
 			Camera_CUSTOM_CopyFromDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, other == null ? 0 : ((UnityEngine.Object)other).m_CachedPtr);
 		}
+		public static D_17_delegateType Camera_CUSTOM_CopyFromDelegate = null;
 		/// <summary>
 		/// Entry 1054 (8432 / 8).
 		/// </summary>
@@ -195,6 +212,7 @@ namespace UnityEngineProxy
 				Camera_Set_Custom_PropDepthTextureModeDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8432)), typeof(D_17_delegateType));
 			Camera_Set_Custom_PropDepthTextureModeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Camera_Set_Custom_PropDepthTextureModeDelegate = null;
 		/// <summary>
 		/// Entry 1055 (8440 / 8). The string is passed as a pointer to its own UTF-16 characters,
 		/// with no copy or conversion.
@@ -208,6 +226,7 @@ namespace UnityEngineProxy
 			fixed (char* methodName2 = methodName)
 				MonoBehaviour_CUSTOM_CancelInvokeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName2);
 		}
+		public static D_17_delegateType MonoBehaviour_CUSTOM_CancelInvokeDelegate = null;
 		/// <summary>
 		/// Entry 1056 (8448 / 8). This stops a coroutine by method name only, using the same string
 		/// passing as CancelInvoke.
@@ -220,6 +239,7 @@ namespace UnityEngineProxy
 			fixed (char* methodName2 = methodName)
 				MonoBehaviour_CUSTOM_StopCoroutineDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName2);
 		}
+		public static D_17_delegateType MonoBehaviour_CUSTOM_StopCoroutineDelegate = null;
 		/// <summary>
 		/// Entry 1057 (8456 / 8). This is defined on Object, so it applies to any engine object
 		/// handle.
@@ -233,6 +253,7 @@ namespace UnityEngineProxy
 			fixed (char* paramValue2 = paramValue)
 				Object_Set_Custom_PropNameDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValue2);
 		}
+		public static D_17_delegateType Object_Set_Custom_PropNameDelegate = null;
 		/// <summary>
 		/// Entry 1058 (8464 / 8).
 		/// </summary>
@@ -242,6 +263,7 @@ namespace UnityEngineProxy
 				Object_Set_Custom_PropHideFlagsDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8464)), typeof(D_17_delegateType));
 			Object_Set_Custom_PropHideFlagsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Object_Set_Custom_PropHideFlagsDelegate = null;
 		/// <summary>
 		/// Entry 1059 (8472 / 8). This is the Component tag setter. The GameObject tag setter uses
 		/// a separate entry, 1069.
@@ -254,6 +276,7 @@ namespace UnityEngineProxy
 			fixed (char* paramValue2 = paramValue)
 				Component_Set_Custom_PropTagDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValue2);
 		}
+		public static D_17_delegateType Component_Set_Custom_PropTagDelegate = null;
 		/// <summary>
 		/// Entry 1060 (8480 / 8).
 		/// </summary>
@@ -263,6 +286,7 @@ namespace UnityEngineProxy
 				Light_Set_Custom_PropTypeDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8480)), typeof(D_17_delegateType));
 			Light_Set_Custom_PropTypeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Light_Set_Custom_PropTypeDelegate = null;
 		/// <summary>
 		/// Entry 1061 (8488 / 8). Like the camera getters, it returns nothing and passes paramValue
 		/// as given.
@@ -273,6 +297,7 @@ namespace UnityEngineProxy
 				Light_CUSTOM_INTERNAL_get_colorDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8488)), typeof(D_17_delegateType));
 			Light_CUSTOM_INTERNAL_get_colorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Light_CUSTOM_INTERNAL_get_colorDelegate = null;
 		/// <summary>
 		/// Entry 1062 (8496 / 8).
 		/// </summary>
@@ -282,6 +307,7 @@ namespace UnityEngineProxy
 				Light_CUSTOM_INTERNAL_set_colorDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8496)), typeof(D_17_delegateType));
 			Light_CUSTOM_INTERNAL_set_colorDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Light_CUSTOM_INTERNAL_set_colorDelegate = null;
 		/// <summary>
 		/// Entry 1063 (8504 / 8).
 		/// </summary>
@@ -291,6 +317,7 @@ namespace UnityEngineProxy
 				Light_Set_Custom_PropShadowsDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8504)), typeof(D_17_delegateType));
 			Light_Set_Custom_PropShadowsDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Light_Set_Custom_PropShadowsDelegate = null;
 		/// <summary>
 		/// Entry 1064 (8512 / 8). A null cookie is sent as handle 0, and a non-engine object throws
 		/// at the cast.
@@ -301,6 +328,7 @@ namespace UnityEngineProxy
 				Light_Set_Custom_PropCookieDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8512)), typeof(D_17_delegateType));
 			Light_Set_Custom_PropCookieDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
 		}
+		public static D_17_delegateType Light_Set_Custom_PropCookieDelegate = null;
 		/// <summary>
 		/// Entry 1065 (8520 / 8). The flare is handled the same way as the cookie: null becomes 0.
 		/// </summary>
@@ -310,6 +338,7 @@ namespace UnityEngineProxy
 				Light_Set_Custom_PropFlareDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8520)), typeof(D_17_delegateType));
 			Light_Set_Custom_PropFlareDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue == null ? 0 : ((UnityEngine.Object)paramValue).m_CachedPtr);
 		}
+		public static D_17_delegateType Light_Set_Custom_PropFlareDelegate = null;
 		/// <summary>
 		/// Entry 1066 (8528 / 8).
 		/// </summary>
@@ -319,6 +348,7 @@ namespace UnityEngineProxy
 				Light_Set_Custom_PropRenderModeDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8528)), typeof(D_17_delegateType));
 			Light_Set_Custom_PropRenderModeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Light_Set_Custom_PropRenderModeDelegate = null;
 		/// <summary>
 		/// Entry 1067 (8536 / 8).
 		/// </summary>
@@ -328,6 +358,7 @@ namespace UnityEngineProxy
 				Light_Set_Custom_PropCullingMaskDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8536)), typeof(D_17_delegateType));
 			Light_Set_Custom_PropCullingMaskDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Light_Set_Custom_PropCullingMaskDelegate = null;
 		/// <summary>
 		/// Entry 1068 (8544 / 8).
 		/// </summary>
@@ -337,6 +368,7 @@ namespace UnityEngineProxy
 				GameObject_Set_Custom_PropLayerDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8544)), typeof(D_17_delegateType));
 			GameObject_Set_Custom_PropLayerDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType GameObject_Set_Custom_PropLayerDelegate = null;
 		/// <summary>
 		/// Entry 1069 (8552 / 8).
 		/// </summary>
@@ -348,6 +380,7 @@ namespace UnityEngineProxy
 			fixed (char* paramValue2 = paramValue)
 				GameObject_Set_Custom_PropTagDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValue2);
 		}
+		public static D_17_delegateType GameObject_Set_Custom_PropTagDelegate = null;
 		/// <summary>
 		/// Entry 1070 (8560 / 8). Both the object and the animation become handles, and a null
 		/// animation is sent as 0.
@@ -358,6 +391,7 @@ namespace UnityEngineProxy
 				GameObject_CUSTOM_PlayAnimationDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8560)), typeof(D_17_delegateType));
 			GameObject_CUSTOM_PlayAnimationDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, animation == null ? 0 : ((UnityEngine.Object)animation).m_CachedPtr);
 		}
+		public static D_17_delegateType GameObject_CUSTOM_PlayAnimationDelegate = null;
 		/// <summary>
 		/// Entry 1071 (8568 / 8). The Transform getter and setter pairs take consecutive entries,
 		/// getter first.
@@ -368,6 +402,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_get_positionDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8568)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_get_positionDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_positionDelegate = null;
 		/// <summary>
 		/// Entry 1072 (8576 / 8).
 		/// </summary>
@@ -377,6 +412,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_set_positionDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8576)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_set_positionDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_set_positionDelegate = null;
 		/// <summary>
 		/// Entry 1073 (8584 / 8).
 		/// </summary>
@@ -386,6 +422,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_get_localPositionDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8584)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_get_localPositionDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_localPositionDelegate = null;
 		/// <summary>
 		/// Entry 1074 (8592 / 8).
 		/// </summary>
@@ -395,6 +432,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_set_localPositionDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8592)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_set_localPositionDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_set_localPositionDelegate = null;
 		/// <summary>
 		/// Entry 1075 (8600 / 8).
 		/// </summary>
@@ -404,6 +442,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_get_localEulerAnglesDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8600)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_get_localEulerAnglesDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_localEulerAnglesDelegate = null;
 		/// <summary>
 		/// Entry 1076 (8608 / 8).
 		/// </summary>
@@ -413,6 +452,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_set_localEulerAnglesDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8608)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_set_localEulerAnglesDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_set_localEulerAnglesDelegate = null;
 		/// <summary>
 		/// Entry 1077 (8616 / 8).
 		/// </summary>
@@ -422,6 +462,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_get_rotationDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8616)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_get_rotationDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_rotationDelegate = null;
 		/// <summary>
 		/// Entry 1078 (8624 / 8).
 		/// </summary>
@@ -431,6 +472,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_set_rotationDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8624)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_set_rotationDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_set_rotationDelegate = null;
 		/// <summary>
 		/// Entry 1079 (8632 / 8).
 		/// </summary>
@@ -440,6 +482,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_get_localRotationDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8632)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_get_localRotationDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_localRotationDelegate = null;
 		/// <summary>
 		/// Entry 1080 (8640 / 8), the last entry these methods use. A method added after it would
 		/// take 8648.
@@ -450,6 +493,7 @@ namespace UnityEngineProxy
 				Transform_CUSTOM_INTERNAL_set_localRotationDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8640)), typeof(D_17_delegateType));
 			Transform_CUSTOM_INTERNAL_set_localRotationDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
 		}
+		public static D_17_delegateType Transform_CUSTOM_INTERNAL_set_localRotationDelegate = null;
 	}
 
 }

@@ -28,6 +28,7 @@ namespace UnityEngineProxy {
             // here, before any native code runs.
             Transform_CUSTOM_INTERNAL_get_localScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_localScaleDelegate = null;
 
         public static void Transform_CUSTOM_INTERNAL_set_localScale(object self, int paramValue) {
             if(Transform_CUSTOM_INTERNAL_set_localScaleDelegate == null) {
@@ -39,6 +40,7 @@ namespace UnityEngineProxy {
             // This mirrors the getter above but uses slot 1082. The int is forwarded unchanged.
             Transform_CUSTOM_INTERNAL_set_localScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType Transform_CUSTOM_INTERNAL_set_localScaleDelegate = null;
 
         public static void Transform_Set_Custom_PropParent(object self, object paramValue) {
             if(Transform_Set_Custom_PropParentDelegate == null) {
@@ -48,6 +50,7 @@ namespace UnityEngineProxy {
             // same way as a null self.
             Transform_Set_Custom_PropParentDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : 0);
         }
+        public static D_17_delegateType Transform_Set_Custom_PropParentDelegate = null;
 
         public static void Transform_CUSTOM_INTERNAL_get_worldToLocalMatrix(object self, int paramValue) {
             if(Transform_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate == null) {
@@ -57,6 +60,7 @@ namespace UnityEngineProxy {
             // paired with its slot.
             Transform_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_worldToLocalMatrixDelegate = null;
 
         public static void Transform_CUSTOM_INTERNAL_get_localToWorldMatrix(object self, int paramValue) {
             if(Transform_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate == null) {
@@ -64,6 +68,7 @@ namespace UnityEngineProxy {
             }
             Transform_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_localToWorldMatrixDelegate = null;
 
         public static void Transform_CUSTOM_INTERNAL_get_lossyScale(object self, int paramValue) {
             if(Transform_CUSTOM_INTERNAL_get_lossyScaleDelegate == null) {
@@ -73,6 +78,7 @@ namespace UnityEngineProxy {
             // reaches native code as 0.
             Transform_CUSTOM_INTERNAL_get_lossyScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType Transform_CUSTOM_INTERNAL_get_lossyScaleDelegate = null;
 
         public static void WebCamTexture_Set_Custom_PropDeviceName(object self, String paramValue) {
             if(WebCamTexture_Set_Custom_PropDeviceNameDelegate == null) {
@@ -89,6 +95,7 @@ namespace UnityEngineProxy {
                 }
             }
         }
+        public static D_17_delegateType WebCamTexture_Set_Custom_PropDeviceNameDelegate = null;
 
         public static void WebCamTexture_Set_Custom_PropRequestedWidth(object self, int paramValue) {
             if(WebCamTexture_Set_Custom_PropRequestedWidthDelegate == null) {
@@ -98,6 +105,7 @@ namespace UnityEngineProxy {
             // leaves the other to its own call.
             WebCamTexture_Set_Custom_PropRequestedWidthDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType WebCamTexture_Set_Custom_PropRequestedWidthDelegate = null;
 
         public static void WebCamTexture_Set_Custom_PropRequestedHeight(object self, int paramValue) {
             if(WebCamTexture_Set_Custom_PropRequestedHeightDelegate == null) {
@@ -105,6 +113,7 @@ namespace UnityEngineProxy {
             }
             WebCamTexture_Set_Custom_PropRequestedHeightDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType WebCamTexture_Set_Custom_PropRequestedHeightDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_get_destination(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_get_destinationDelegate == null) {
@@ -114,6 +123,7 @@ namespace UnityEngineProxy {
             // the slot decides the direction.
             NavMeshAgent_CUSTOM_INTERNAL_get_destinationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_get_destinationDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_set_destination(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_set_destinationDelegate == null) {
@@ -121,6 +131,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_set_destinationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_set_destinationDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_get_velocity(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_get_velocityDelegate == null) {
@@ -128,6 +139,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_get_velocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_get_velocityDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_set_velocity(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_set_velocityDelegate == null) {
@@ -135,6 +147,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_set_velocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_set_velocityDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_get_nextPosition(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_get_nextPositionDelegate == null) {
@@ -142,6 +155,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_get_nextPositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_get_nextPositionDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_set_nextPosition(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_set_nextPositionDelegate == null) {
@@ -149,6 +163,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_set_nextPositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_set_nextPositionDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_get_steeringTarget(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_get_steeringTargetDelegate == null) {
@@ -156,6 +171,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_get_steeringTargetDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_get_steeringTargetDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_get_desiredVelocity(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_get_desiredVelocityDelegate == null) {
@@ -163,6 +179,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_get_desiredVelocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_get_desiredVelocityDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_get_pathEndPosition(object self, int paramValue) {
             if(NavMeshAgent_CUSTOM_INTERNAL_get_pathEndPositionDelegate == null) {
@@ -170,6 +187,7 @@ namespace UnityEngineProxy {
             }
             NavMeshAgent_CUSTOM_INTERNAL_get_pathEndPositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_get_pathEndPositionDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_INTERNAL_CALL_Move(object self, int offset) {
             if(NavMeshAgent_CUSTOM_INTERNAL_CALL_MoveDelegate == null) {
@@ -179,6 +197,7 @@ namespace UnityEngineProxy {
             // other NavMeshAgent wrappers.
             NavMeshAgent_CUSTOM_INTERNAL_CALL_MoveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, offset);
         }
+        public static D_17_delegateType NavMeshAgent_CUSTOM_INTERNAL_CALL_MoveDelegate = null;
 
         public static void NavMeshAgent_Set_Custom_PropWalkableMask(object self, int paramValue) {
             if(NavMeshAgent_Set_Custom_PropWalkableMaskDelegate == null) {
@@ -187,6 +206,7 @@ namespace UnityEngineProxy {
             // The mask int is forwarded unchanged. This wrapper does no range check.
             NavMeshAgent_Set_Custom_PropWalkableMaskDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_Set_Custom_PropWalkableMaskDelegate = null;
 
         public static void NavMeshAgent_Set_Custom_PropObstacleAvoidanceType(object self, int paramValue) {
             if(NavMeshAgent_Set_Custom_PropObstacleAvoidanceTypeDelegate == null) {
@@ -195,6 +215,7 @@ namespace UnityEngineProxy {
             // The int is passed through as is, and this wrapper does no validation of its range.
             NavMeshAgent_Set_Custom_PropObstacleAvoidanceTypeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_Set_Custom_PropObstacleAvoidanceTypeDelegate = null;
 
         public static void NavMeshAgent_Set_Custom_PropAvoidancePriority(object self, int paramValue) {
             if(NavMeshAgent_Set_Custom_PropAvoidancePriorityDelegate == null) {
@@ -203,6 +224,7 @@ namespace UnityEngineProxy {
             // The priority int is forwarded without a range check.
             NavMeshAgent_Set_Custom_PropAvoidancePriorityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshAgent_Set_Custom_PropAvoidancePriorityDelegate = null;
 
         public static void NavMesh_CUSTOM_Triangulate(int vertices, int indices) {
             if(NavMesh_CUSTOM_TriangulateDelegate == null) {
@@ -212,6 +234,7 @@ namespace UnityEngineProxy {
             // conversion happens.
             NavMesh_CUSTOM_TriangulateDelegate(vertices, indices);
         }
+        public static D_17_delegateType NavMesh_CUSTOM_TriangulateDelegate = null;
 
         public static void NavMeshObstacle_CUSTOM_INTERNAL_get_velocity(object self, int paramValue) {
             if(NavMeshObstacle_CUSTOM_INTERNAL_get_velocityDelegate == null) {
@@ -221,6 +244,7 @@ namespace UnityEngineProxy {
             // the NavMeshAgent velocity slots 1092 and 1093.
             NavMeshObstacle_CUSTOM_INTERNAL_get_velocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshObstacle_CUSTOM_INTERNAL_get_velocityDelegate = null;
 
         public static void NavMeshObstacle_CUSTOM_INTERNAL_set_velocity(object self, int paramValue) {
             if(NavMeshObstacle_CUSTOM_INTERNAL_set_velocityDelegate == null) {
@@ -228,6 +252,7 @@ namespace UnityEngineProxy {
             }
             NavMeshObstacle_CUSTOM_INTERNAL_set_velocityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_17_delegateType NavMeshObstacle_CUSTOM_INTERNAL_set_velocityDelegate = null;
 
         public static void AnimationClip_CUSTOM_AddEvent(object self, object evt) {
             if(AnimationClip_CUSTOM_AddEventDelegate == null) {
@@ -236,6 +261,7 @@ namespace UnityEngineProxy {
             // Only self becomes a handle. evt is passed on as an object and is not converted.
             AnimationClip_CUSTOM_AddEventDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, evt);
         }
+        public static D_18_delegateType AnimationClip_CUSTOM_AddEventDelegate = null;
 
         public static void Shader_CUSTOM_SetGlobalBuffer(String propertyName, object buffer) {
             if(Shader_CUSTOM_SetGlobalBufferDelegate == null) {
@@ -252,6 +278,7 @@ namespace UnityEngineProxy {
                 }
             }
         }
+        public static D_18_delegateType Shader_CUSTOM_SetGlobalBufferDelegate = null;
 
         public static void Renderer_CUSTOM_SetPropertyBlock(object self, object properties) {
             if(Renderer_CUSTOM_SetPropertyBlockDelegate == null) {
@@ -261,6 +288,7 @@ namespace UnityEngineProxy {
             // object.
             Renderer_CUSTOM_SetPropertyBlockDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, properties);
         }
+        public static D_18_delegateType Renderer_CUSTOM_SetPropertyBlockDelegate = null;
 
         public static void Graphics_CUSTOM_Internal_SetRandomWriteTargetBuffer(int index, object uav) {
             if(Graphics_CUSTOM_Internal_SetRandomWriteTargetBufferDelegate == null) {
@@ -270,6 +298,7 @@ namespace UnityEngineProxy {
             // conversion.
             Graphics_CUSTOM_Internal_SetRandomWriteTargetBufferDelegate(index, uav);
         }
+        public static D_18_delegateType Graphics_CUSTOM_Internal_SetRandomWriteTargetBufferDelegate = null;
 
         public static void GUITexture_Set_Custom_PropBorder(object self, object paramValue) {
             if(GUITexture_Set_Custom_PropBorderDelegate == null) {
@@ -278,6 +307,7 @@ namespace UnityEngineProxy {
             // self becomes a handle, and the border value is forwarded as an object.
             GUITexture_Set_Custom_PropBorderDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_18_delegateType GUITexture_Set_Custom_PropBorderDelegate = null;
 
         public static void InteractiveCloth_CUSTOM_DetachFromCollider(object self, object collider) {
             if(InteractiveCloth_CUSTOM_DetachFromColliderDelegate == null) {
@@ -287,6 +317,7 @@ namespace UnityEngineProxy {
             // is.
             InteractiveCloth_CUSTOM_DetachFromColliderDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, collider);
         }
+        public static D_18_delegateType InteractiveCloth_CUSTOM_DetachFromColliderDelegate = null;
 
         public static void TerrainData_CUSTOM_Internal_Create(object self, object terrainData) {
             if(TerrainData_CUSTOM_Internal_CreateDelegate == null) {
@@ -295,6 +326,7 @@ namespace UnityEngineProxy {
             // Only self is converted. terrainData is forwarded as an object.
             TerrainData_CUSTOM_Internal_CreateDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, terrainData);
         }
+        public static D_18_delegateType TerrainData_CUSTOM_Internal_CreateDelegate = null;
 
         public static void NavMeshAgent_CUSTOM_CopyPathTo(object self, object path) {
             if(NavMeshAgent_CUSTOM_CopyPathToDelegate == null) {
@@ -304,6 +336,7 @@ namespace UnityEngineProxy {
             // handle.
             NavMeshAgent_CUSTOM_CopyPathToDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, path);
         }
+        public static D_18_delegateType NavMeshAgent_CUSTOM_CopyPathToDelegate = null;
 
         public static float AnimationCurve_CUSTOM_Evaluate(object self, float time) {
             if(AnimationCurve_CUSTOM_EvaluateDelegate == null) {
@@ -314,6 +347,7 @@ namespace UnityEngineProxy {
             // non-engine object is not rejected at this point.
             return AnimationCurve_CUSTOM_EvaluateDelegate(self, time);
         }
+        public static D_19_delegateType AnimationCurve_CUSTOM_EvaluateDelegate = null;
 
         public static int AnimationCurve_CUSTOM_AddKey(object self, float time, float paramValue) {
             if(AnimationCurve_CUSTOM_AddKeyDelegate == null) {
@@ -323,6 +357,7 @@ namespace UnityEngineProxy {
             // unchanged.
             return AnimationCurve_CUSTOM_AddKeyDelegate(self, time, paramValue);
         }
+        public static D_20_delegateType AnimationCurve_CUSTOM_AddKeyDelegate = null;
 
         public static int AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(object self, int key) {
             if(AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_InternalDelegate == null) {
@@ -332,6 +367,7 @@ namespace UnityEngineProxy {
             // is.
             return AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_InternalDelegate(self, key);
         }
+        public static D_21_delegateType AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_InternalDelegate = null;
 
         public static int GUIStyle_CUSTOM_GetStyleStatePtr(object self, int idx) {
             if(GUIStyle_CUSTOM_GetStyleStatePtrDelegate == null) {
@@ -340,6 +376,7 @@ namespace UnityEngineProxy {
             // The returned int comes straight from native code. This wrapper adds no check on idx.
             return GUIStyle_CUSTOM_GetStyleStatePtrDelegate(self, idx);
         }
+        public static D_21_delegateType GUIStyle_CUSTOM_GetStyleStatePtrDelegate = null;
 
         public static int GUIStyle_CUSTOM_GetRectOffsetPtr(object self, int idx) {
             if(GUIStyle_CUSTOM_GetRectOffsetPtrDelegate == null) {
@@ -349,6 +386,7 @@ namespace UnityEngineProxy {
             // the two lookups apart.
             return GUIStyle_CUSTOM_GetRectOffsetPtrDelegate(self, idx);
         }
+        public static D_21_delegateType GUIStyle_CUSTOM_GetRectOffsetPtrDelegate = null;
 
         public static int Event_CUSTOM_GetTypeForControl(object self, int controlID) {
             if(Event_CUSTOM_GetTypeForControlDelegate == null) {
@@ -358,6 +396,7 @@ namespace UnityEngineProxy {
             // gives it.
             return Event_CUSTOM_GetTypeForControlDelegate(self, controlID);
         }
+        public static D_21_delegateType Event_CUSTOM_GetTypeForControlDelegate = null;
 
         public static int AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKey(object self, int index, int key) {
             if(AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKeyDelegate == null) {
@@ -366,6 +405,7 @@ namespace UnityEngineProxy {
             // The index and the key are forwarded in this order to match D_22_delegateType.
             return AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKeyDelegate(self, index, key);
         }
+        public static D_22_delegateType AnimationCurve_CUSTOM_INTERNAL_CALL_MoveKeyDelegate = null;
 
         public static void AnimationCurve_CUSTOM_SetKeys(object self, object keys) {
             if(AnimationCurve_CUSTOM_SetKeysDelegate == null) {
@@ -375,6 +415,7 @@ namespace UnityEngineProxy {
             // m_CachedPtr. Here self is passed as an object, not as a handle.
             AnimationCurve_CUSTOM_SetKeysDelegate(self, new ScriptingPinnedArray(keys));
         }
+        public static D_23_delegateType AnimationCurve_CUSTOM_SetKeysDelegate = null;
 
         public static void AnimationCurve_CUSTOM_Init(object self, object keys) {
             if(AnimationCurve_CUSTOM_InitDelegate == null) {
@@ -384,6 +425,7 @@ namespace UnityEngineProxy {
             // functions apart.
             AnimationCurve_CUSTOM_InitDelegate(self, new ScriptingPinnedArray(keys));
         }
+        public static D_23_delegateType AnimationCurve_CUSTOM_InitDelegate = null;
 
         public static void Gradient_Set_Custom_PropColorKeys(object self, object paramValue) {
             if(Gradient_Set_Custom_PropColorKeysDelegate == null) {
@@ -393,6 +435,7 @@ namespace UnityEngineProxy {
             // each slot paired with its property.
             Gradient_Set_Custom_PropColorKeysDelegate(self, new ScriptingPinnedArray(paramValue));
         }
+        public static D_23_delegateType Gradient_Set_Custom_PropColorKeysDelegate = null;
 
         public static void Gradient_Set_Custom_PropAlphaKeys(object self, object paramValue) {
             if(Gradient_Set_Custom_PropAlphaKeysDelegate == null) {
@@ -400,6 +443,7 @@ namespace UnityEngineProxy {
             }
             Gradient_Set_Custom_PropAlphaKeysDelegate(self, new ScriptingPinnedArray(paramValue));
         }
+        public static D_23_delegateType Gradient_Set_Custom_PropAlphaKeysDelegate = null;
 
         public static object AnimationCurve_CUSTOM_GetKey_Internal(object self, int index) {
             if(AnimationCurve_CUSTOM_GetKey_InternalDelegate == null) {
@@ -417,5 +461,6 @@ namespace UnityEngineProxy {
             // reference into this stack frame.
             return tt;
         }
+        public static D_24_delegateType AnimationCurve_CUSTOM_GetKey_InternalDelegate = null;
     }
 }

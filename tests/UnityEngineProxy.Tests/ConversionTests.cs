@@ -26,5 +26,23 @@ namespace UnityEngineProxy.Tests
             Assert.Same(colors, Assert.IsType<ScriptingPinnedArray>(Engine.Last.Arguments[1]).ArrayObject);
             Assert.Same(pixels, result);
         }
+
+        [Fact]
+        public unsafe void AStringGoesToTheEngineAsItsPinnedCharactersAndComesBackAsGiven()
+        {
+            const string name = "Main Camera";
+            int characters;
+            fixed (char* pinned = name) characters = (int)pinned;
+
+            InternalCalls.Object_Set_Custom_PropName(Engine.Object(4), name);
+            Assert.Equal(new object[] { 4, characters }, Engine.Last.Arguments);
+            InternalCalls.Object_Set_Custom_PropName(Engine.Object(4), null);
+            Assert.Equal(new object[] { 4, 0 }, Engine.Last.Arguments);
+
+            string url = "http://localhost/" + characters;
+            FunctionDefsDictionary.QueueAnswer(Engine.Slot(nameof(InternalCalls.WWW_Get_Custom_PropUrl)), url);
+            Assert.Same(url, InternalCalls.WWW_Get_Custom_PropUrl(Engine.Object(4)));
+            Assert.Equal("", InternalCalls.WWW_Get_Custom_PropUrl(Engine.Object(4)));
+        }
     }
 }
