@@ -29,6 +29,7 @@ namespace UnityEngineProxy
             // ToString, both Tag getters and DeviceName.
             if (retVal != null) return (object)retVal; else return (object)"";
         }
+        public static D_26_delegateType Object_Get_Custom_PropNameDelegate = null;
 
         /// <summary>
         /// Text form of the object from slot 1175. It shares the lazy binding and the null-to-empty
@@ -40,6 +41,7 @@ namespace UnityEngineProxy
             object retVal = Object_CUSTOM_ToStringDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             if (retVal != null) return (object)retVal; else return (object)"";
         }
+        public static D_26_delegateType Object_CUSTOM_ToStringDelegate = null;
 
         /// <summary>
         /// Returns the transform for a component from slot 1176. Unlike the string wrappers, the
@@ -52,6 +54,7 @@ namespace UnityEngineProxy
             object retVal = Component_CUSTOM_InternalGetTransformDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_CUSTOM_InternalGetTransformDelegate = null;
 
         /// <summary>
         /// This wrapper and the ones up to Component_Get_Custom_PropParticleSystem follow one
@@ -64,6 +67,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropRigidbodyDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropRigidbodyDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropCamera(object self)
         {
@@ -71,6 +75,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropCameraDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropCameraDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropLight(object self)
         {
@@ -78,6 +83,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropLightDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropLightDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropAnimation(object self)
         {
@@ -85,6 +91,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropAnimationDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropAnimationDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropConstantForce(object self)
         {
@@ -92,6 +99,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropConstantForceDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropConstantForceDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropRenderer(object self)
         {
@@ -99,6 +107,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropRendererDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropRendererDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropAudio(object self)
         {
@@ -106,6 +115,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropAudioDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropAudioDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropGuiText(object self)
         {
@@ -113,6 +123,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropGuiTextDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropGuiTextDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropGuiElement(object self)
         {
@@ -120,6 +131,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropGuiElementDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropGuiElementDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropGuiTexture(object self)
         {
@@ -127,6 +139,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropGuiTextureDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropGuiTextureDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropCollider(object self)
         {
@@ -134,6 +147,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropColliderDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropColliderDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropHingeJoint(object self)
         {
@@ -141,6 +155,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropHingeJointDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropHingeJointDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropParticleEmitter(object self)
         {
@@ -148,6 +163,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropParticleEmitterDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropParticleEmitterDelegate = null;
 
         public static unsafe object Component_Get_Custom_PropParticleSystem(object self)
         {
@@ -155,6 +171,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropParticleSystemDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_Get_Custom_PropParticleSystemDelegate = null;
 
         /// <summary>
         /// Returns the owning game object of a component from slot 1191. It follows the same handle
@@ -166,6 +183,7 @@ namespace UnityEngineProxy
             object retVal = Component_CUSTOM_InternalGetGameObjectDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Component_CUSTOM_InternalGetGameObjectDelegate = null;
 
         /// <summary>
         /// The component tag goes through slot 1192 and falls back to "" when the native side gives
@@ -177,6 +195,7 @@ namespace UnityEngineProxy
             object retVal = Component_Get_Custom_PropTagDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             if (retVal != null) return (object)retVal; else return (object)"";
         }
+        public static D_26_delegateType Component_Get_Custom_PropTagDelegate = null;
 
         /// <summary>
         /// The Light getters at slots 1193 and 1194 take the light's handle and return the native
@@ -188,6 +207,7 @@ namespace UnityEngineProxy
             object retVal = Light_Get_Custom_PropCookieDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Light_Get_Custom_PropCookieDelegate = null;
 
         public static unsafe object Light_Get_Custom_PropFlare(object self)
         {
@@ -195,6 +215,7 @@ namespace UnityEngineProxy
             object retVal = Light_Get_Custom_PropFlareDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Light_Get_Custom_PropFlareDelegate = null;
 
         /// <summary>
         /// This wrapper takes no self. The primitive type is forwarded as a raw int with no range
@@ -210,6 +231,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_CUSTOM_CreatePrimitiveDelegate(type);
             return retVal;
         }
+        public static D_26_delegateType GameObject_CUSTOM_CreatePrimitiveDelegate = null;
 
         /// <summary>
         /// The GameObject getters from slot 1196 through 1210 mirror the Component getters above,
@@ -222,6 +244,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropTransformDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropTransformDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropRigidbody(object self)
         {
@@ -229,6 +252,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropRigidbodyDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropRigidbodyDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropCamera(object self)
         {
@@ -236,6 +260,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropCameraDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropCameraDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropLight(object self)
         {
@@ -243,6 +268,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropLightDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropLightDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropAnimation(object self)
         {
@@ -250,6 +276,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropAnimationDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropAnimationDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropConstantForce(object self)
         {
@@ -257,6 +284,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropConstantForceDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropConstantForceDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropRenderer(object self)
         {
@@ -264,6 +292,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropRendererDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropRendererDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropAudio(object self)
         {
@@ -271,6 +300,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropAudioDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropAudioDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropGuiText(object self)
         {
@@ -278,6 +308,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropGuiTextDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropGuiTextDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropGuiElement(object self)
         {
@@ -285,6 +316,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropGuiElementDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropGuiElementDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropGuiTexture(object self)
         {
@@ -292,6 +324,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropGuiTextureDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropGuiTextureDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropCollider(object self)
         {
@@ -299,6 +332,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropColliderDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropColliderDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropHingeJoint(object self)
         {
@@ -306,6 +340,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropHingeJointDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropHingeJointDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropParticleEmitter(object self)
         {
@@ -313,6 +348,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropParticleEmitterDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropParticleEmitterDelegate = null;
 
         public static unsafe object GameObject_Get_Custom_PropParticleSystem(object self)
         {
@@ -320,6 +356,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropParticleSystemDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropParticleSystemDelegate = null;
 
         /// <summary>
         /// The game object tag from slot 1211 uses the same empty-string fallback as the component
@@ -331,6 +368,7 @@ namespace UnityEngineProxy
             object retVal = GameObject_Get_Custom_PropTagDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             if (retVal != null) return (object)retVal; else return (object)"";
         }
+        public static D_26_delegateType GameObject_Get_Custom_PropTagDelegate = null;
 
         /// <summary>
         /// Looks up a game object by tag. The tag crosses to native code as a pointer to the
@@ -350,6 +388,7 @@ namespace UnityEngineProxy
                 return retVal;
             }
         }
+        public static D_26_delegateType GameObject_CUSTOM_FindGameObjectWithTagDelegate = null;
 
         /// <summary>
         /// The name lookup through slot 1213 uses the same pinning pattern as the tag lookup. The
@@ -364,6 +403,7 @@ namespace UnityEngineProxy
                 return retVal;
             }
         }
+        public static D_26_delegateType GameObject_CUSTOM_FindDelegate = null;
 
         /// <summary>
         /// The parent and root getters at slots 1214 and 1215 take a transform handle. The parent
@@ -375,6 +415,7 @@ namespace UnityEngineProxy
             object retVal = Transform_Get_Custom_PropParentDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Transform_Get_Custom_PropParentDelegate = null;
 
         public static unsafe object Transform_Get_Custom_PropRoot(object self)
         {
@@ -382,6 +423,7 @@ namespace UnityEngineProxy
             object retVal = Transform_Get_Custom_PropRootDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_26_delegateType Transform_Get_Custom_PropRootDelegate = null;
 
         /// <summary>
         /// Camera device name from slot 1216. It returns "" instead of null, so callers can compare
@@ -393,6 +435,7 @@ namespace UnityEngineProxy
             object retVal = WebCamTexture_Get_Custom_PropDeviceNameDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             if (retVal != null) return (object)retVal; else return (object)"";
         }
+        public static D_26_delegateType WebCamTexture_Get_Custom_PropDeviceNameDelegate = null;
 
         /// <summary>
         /// Both remap wrappers take an instance id, not a handle. The id is forwarded unchanged to
@@ -405,6 +448,7 @@ namespace UnityEngineProxy
             object retVal = PPtrRemapper_CUSTOM_INTERNAL_GetNewInstanceToReplaceOldInstanceDelegate(instance_id);
             return retVal;
         }
+        public static D_26_delegateType PPtrRemapper_CUSTOM_INTERNAL_GetNewInstanceToReplaceOldInstanceDelegate = null;
 
         public static unsafe object ManagedLivenessAnalysis_CUSTOM_INTERNAL_GetNewInstanceToReplaceOldInstance(int instance_id)
         {
@@ -412,6 +456,7 @@ namespace UnityEngineProxy
             object retVal = ManagedLivenessAnalysis_CUSTOM_INTERNAL_GetNewInstanceToReplaceOldInstanceDelegate(instance_id);
             return retVal;
         }
+        public static D_26_delegateType ManagedLivenessAnalysis_CUSTOM_INTERNAL_GetNewInstanceToReplaceOldInstanceDelegate = null;
 
         /// <summary>
         /// The animation flag getters use slots 1219 through 1222 and a separate delegate shape,
@@ -427,6 +472,7 @@ namespace UnityEngineProxy
             bool retVal = Animation_Get_Custom_PropPlayAutomaticallyDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_27_delegateType Animation_Get_Custom_PropPlayAutomaticallyDelegate = null;
 
         public static unsafe bool Animation_Get_Custom_PropIsPlaying(object self)
         {
@@ -434,6 +480,7 @@ namespace UnityEngineProxy
             bool retVal = Animation_Get_Custom_PropIsPlayingDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_27_delegateType Animation_Get_Custom_PropIsPlayingDelegate = null;
 
         public static unsafe bool Animation_Get_Custom_PropAnimatePhysics(object self)
         {
@@ -441,6 +488,7 @@ namespace UnityEngineProxy
             bool retVal = Animation_Get_Custom_PropAnimatePhysicsDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_27_delegateType Animation_Get_Custom_PropAnimatePhysicsDelegate = null;
 
         public static unsafe bool Animation_Get_Custom_PropAnimateOnlyIfVisible(object self)
         {
@@ -448,5 +496,6 @@ namespace UnityEngineProxy
             bool retVal = Animation_Get_Custom_PropAnimateOnlyIfVisibleDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             return retVal;
         }
+        public static D_27_delegateType Animation_Get_Custom_PropAnimateOnlyIfVisibleDelegate = null;
     }
 }

@@ -28,6 +28,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropIsHumanDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropIsHumanDelegate = null;
 
         /// <summary>
         /// The method is marked unsafe because the lookup casts the table entry to long*. The call
@@ -41,6 +42,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropApplyRootMotionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropApplyRootMotionDelegate = null;
 
         public static unsafe bool Animator_Get_Custom_PropAnimatePhysics(object self)
         {
@@ -50,6 +52,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropAnimatePhysicsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropAnimatePhysicsDelegate = null;
 
         public static unsafe bool Animator_Get_Custom_PropStabilizeFeet(object self)
         {
@@ -59,6 +62,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropStabilizeFeetDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropStabilizeFeetDelegate = null;
 
         public static unsafe bool Animator_Get_Custom_PropIsMatchingTarget(object self)
         {
@@ -68,6 +72,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropIsMatchingTargetDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropIsMatchingTargetDelegate = null;
 
         public static unsafe bool Animator_Get_Custom_PropLayersAffectMassCenter(object self)
         {
@@ -77,6 +82,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropLayersAffectMassCenterDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropLayersAffectMassCenterDelegate = null;
 
         public static unsafe bool Animator_Get_Custom_PropIsInManagerList(object self)
         {
@@ -86,6 +92,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropIsInManagerListDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropIsInManagerListDelegate = null;
 
         public static unsafe bool Animator_Get_Custom_PropLogWarnings(object self)
         {
@@ -95,6 +102,7 @@ namespace UnityEngineProxy
             return Animator_Get_Custom_PropLogWarningsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Animator_Get_Custom_PropLogWarningsDelegate = null;
 
         /// <summary>
         /// Avatar objects pass their handle the same way as the Animator getters: m_CachedPtr is
@@ -108,6 +116,7 @@ namespace UnityEngineProxy
             return Avatar_Get_Custom_PropIsValidDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Avatar_Get_Custom_PropIsValidDelegate = null;
 
         public static unsafe bool Avatar_Get_Custom_PropIsHuman(object self)
         {
@@ -117,6 +126,7 @@ namespace UnityEngineProxy
             return Avatar_Get_Custom_PropIsHumanDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Avatar_Get_Custom_PropIsHumanDelegate = null;
 
         /// <summary>
         /// Unlike the object getters, this passes a plain integer, not a native handle, through the
@@ -131,6 +141,7 @@ namespace UnityEngineProxy
             return HumanTrait_CUSTOM_RequiredBoneDelegate(i);
 
         }
+        public static D_27_delegateType HumanTrait_CUSTOM_RequiredBoneDelegate = null;
 
         public static unsafe bool AudioClip_Get_Custom_PropIsReadyToPlay(object self)
         {
@@ -140,6 +151,7 @@ namespace UnityEngineProxy
             return AudioClip_Get_Custom_PropIsReadyToPlayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioClip_Get_Custom_PropIsReadyToPlayDelegate = null;
 
         /// <summary>
         /// The device name goes to native code as the address of its first character, not as a
@@ -156,6 +168,7 @@ namespace UnityEngineProxy
             fixed (char* deviceName_ptr = deviceName)
                 return Microphone_CUSTOM_IsRecordingDelegate((int)deviceName_ptr);
         }
+        public static D_27_delegateType Microphone_CUSTOM_IsRecordingDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropIsPlaying(object self)
         {
@@ -165,6 +178,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropIsPlayingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropIsPlayingDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropLoop(object self)
         {
@@ -174,6 +188,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropLoopDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropLoopDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropIgnoreListenerVolume(object self)
         {
@@ -183,6 +198,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropIgnoreListenerVolumeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropIgnoreListenerVolumeDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropPlayOnAwake(object self)
         {
@@ -192,6 +208,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropPlayOnAwakeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropPlayOnAwakeDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropIgnoreListenerPause(object self)
         {
@@ -201,6 +218,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropIgnoreListenerPauseDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropIgnoreListenerPauseDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropBypassEffects(object self)
         {
@@ -210,6 +228,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropBypassEffectsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropBypassEffectsDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropBypassListenerEffects(object self)
         {
@@ -219,6 +238,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropBypassListenerEffectsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropBypassListenerEffectsDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropBypassReverbZones(object self)
         {
@@ -228,6 +248,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropBypassReverbZonesDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropBypassReverbZonesDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropMute(object self)
         {
@@ -237,6 +258,7 @@ namespace UnityEngineProxy
             return AudioSource_Get_Custom_PropMuteDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType AudioSource_Get_Custom_PropMuteDelegate = null;
 
         /// <summary>
         /// The key is pinned and passed in the same way as the device name above. A null key
@@ -252,6 +274,7 @@ namespace UnityEngineProxy
             fixed (char* key_ptr = key)
                 return PlayerPrefs_CUSTOM_HasKeyDelegate((int)key_ptr);
         }
+        public static D_27_delegateType PlayerPrefs_CUSTOM_HasKeyDelegate = null;
 
         /// <summary>
         /// format is forwarded as a raw integer, so any int value reaches native code. No check
@@ -265,6 +288,7 @@ namespace UnityEngineProxy
             return SystemInfo_CUSTOM_SupportsRenderTextureFormatDelegate(format);
 
         }
+        public static D_27_delegateType SystemInfo_CUSTOM_SupportsRenderTextureFormatDelegate = null;
 
         /// <summary>
         /// id is pinned for the duration of the call only. The returned flag comes straight from
@@ -280,6 +304,7 @@ namespace UnityEngineProxy
             fixed (char* id_ptr = id)
                 return CrashReport_CUSTOM_RemoveReportDelegate((int)id_ptr);
         }
+        public static D_27_delegateType CrashReport_CUSTOM_RemoveReportDelegate = null;
 
         public static unsafe bool OcclusionPortal_Get_Custom_PropOpen(object self)
         {
@@ -289,6 +314,7 @@ namespace UnityEngineProxy
             return OcclusionPortal_Get_Custom_PropOpenDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType OcclusionPortal_Get_Custom_PropOpenDelegate = null;
 
         public static unsafe bool Shader_Get_Custom_PropIsSupported(object self)
         {
@@ -298,6 +324,7 @@ namespace UnityEngineProxy
             return Shader_Get_Custom_PropIsSupportedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Shader_Get_Custom_PropIsSupportedDelegate = null;
 
         public static unsafe bool Mesh_Get_Custom_PropIsReadable(object self)
         {
@@ -307,6 +334,7 @@ namespace UnityEngineProxy
             return Mesh_Get_Custom_PropIsReadableDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Mesh_Get_Custom_PropIsReadableDelegate = null;
 
         public static unsafe bool Mesh_Get_Custom_PropCanAccess(object self)
         {
@@ -316,6 +344,7 @@ namespace UnityEngineProxy
             return Mesh_Get_Custom_PropCanAccessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Mesh_Get_Custom_PropCanAccessDelegate = null;
 
         public static unsafe bool SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(object self)
         {
@@ -325,6 +354,7 @@ namespace UnityEngineProxy
             return SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreenDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreenDelegate = null;
 
         public static unsafe bool Renderer_Get_Custom_PropIsPartOfStaticBatch(object self)
         {
@@ -334,6 +364,7 @@ namespace UnityEngineProxy
             return Renderer_Get_Custom_PropIsPartOfStaticBatchDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Renderer_Get_Custom_PropIsPartOfStaticBatchDelegate = null;
 
         public static unsafe bool Renderer_Get_Custom_PropEnabled(object self)
         {
@@ -343,6 +374,7 @@ namespace UnityEngineProxy
             return Renderer_Get_Custom_PropEnabledDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Renderer_Get_Custom_PropEnabledDelegate = null;
 
         public static unsafe bool Renderer_Get_Custom_PropCastShadows(object self)
         {
@@ -352,6 +384,7 @@ namespace UnityEngineProxy
             return Renderer_Get_Custom_PropCastShadowsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Renderer_Get_Custom_PropCastShadowsDelegate = null;
 
         public static unsafe bool Renderer_Get_Custom_PropReceiveShadows(object self)
         {
@@ -361,6 +394,7 @@ namespace UnityEngineProxy
             return Renderer_Get_Custom_PropReceiveShadowsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Renderer_Get_Custom_PropReceiveShadowsDelegate = null;
 
         public static unsafe bool Renderer_Get_Custom_PropIsVisible(object self)
         {
@@ -370,6 +404,7 @@ namespace UnityEngineProxy
             return Renderer_Get_Custom_PropIsVisibleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Renderer_Get_Custom_PropIsVisibleDelegate = null;
 
         public static unsafe bool Renderer_Get_Custom_PropUseLightProbes(object self)
         {
@@ -379,6 +414,7 @@ namespace UnityEngineProxy
             return Renderer_Get_Custom_PropUseLightProbesDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Renderer_Get_Custom_PropUseLightProbesDelegate = null;
 
         public static unsafe bool Projector_Get_Custom_PropOrthographic(object self)
         {
@@ -388,6 +424,7 @@ namespace UnityEngineProxy
             return Projector_Get_Custom_PropOrthographicDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType Projector_Get_Custom_PropOrthographicDelegate = null;
 
         public static unsafe bool TextMesh_Get_Custom_PropRichText(object self)
         {
@@ -397,6 +434,7 @@ namespace UnityEngineProxy
             return TextMesh_Get_Custom_PropRichTextDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType TextMesh_Get_Custom_PropRichTextDelegate = null;
 
         public static unsafe bool ParticleEmitter_Get_Custom_PropEmit(object self)
         {
@@ -406,6 +444,7 @@ namespace UnityEngineProxy
             return ParticleEmitter_Get_Custom_PropEmitDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType ParticleEmitter_Get_Custom_PropEmitDelegate = null;
 
         public static unsafe bool ParticleEmitter_Get_Custom_PropUseWorldSpace(object self)
         {
@@ -415,6 +454,7 @@ namespace UnityEngineProxy
             return ParticleEmitter_Get_Custom_PropUseWorldSpaceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType ParticleEmitter_Get_Custom_PropUseWorldSpaceDelegate = null;
 
         public static unsafe bool ParticleEmitter_Get_Custom_PropRndRotation(object self)
         {
@@ -424,6 +464,7 @@ namespace UnityEngineProxy
             return ParticleEmitter_Get_Custom_PropRndRotationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType ParticleEmitter_Get_Custom_PropRndRotationDelegate = null;
 
         public static unsafe bool ParticleEmitter_Get_Custom_PropEnabled(object self)
         {
@@ -433,6 +474,7 @@ namespace UnityEngineProxy
             return ParticleEmitter_Get_Custom_PropEnabledDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType ParticleEmitter_Get_Custom_PropEnabledDelegate = null;
 
         public static unsafe bool ParticleAnimator_Get_Custom_PropDoesAnimateColor(object self)
         {
@@ -442,6 +484,7 @@ namespace UnityEngineProxy
             return ParticleAnimator_Get_Custom_PropDoesAnimateColorDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType ParticleAnimator_Get_Custom_PropDoesAnimateColorDelegate = null;
 
         public static unsafe bool ParticleAnimator_Get_Custom_PropAutodestruct(object self)
         {
@@ -451,6 +494,7 @@ namespace UnityEngineProxy
             return ParticleAnimator_Get_Custom_PropAutodestructDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType ParticleAnimator_Get_Custom_PropAutodestructDelegate = null;
 
         public static unsafe bool TrailRenderer_Get_Custom_PropAutodestruct(object self)
         {
@@ -460,6 +504,7 @@ namespace UnityEngineProxy
             return TrailRenderer_Get_Custom_PropAutodestructDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType TrailRenderer_Get_Custom_PropAutodestructDelegate = null;
 
         public static unsafe bool LineRenderer_Get_Custom_PropUseWorldSpace(object self)
         {
@@ -469,6 +514,7 @@ namespace UnityEngineProxy
             return LineRenderer_Get_Custom_PropUseWorldSpaceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType LineRenderer_Get_Custom_PropUseWorldSpaceDelegate = null;
 
         public static unsafe bool RenderTexture_Get_Custom_PropIsPowerOfTwo(object self)
         {
@@ -478,6 +524,7 @@ namespace UnityEngineProxy
             return RenderTexture_Get_Custom_PropIsPowerOfTwoDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
 
         }
+        public static D_27_delegateType RenderTexture_Get_Custom_PropIsPowerOfTwoDelegate = null;
 
 
 

@@ -25,6 +25,7 @@ namespace UnityEngineProxy {
       // levelIndex goes through unchecked. No range test happens on this side.
       return Application_CUSTOM_CanStreamedLevelBeLoadedDelegate(levelIndex);
     }
+    public static D_27_delegateType Application_CUSTOM_CanStreamedLevelBeLoadedDelegate = null;
     /// <summary>
     /// This reuses D_27_delegateType because the shape is the same: one int in and a bool back.
     /// Only the slot differs, 10544 = 10536 + 8.
@@ -35,6 +36,7 @@ namespace UnityEngineProxy {
       }
       return Application_CUSTOM_HasUserAuthorizationDelegate(mode);
     }
+    public static D_27_delegateType Application_CUSTOM_HasUserAuthorizationDelegate = null;
     /// <summary>
     /// This is the first wrapper that takes an engine object rather than a plain int. The object is
     /// reduced to its native handle before the call.
@@ -47,6 +49,7 @@ namespace UnityEngineProxy {
       // UnityEngine.Object throws InvalidCastException before any native call is made.
       return Behaviour_Get_Custom_PropEnabledDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Behaviour_Get_Custom_PropEnabledDelegate = null;
     /// <summary>
     /// The camera getters from here to the MonoBehaviour ones follow the same handle pattern. Only
     /// the slot changes, 10560 through 10592.
@@ -57,30 +60,35 @@ namespace UnityEngineProxy {
       }
       return Camera_Get_Custom_PropHdrDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Camera_Get_Custom_PropHdrDelegate = null;
     public static unsafe bool Camera_Get_Custom_PropOrthographic(System.Object self) {
       if (Camera_Get_Custom_PropOrthographicDelegate == null) {
         Camera_Get_Custom_PropOrthographicDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10568)), typeof(D_27_delegateType));
       }
       return Camera_Get_Custom_PropOrthographicDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Camera_Get_Custom_PropOrthographicDelegate = null;
     public static unsafe bool Camera_Get_Custom_PropUseOcclusionCulling(System.Object self) {
       if (Camera_Get_Custom_PropUseOcclusionCullingDelegate == null) {
         Camera_Get_Custom_PropUseOcclusionCullingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10576)), typeof(D_27_delegateType));
       }
       return Camera_Get_Custom_PropUseOcclusionCullingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Camera_Get_Custom_PropUseOcclusionCullingDelegate = null;
     public static unsafe bool Camera_Get_Custom_PropLayerCullSpherical(System.Object self) {
       if (Camera_Get_Custom_PropLayerCullSphericalDelegate == null) {
         Camera_Get_Custom_PropLayerCullSphericalDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10584)), typeof(D_27_delegateType));
       }
       return Camera_Get_Custom_PropLayerCullSphericalDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Camera_Get_Custom_PropLayerCullSphericalDelegate = null;
     public static unsafe bool Camera_Get_Custom_PropClearStencilAfterLightingPass(System.Object self) {
       if (Camera_Get_Custom_PropClearStencilAfterLightingPassDelegate == null) {
         Camera_Get_Custom_PropClearStencilAfterLightingPassDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10592)), typeof(D_27_delegateType));
       }
       return Camera_Get_Custom_PropClearStencilAfterLightingPassDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Camera_Get_Custom_PropClearStencilAfterLightingPassDelegate = null;
     /// <summary>
     /// The handle goes in and one bool comes back. No method name or argument besides self is sent.
     /// </summary>
@@ -90,12 +98,14 @@ namespace UnityEngineProxy {
       }
       return MonoBehaviour_CUSTOM_Internal_IsInvokingAllDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType MonoBehaviour_CUSTOM_Internal_IsInvokingAllDelegate = null;
     public static unsafe bool MonoBehaviour_Get_Custom_PropUseGUILayout(System.Object self) {
       if (MonoBehaviour_Get_Custom_PropUseGUILayoutDelegate == null) {
         MonoBehaviour_Get_Custom_PropUseGUILayoutDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10608)), typeof(D_27_delegateType));
       }
       return MonoBehaviour_Get_Custom_PropUseGUILayoutDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType MonoBehaviour_Get_Custom_PropUseGUILayoutDelegate = null;
     /// <summary>
     /// idx is passed as given. Which sensor it selects is decided on the native side.
     /// </summary>
@@ -105,6 +115,7 @@ namespace UnityEngineProxy {
       }
       return Gyroscope_CUSTOM_getEnabled_InternalDelegate(idx);
     }
+    public static D_27_delegateType Gyroscope_CUSTOM_getEnabled_InternalDelegate = null;
     /// <summary>
     /// The key-code overloads pass the int directly. Each has a string twin a slot later that takes
     /// a name instead.
@@ -115,6 +126,7 @@ namespace UnityEngineProxy {
       }
       return Input_CUSTOM_GetKeyIntDelegate(key);
     }
+    public static D_27_delegateType Input_CUSTOM_GetKeyIntDelegate = null;
     /// <summary>
     /// The string overloads pass a pointer to the string's characters instead of copying them. The
     /// native side reads the text through that pointer.
@@ -131,6 +143,7 @@ namespace UnityEngineProxy {
         return Input_CUSTOM_GetKeyStringDelegate((int)_name);
       }
     }
+    public static D_27_delegateType Input_CUSTOM_GetKeyStringDelegate = null;
     /// <summary>
     /// Up, Down and plain key queries each have their own slot. Swapping two offsets would silently
     /// return another query's answer, because all of them share one delegate type.
@@ -141,6 +154,7 @@ namespace UnityEngineProxy {
       }
       return Input_CUSTOM_GetKeyUpIntDelegate(key);
     }
+    public static D_27_delegateType Input_CUSTOM_GetKeyUpIntDelegate = null;
     public static unsafe bool Input_CUSTOM_GetKeyUpString(string name) {
       if (Input_CUSTOM_GetKeyUpStringDelegate == null) {
         Input_CUSTOM_GetKeyUpStringDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10648)), typeof(D_27_delegateType));
@@ -149,12 +163,14 @@ namespace UnityEngineProxy {
         return Input_CUSTOM_GetKeyUpStringDelegate((int)_name);
       }
     }
+    public static D_27_delegateType Input_CUSTOM_GetKeyUpStringDelegate = null;
     public static unsafe bool Input_CUSTOM_GetKeyDownInt(int key) {
       if (Input_CUSTOM_GetKeyDownIntDelegate == null) {
         Input_CUSTOM_GetKeyDownIntDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10656)), typeof(D_27_delegateType));
       }
       return Input_CUSTOM_GetKeyDownIntDelegate(key);
     }
+    public static D_27_delegateType Input_CUSTOM_GetKeyDownIntDelegate = null;
     public static unsafe bool Input_CUSTOM_GetKeyDownString(string name) {
       if (Input_CUSTOM_GetKeyDownStringDelegate == null) {
         Input_CUSTOM_GetKeyDownStringDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10664)), typeof(D_27_delegateType));
@@ -163,6 +179,7 @@ namespace UnityEngineProxy {
         return Input_CUSTOM_GetKeyDownStringDelegate((int)_name);
       }
     }
+    public static D_27_delegateType Input_CUSTOM_GetKeyDownStringDelegate = null;
     /// <summary>
     /// Button queries take a name only and pin it the same way as the key-name overloads.
     /// </summary>
@@ -176,6 +193,7 @@ namespace UnityEngineProxy {
         return Input_CUSTOM_GetButtonDelegate((int)_buttonName);
       }
     }
+    public static D_27_delegateType Input_CUSTOM_GetButtonDelegate = null;
     public static unsafe bool Input_CUSTOM_GetButtonDown(string buttonName) {
       if (Input_CUSTOM_GetButtonDownDelegate == null) {
         Input_CUSTOM_GetButtonDownDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10680)), typeof(D_27_delegateType));
@@ -184,6 +202,7 @@ namespace UnityEngineProxy {
         return Input_CUSTOM_GetButtonDownDelegate((int)_buttonName);
       }
     }
+    public static D_27_delegateType Input_CUSTOM_GetButtonDownDelegate = null;
     public static unsafe bool Input_CUSTOM_GetButtonUp(string buttonName) {
       if (Input_CUSTOM_GetButtonUpDelegate == null) {
         Input_CUSTOM_GetButtonUpDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10688)), typeof(D_27_delegateType));
@@ -192,6 +211,7 @@ namespace UnityEngineProxy {
         return Input_CUSTOM_GetButtonUpDelegate((int)_buttonName);
       }
     }
+    public static D_27_delegateType Input_CUSTOM_GetButtonUpDelegate = null;
     /// <summary>
     /// The mouse button index is passed through with no bounds check on this side.
     /// </summary>
@@ -201,18 +221,21 @@ namespace UnityEngineProxy {
       }
       return Input_CUSTOM_GetMouseButtonDelegate(button);
     }
+    public static D_27_delegateType Input_CUSTOM_GetMouseButtonDelegate = null;
     public static unsafe bool Input_CUSTOM_GetMouseButtonDown(int button) {
       if (Input_CUSTOM_GetMouseButtonDownDelegate == null) {
         Input_CUSTOM_GetMouseButtonDownDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10704)), typeof(D_27_delegateType));
       }
       return Input_CUSTOM_GetMouseButtonDownDelegate(button);
     }
+    public static D_27_delegateType Input_CUSTOM_GetMouseButtonDownDelegate = null;
     public static unsafe bool Input_CUSTOM_GetMouseButtonUp(int button) {
       if (Input_CUSTOM_GetMouseButtonUpDelegate == null) {
         Input_CUSTOM_GetMouseButtonUpDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10712)), typeof(D_27_delegateType));
       }
       return Input_CUSTOM_GetMouseButtonUpDelegate(button);
     }
+    public static D_27_delegateType Input_CUSTOM_GetMouseButtonUpDelegate = null;
     /// <summary>
     /// From here to the OffMeshLink getters, every wrapper is a handle-to-bool getter on
     /// D_27_delegateType. Slots run from 10720 to 10888 in 8-byte steps.
@@ -223,24 +246,28 @@ namespace UnityEngineProxy {
       }
       return Component_Get_Custom_PropActiveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Component_Get_Custom_PropActiveDelegate = null;
     public static unsafe bool Light_Get_Custom_PropAlreadyLightmapped(System.Object self) {
       if (Light_Get_Custom_PropAlreadyLightmappedDelegate == null) {
         Light_Get_Custom_PropAlreadyLightmappedDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10728)), typeof(D_27_delegateType));
       }
       return Light_Get_Custom_PropAlreadyLightmappedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Light_Get_Custom_PropAlreadyLightmappedDelegate = null;
     public static unsafe bool GameObject_Get_Custom_PropIsStatic(System.Object self) {
       if (GameObject_Get_Custom_PropIsStaticDelegate == null) {
         GameObject_Get_Custom_PropIsStaticDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10736)), typeof(D_27_delegateType));
       }
       return GameObject_Get_Custom_PropIsStaticDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType GameObject_Get_Custom_PropIsStaticDelegate = null;
     public static unsafe bool GameObject_Get_Custom_PropIsStaticBatchable(System.Object self) {
       if (GameObject_Get_Custom_PropIsStaticBatchableDelegate == null) {
         GameObject_Get_Custom_PropIsStaticBatchableDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10744)), typeof(D_27_delegateType));
       }
       return GameObject_Get_Custom_PropIsStaticBatchableDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType GameObject_Get_Custom_PropIsStaticBatchableDelegate = null;
     /// <summary>
     /// Active, ActiveSelf and ActiveInHierarchy occupy three adjacent slots, 10752, 10760 and
     /// 10768. Each calls a separate native entry even though all three take the same handle.
@@ -251,42 +278,49 @@ namespace UnityEngineProxy {
       }
       return GameObject_Get_Custom_PropActiveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType GameObject_Get_Custom_PropActiveDelegate = null;
     public static unsafe bool GameObject_Get_Custom_PropActiveSelf(System.Object self) {
       if (GameObject_Get_Custom_PropActiveSelfDelegate == null) {
         GameObject_Get_Custom_PropActiveSelfDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10760)), typeof(D_27_delegateType));
       }
       return GameObject_Get_Custom_PropActiveSelfDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType GameObject_Get_Custom_PropActiveSelfDelegate = null;
     public static unsafe bool GameObject_Get_Custom_PropActiveInHierarchy(System.Object self) {
       if (GameObject_Get_Custom_PropActiveInHierarchyDelegate == null) {
         GameObject_Get_Custom_PropActiveInHierarchyDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10768)), typeof(D_27_delegateType));
       }
       return GameObject_Get_Custom_PropActiveInHierarchyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType GameObject_Get_Custom_PropActiveInHierarchyDelegate = null;
     public static unsafe bool Transform_Get_Custom_PropHasChanged(System.Object self) {
       if (Transform_Get_Custom_PropHasChangedDelegate == null) {
         Transform_Get_Custom_PropHasChangedDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10776)), typeof(D_27_delegateType));
       }
       return Transform_Get_Custom_PropHasChangedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType Transform_Get_Custom_PropHasChangedDelegate = null;
     public static unsafe bool WebCamTexture_Get_Custom_PropIsPlaying(System.Object self) {
       if (WebCamTexture_Get_Custom_PropIsPlayingDelegate == null) {
         WebCamTexture_Get_Custom_PropIsPlayingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10784)), typeof(D_27_delegateType));
       }
       return WebCamTexture_Get_Custom_PropIsPlayingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType WebCamTexture_Get_Custom_PropIsPlayingDelegate = null;
     public static unsafe bool WebCamTexture_Get_Custom_PropVideoVerticallyMirrored(System.Object self) {
       if (WebCamTexture_Get_Custom_PropVideoVerticallyMirroredDelegate == null) {
         WebCamTexture_Get_Custom_PropVideoVerticallyMirroredDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10792)), typeof(D_27_delegateType));
       }
       return WebCamTexture_Get_Custom_PropVideoVerticallyMirroredDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType WebCamTexture_Get_Custom_PropVideoVerticallyMirroredDelegate = null;
     public static unsafe bool WebCamTexture_Get_Custom_PropDidUpdateThisFrame(System.Object self) {
       if (WebCamTexture_Get_Custom_PropDidUpdateThisFrameDelegate == null) {
         WebCamTexture_Get_Custom_PropDidUpdateThisFrameDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10800)), typeof(D_27_delegateType));
       }
       return WebCamTexture_Get_Custom_PropDidUpdateThisFrameDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType WebCamTexture_Get_Custom_PropDidUpdateThisFrameDelegate = null;
     /// <summary>
     /// The NavMeshAgent getters occupy ten consecutive slots, 10808 to 10880 exclusive. A new
     /// wrapper inserted here must take a slot no other method reads.
@@ -297,54 +331,63 @@ namespace UnityEngineProxy {
       }
       return NavMeshAgent_Get_Custom_PropIsOnOffMeshLinkDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropIsOnOffMeshLinkDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLink(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLinkDelegate == null) {
         NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLinkDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10816)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLinkDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropAutoTraverseOffMeshLinkDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropAutoBraking(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropAutoBrakingDelegate == null) {
         NavMeshAgent_Get_Custom_PropAutoBrakingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10824)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropAutoBrakingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropAutoBrakingDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropAutoRepath(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropAutoRepathDelegate == null) {
         NavMeshAgent_Get_Custom_PropAutoRepathDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10832)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropAutoRepathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropAutoRepathDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropHasPath(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropHasPathDelegate == null) {
         NavMeshAgent_Get_Custom_PropHasPathDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10840)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropHasPathDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropHasPathDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropPathPending(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropPathPendingDelegate == null) {
         NavMeshAgent_Get_Custom_PropPathPendingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10848)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropPathPendingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropPathPendingDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropIsPathStale(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropIsPathStaleDelegate == null) {
         NavMeshAgent_Get_Custom_PropIsPathStaleDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10856)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropIsPathStaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropIsPathStaleDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropUpdatePosition(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropUpdatePositionDelegate == null) {
         NavMeshAgent_Get_Custom_PropUpdatePositionDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10864)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropUpdatePositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropUpdatePositionDelegate = null;
     public static unsafe bool NavMeshAgent_Get_Custom_PropUpdateRotation(System.Object self) {
       if (NavMeshAgent_Get_Custom_PropUpdateRotationDelegate == null) {
         NavMeshAgent_Get_Custom_PropUpdateRotationDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10872)), typeof(D_27_delegateType));
       }
       return NavMeshAgent_Get_Custom_PropUpdateRotationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType NavMeshAgent_Get_Custom_PropUpdateRotationDelegate = null;
     /// <summary>
     /// The OffMeshLink getters pass the link's handle, not an agent's. A null link again sends 0.
     /// </summary>
@@ -354,12 +397,14 @@ namespace UnityEngineProxy {
       }
       return OffMeshLink_Get_Custom_PropActivatedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType OffMeshLink_Get_Custom_PropActivatedDelegate = null;
     public static unsafe bool OffMeshLink_Get_Custom_PropOccupied(System.Object self) {
       if (OffMeshLink_Get_Custom_PropOccupiedDelegate == null) {
         OffMeshLink_Get_Custom_PropOccupiedDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10888)), typeof(D_27_delegateType));
       }
       return OffMeshLink_Get_Custom_PropOccupiedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
     }
+    public static D_27_delegateType OffMeshLink_Get_Custom_PropOccupiedDelegate = null;
     /// <summary>
     /// The setters use D_28_delegateType: a handle and a bool in, nothing back. Their first slot,
     /// 10896, follows the last getter at 10888, so getters and setters share one unbroken run of
@@ -374,12 +419,14 @@ namespace UnityEngineProxy {
       // The handle comes first and the value second. This order must match D_28_delegateType.
       Animation_Set_Custom_PropPlayAutomaticallyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
     }
+    public static D_28_delegateType Animation_Set_Custom_PropPlayAutomaticallyDelegate = null;
     public static unsafe void Animation_Set_Custom_PropAnimatePhysics(System.Object self, bool paramValue) {
       if (Animation_Set_Custom_PropAnimatePhysicsDelegate == null) {
         Animation_Set_Custom_PropAnimatePhysicsDelegate = (D_28_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10904)), typeof(D_28_delegateType));
       }
       Animation_Set_Custom_PropAnimatePhysicsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
     }
+    public static D_28_delegateType Animation_Set_Custom_PropAnimatePhysicsDelegate = null;
     /// <summary>
     /// This is the last slot used here, 10912, which is slot 1364. That gives 48 wrappers from
     /// 10536, since (10912 − 10536) / 8 + 1 = 48.
@@ -392,5 +439,6 @@ namespace UnityEngineProxy {
       // request for a zero handle.
       Animation_Set_Custom_PropAnimateOnlyIfVisibleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
     }
+    public static D_28_delegateType Animation_Set_Custom_PropAnimateOnlyIfVisibleDelegate = null;
   }
 }

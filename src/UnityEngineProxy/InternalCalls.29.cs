@@ -36,11 +36,12 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11280)),
 						typeof(D_28_delegateType));
 			}
-			// A null self becomes IntPtr.Zero instead of throwing. A non-null self that is not a
+			// A null self becomes 0 instead of throwing. A non-null self that is not a
 			// UnityEngine.Object throws InvalidCastException. m_CachedPtr is read on every call
 			// and is not cached with the delegate.
-			Rigidbody_Set_Custom_PropIsKinematicDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Rigidbody_Set_Custom_PropIsKinematicDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Rigidbody_Set_Custom_PropIsKinematicDelegate = null;
 
 		public static unsafe void Rigidbody_Set_Custom_PropFreezeRotation(object self, Boolean paramValue)
 		{
@@ -52,8 +53,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11288)),
 						typeof(D_28_delegateType));
 			}
-			Rigidbody_Set_Custom_PropFreezeRotationDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Rigidbody_Set_Custom_PropFreezeRotationDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Rigidbody_Set_Custom_PropFreezeRotationDelegate = null;
 
 		public static unsafe void Rigidbody_Set_Custom_PropDetectCollisions(object self, Boolean paramValue)
 		{
@@ -66,8 +68,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11296)),
 						typeof(D_28_delegateType));
 			}
-			Rigidbody_Set_Custom_PropDetectCollisionsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Rigidbody_Set_Custom_PropDetectCollisionsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Rigidbody_Set_Custom_PropDetectCollisionsDelegate = null;
 
 		public static unsafe void Rigidbody_Set_Custom_PropUseConeFriction(object self, Boolean paramValue)
 		{
@@ -79,8 +82,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11304)),
 						typeof(D_28_delegateType));
 			}
-			Rigidbody_Set_Custom_PropUseConeFrictionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Rigidbody_Set_Custom_PropUseConeFrictionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Rigidbody_Set_Custom_PropUseConeFrictionDelegate = null;
 
 		public static unsafe void HingeJoint_Set_Custom_PropUseMotor(object self, Boolean paramValue)
 		{
@@ -92,8 +96,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11312)),
 						typeof(D_28_delegateType));
 			}
-			HingeJoint_Set_Custom_PropUseMotorDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			HingeJoint_Set_Custom_PropUseMotorDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType HingeJoint_Set_Custom_PropUseMotorDelegate = null;
 
 		public static unsafe void HingeJoint_Set_Custom_PropUseLimits(object self, Boolean paramValue)
 		{
@@ -105,8 +110,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11320)),
 						typeof(D_28_delegateType));
 			}
-			HingeJoint_Set_Custom_PropUseLimitsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			HingeJoint_Set_Custom_PropUseLimitsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType HingeJoint_Set_Custom_PropUseLimitsDelegate = null;
 
 		public static unsafe void HingeJoint_Set_Custom_PropUseSpring(object self, Boolean paramValue)
 		{
@@ -118,8 +124,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11328)),
 						typeof(D_28_delegateType));
 			}
-			HingeJoint_Set_Custom_PropUseSpringDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			HingeJoint_Set_Custom_PropUseSpringDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType HingeJoint_Set_Custom_PropUseSpringDelegate = null;
 
 		public static unsafe void ConfigurableJoint_Set_Custom_PropConfiguredInWorldSpace(object self, Boolean paramValue)
 		{
@@ -131,8 +138,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11336)),
 						typeof(D_28_delegateType));
 			}
-			ConfigurableJoint_Set_Custom_PropConfiguredInWorldSpaceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			ConfigurableJoint_Set_Custom_PropConfiguredInWorldSpaceDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType ConfigurableJoint_Set_Custom_PropConfiguredInWorldSpaceDelegate = null;
 
 		public static unsafe void ConfigurableJoint_Set_Custom_PropSwapBodies(object self, Boolean paramValue)
 		{
@@ -144,8 +152,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11344)),
 						typeof(D_28_delegateType));
 			}
-			ConfigurableJoint_Set_Custom_PropSwapBodiesDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			ConfigurableJoint_Set_Custom_PropSwapBodiesDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType ConfigurableJoint_Set_Custom_PropSwapBodiesDelegate = null;
 
 		public static unsafe void MeshCollider_Set_Custom_PropConvex(object self, Boolean paramValue)
 		{
@@ -157,8 +166,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11352)),
 						typeof(D_28_delegateType));
 			}
-			MeshCollider_Set_Custom_PropConvexDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			MeshCollider_Set_Custom_PropConvexDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType MeshCollider_Set_Custom_PropConvexDelegate = null;
 
 		public static unsafe void MeshCollider_Set_Custom_PropSmoothSphereCollisions(object self, Boolean paramValue)
 		{
@@ -170,8 +180,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11360)),
 						typeof(D_28_delegateType));
 			}
-			MeshCollider_Set_Custom_PropSmoothSphereCollisionsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			MeshCollider_Set_Custom_PropSmoothSphereCollisionsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType MeshCollider_Set_Custom_PropSmoothSphereCollisionsDelegate = null;
 
 		public static unsafe void CharacterController_Set_Custom_PropDetectCollisions(object self, Boolean paramValue)
 		{
@@ -184,8 +195,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11368)),
 						typeof(D_28_delegateType));
 			}
-			CharacterController_Set_Custom_PropDetectCollisionsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			CharacterController_Set_Custom_PropDetectCollisionsDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType CharacterController_Set_Custom_PropDetectCollisionsDelegate = null;
 
 		public static unsafe void Cloth_Set_Custom_PropUseGravity(object self, Boolean paramValue)
 		{
@@ -197,8 +209,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11376)),
 						typeof(D_28_delegateType));
 			}
-			Cloth_Set_Custom_PropUseGravityDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Cloth_Set_Custom_PropUseGravityDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Cloth_Set_Custom_PropUseGravityDelegate = null;
 
 		public static unsafe void Cloth_Set_Custom_PropSelfCollision(object self, Boolean paramValue)
 		{
@@ -210,8 +223,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11384)),
 						typeof(D_28_delegateType));
 			}
-			Cloth_Set_Custom_PropSelfCollisionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Cloth_Set_Custom_PropSelfCollisionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Cloth_Set_Custom_PropSelfCollisionDelegate = null;
 
 		public static unsafe void Cloth_Set_Custom_PropEnabled(object self, Boolean paramValue)
 		{
@@ -223,8 +237,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11392)),
 						typeof(D_28_delegateType));
 			}
-			Cloth_Set_Custom_PropEnabledDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Cloth_Set_Custom_PropEnabledDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Cloth_Set_Custom_PropEnabledDelegate = null;
 
 		public static unsafe void ClothRenderer_Set_Custom_PropPauseWhenNotVisible(object self, Boolean paramValue)
 		{
@@ -236,8 +251,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11400)),
 						typeof(D_28_delegateType));
 			}
-			ClothRenderer_Set_Custom_PropPauseWhenNotVisibleDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			ClothRenderer_Set_Custom_PropPauseWhenNotVisibleDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType ClothRenderer_Set_Custom_PropPauseWhenNotVisibleDelegate = null;
 
 		public static unsafe void ParticleSystem_Set_Custom_PropLoop(object self, Boolean paramValue)
 		{
@@ -249,8 +265,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11408)),
 						typeof(D_28_delegateType));
 			}
-			ParticleSystem_Set_Custom_PropLoopDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropLoopDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType ParticleSystem_Set_Custom_PropLoopDelegate = null;
 
 		public static unsafe void ParticleSystem_Set_Custom_PropPlayOnAwake(object self, Boolean paramValue)
 		{
@@ -262,8 +279,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11416)),
 						typeof(D_28_delegateType));
 			}
-			ParticleSystem_Set_Custom_PropPlayOnAwakeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropPlayOnAwakeDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType ParticleSystem_Set_Custom_PropPlayOnAwakeDelegate = null;
 
 		public static unsafe void ParticleSystem_Set_Custom_PropEnableEmission(object self, Boolean paramValue)
 		{
@@ -275,8 +293,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11424)),
 						typeof(D_28_delegateType));
 			}
-			ParticleSystem_Set_Custom_PropEnableEmissionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			ParticleSystem_Set_Custom_PropEnableEmissionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType ParticleSystem_Set_Custom_PropEnableEmissionDelegate = null;
 
 		public static unsafe void TerrainData_CUSTOM_SetBasemapDirty(object self, Boolean dirty)
 		{
@@ -289,8 +308,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11432)),
 						typeof(D_28_delegateType));
 			}
-			TerrainData_CUSTOM_SetBasemapDirtyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), dirty);
+			TerrainData_CUSTOM_SetBasemapDirtyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), dirty);
 		}
+		public static D_28_delegateType TerrainData_CUSTOM_SetBasemapDirtyDelegate = null;
 
 		public static unsafe void Behaviour_Set_Custom_PropEnabled(object self, Boolean paramValue)
 		{
@@ -302,8 +322,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11440)),
 						typeof(D_28_delegateType));
 			}
-			Behaviour_Set_Custom_PropEnabledDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Behaviour_Set_Custom_PropEnabledDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Behaviour_Set_Custom_PropEnabledDelegate = null;
 
 		public static unsafe void Camera_Set_Custom_PropHdr(object self, Boolean paramValue)
 		{
@@ -315,8 +336,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11448)),
 						typeof(D_28_delegateType));
 			}
-			Camera_Set_Custom_PropHdrDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropHdrDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Camera_Set_Custom_PropHdrDelegate = null;
 
 		public static unsafe void Camera_Set_Custom_PropOrthographic(object self, Boolean paramValue)
 		{
@@ -328,8 +350,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11456)),
 						typeof(D_28_delegateType));
 			}
-			Camera_Set_Custom_PropOrthographicDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropOrthographicDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Camera_Set_Custom_PropOrthographicDelegate = null;
 
 		public static unsafe void Camera_Set_Custom_PropUseOcclusionCulling(object self, Boolean paramValue)
 		{
@@ -341,8 +364,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11464)),
 						typeof(D_28_delegateType));
 			}
-			Camera_Set_Custom_PropUseOcclusionCullingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropUseOcclusionCullingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Camera_Set_Custom_PropUseOcclusionCullingDelegate = null;
 
 		public static unsafe void Camera_Set_Custom_PropLayerCullSpherical(object self, Boolean paramValue)
 		{
@@ -354,8 +378,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11472)),
 						typeof(D_28_delegateType));
 			}
-			Camera_Set_Custom_PropLayerCullSphericalDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropLayerCullSphericalDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Camera_Set_Custom_PropLayerCullSphericalDelegate = null;
 
 		public static unsafe void Camera_Set_Custom_PropClearStencilAfterLightingPass(object self, Boolean paramValue)
 		{
@@ -367,8 +392,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11480)),
 						typeof(D_28_delegateType));
 			}
-			Camera_Set_Custom_PropClearStencilAfterLightingPassDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Camera_Set_Custom_PropClearStencilAfterLightingPassDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Camera_Set_Custom_PropClearStencilAfterLightingPassDelegate = null;
 
 		public static unsafe void MonoBehaviour_Set_Custom_PropUseGUILayout(object self, Boolean paramValue)
 		{
@@ -380,8 +406,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11488)),
 						typeof(D_28_delegateType));
 			}
-			MonoBehaviour_Set_Custom_PropUseGUILayoutDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			MonoBehaviour_Set_Custom_PropUseGUILayoutDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType MonoBehaviour_Set_Custom_PropUseGUILayoutDelegate = null;
 
 		/// <summary>
 		/// Unlike the other entries, the first argument is the index itself rather than a handle
@@ -400,6 +427,7 @@ namespace UnityEngineProxy
 			}
 			Gyroscope_CUSTOM_setEnabled_InternalDelegate(idx, enabled);
 		}
+		public static D_28_delegateType Gyroscope_CUSTOM_setEnabled_InternalDelegate = null;
 
 		/// <summary>
 		/// Takes obj rather than self. A null obj is still forwarded as a zero handle rather than
@@ -415,8 +443,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11504)),
 						typeof(D_28_delegateType));
 			}
-			Object_CUSTOM_DestroyImmediateDelegate((obj != null) ? ((UnityEngine.Object)obj).m_CachedPtr : (IntPtr.Zero), allowDestroyingAssets);
+			Object_CUSTOM_DestroyImmediateDelegate((obj != null) ? ((UnityEngine.Object)obj).m_CachedPtr : (0), allowDestroyingAssets);
 		}
+		public static D_28_delegateType Object_CUSTOM_DestroyImmediateDelegate = null;
 
 		public static unsafe void Component_Set_Custom_PropActive(object self, Boolean paramValue)
 		{
@@ -428,8 +457,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11512)),
 						typeof(D_28_delegateType));
 			}
-			Component_Set_Custom_PropActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Component_Set_Custom_PropActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Component_Set_Custom_PropActiveDelegate = null;
 
 		public static unsafe void Light_Set_Custom_PropAlreadyLightmapped(object self, Boolean paramValue)
 		{
@@ -441,8 +471,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11520)),
 						typeof(D_28_delegateType));
 			}
-			Light_Set_Custom_PropAlreadyLightmappedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Light_Set_Custom_PropAlreadyLightmappedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Light_Set_Custom_PropAlreadyLightmappedDelegate = null;
 
 		public static unsafe void GameObject_Set_Custom_PropIsStatic(object self, Boolean paramValue)
 		{
@@ -454,8 +485,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11528)),
 						typeof(D_28_delegateType));
 			}
-			GameObject_Set_Custom_PropIsStaticDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			GameObject_Set_Custom_PropIsStaticDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType GameObject_Set_Custom_PropIsStaticDelegate = null;
 
 		/// <summary>
 		/// This and GameObject_CUSTOM_SetActive each cache their own delegate from their own slot,
@@ -471,8 +503,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11536)),
 						typeof(D_28_delegateType));
 			}
-			GameObject_Set_Custom_PropActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			GameObject_Set_Custom_PropActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType GameObject_Set_Custom_PropActiveDelegate = null;
 
 		public static unsafe void GameObject_CUSTOM_SetActive(object self, Boolean paramValue)
 		{
@@ -484,8 +517,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11544)),
 						typeof(D_28_delegateType));
 			}
-			GameObject_CUSTOM_SetActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			GameObject_CUSTOM_SetActiveDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType GameObject_CUSTOM_SetActiveDelegate = null;
 
 		public static unsafe void GameObject_CUSTOM_SetActiveRecursively(object self, Boolean state)
 		{
@@ -497,8 +531,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11552)),
 						typeof(D_28_delegateType));
 			}
-			GameObject_CUSTOM_SetActiveRecursivelyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), state);
+			GameObject_CUSTOM_SetActiveRecursivelyDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), state);
 		}
+		public static D_28_delegateType GameObject_CUSTOM_SetActiveRecursivelyDelegate = null;
 
 		public static unsafe void Transform_Set_Custom_PropHasChanged(object self, Boolean paramValue)
 		{
@@ -510,8 +545,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11560)),
 						typeof(D_28_delegateType));
 			}
-			Transform_Set_Custom_PropHasChangedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			Transform_Set_Custom_PropHasChangedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType Transform_Set_Custom_PropHasChangedDelegate = null;
 
 		public static unsafe void NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLink(object self, Boolean activated)
 		{
@@ -523,8 +559,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11568)),
 						typeof(D_28_delegateType));
 			}
-			NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLinkDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), activated);
+			NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLinkDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), activated);
 		}
+		public static D_28_delegateType NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLinkDelegate = null;
 
 		public static unsafe void NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLink(object self, Boolean paramValue)
 		{
@@ -536,8 +573,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11576)),
 						typeof(D_28_delegateType));
 			}
-			NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLinkDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLinkDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType NavMeshAgent_Set_Custom_PropAutoTraverseOffMeshLinkDelegate = null;
 
 		public static unsafe void NavMeshAgent_Set_Custom_PropAutoBraking(object self, Boolean paramValue)
 		{
@@ -549,8 +587,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11584)),
 						typeof(D_28_delegateType));
 			}
-			NavMeshAgent_Set_Custom_PropAutoBrakingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropAutoBrakingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType NavMeshAgent_Set_Custom_PropAutoBrakingDelegate = null;
 
 		public static unsafe void NavMeshAgent_Set_Custom_PropAutoRepath(object self, Boolean paramValue)
 		{
@@ -562,8 +601,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11592)),
 						typeof(D_28_delegateType));
 			}
-			NavMeshAgent_Set_Custom_PropAutoRepathDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropAutoRepathDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType NavMeshAgent_Set_Custom_PropAutoRepathDelegate = null;
 
 		public static unsafe void NavMeshAgent_CUSTOM_Stop(object self, Boolean stopUpdates)
 		{
@@ -575,8 +615,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11600)),
 						typeof(D_28_delegateType));
 			}
-			NavMeshAgent_CUSTOM_StopDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), stopUpdates);
+			NavMeshAgent_CUSTOM_StopDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), stopUpdates);
 		}
+		public static D_28_delegateType NavMeshAgent_CUSTOM_StopDelegate = null;
 
 		public static unsafe void NavMeshAgent_Set_Custom_PropUpdatePosition(object self, Boolean paramValue)
 		{
@@ -588,8 +629,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11608)),
 						typeof(D_28_delegateType));
 			}
-			NavMeshAgent_Set_Custom_PropUpdatePositionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropUpdatePositionDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType NavMeshAgent_Set_Custom_PropUpdatePositionDelegate = null;
 
 		public static unsafe void NavMeshAgent_Set_Custom_PropUpdateRotation(object self, Boolean paramValue)
 		{
@@ -601,8 +643,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11616)),
 						typeof(D_28_delegateType));
 			}
-			NavMeshAgent_Set_Custom_PropUpdateRotationDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			NavMeshAgent_Set_Custom_PropUpdateRotationDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType NavMeshAgent_Set_Custom_PropUpdateRotationDelegate = null;
 
 		public static unsafe void OffMeshLink_Set_Custom_PropActivated(object self, Boolean paramValue)
 		{
@@ -615,8 +658,9 @@ namespace UnityEngineProxy
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11624)),
 						typeof(D_28_delegateType));
 			}
-			OffMeshLink_Set_Custom_PropActivatedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), paramValue);
+			OffMeshLink_Set_Custom_PropActivatedDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), paramValue);
 		}
+		public static D_28_delegateType OffMeshLink_Set_Custom_PropActivatedDelegate = null;
 
 		/// <summary>
 		/// The only entry here that returns a value and uses D_29_delegateType instead of
@@ -637,8 +681,9 @@ namespace UnityEngineProxy
 			{
 				// The pinned address is passed as an int. Native code may read the characters only
 				// during this call, because the pin ends when the block exits.
-				return Animation_CUSTOM_IsPlayingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (IntPtr.Zero), (int)name_native);
+				return Animation_CUSTOM_IsPlayingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), (int)name_native);
 			}
 		}
+		public static D_29_delegateType Animation_CUSTOM_IsPlayingDelegate = null;
 	}
 }

@@ -22,13 +22,14 @@ namespace UnityEngineProxy
             // the next call tries again. Two threads arriving together may both resolve the slot,
             // and the later assignment wins.
             if (Animation_CUSTOM_PlayDefaultAnimationDelegate == null)
-                Animation_CUSTOM_PlayDefaultAnimationDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11640)), typeof(D_29_delegateType));
-            // A null self is passed as IntPtr.Zero instead of throwing, so the native side gets a
+                Animation_CUSTOM_PlayDefaultAnimationDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11640)), typeof(D_29_delegateType));
+            // A null self is passed as 0 instead of throwing, so the native side gets a
             // zero handle. A non-null argument that is not a UnityEngine.Object throws
             // InvalidCastException here, before any native code runs.
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return Animation_CUSTOM_PlayDefaultAnimationDelegate(selfIntPtr, mode);
 		}
+		public static D_29_delegateType Animation_CUSTOM_PlayDefaultAnimationDelegate = null;
 
 
 		/// <summary>
@@ -38,21 +39,23 @@ namespace UnityEngineProxy
 		public static unsafe bool @Animator_CUSTOM_IsInTransition(object @self,  int @layerIndex)
 		{
             if (Animator_CUSTOM_IsInTransitionDelegate == null)
-                Animator_CUSTOM_IsInTransitionDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11648)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animator_CUSTOM_IsInTransitionDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11648)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return Animator_CUSTOM_IsInTransitionDelegate(selfIntPtr, layerIndex);
 		}
+		public static D_29_delegateType Animator_CUSTOM_IsInTransitionDelegate = null;
 
 
 		public static unsafe bool Animator_CUSTOM_IsControlled(object self, object transform)
 		{
             if (Animator_CUSTOM_IsControlledDelegate == null)
-                Animator_CUSTOM_IsControlledDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11656)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animator_CUSTOM_IsControlledDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11656)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             // Each object is mapped on its own, so one handle can be zero while the other is live.
-            var transformIntPtr = transform != null ? ((UnityEngine.Object)transform).m_CachedPtr : IntPtr.Zero;
+            var transformIntPtr = transform != null ? ((UnityEngine.Object)transform).m_CachedPtr : 0;
             return Animator_CUSTOM_IsControlledDelegate(selfIntPtr, transformIntPtr);
 		}
+		public static D_29_delegateType Animator_CUSTOM_IsControlledDelegate = null;
 
 
 		/// <summary>
@@ -62,8 +65,8 @@ namespace UnityEngineProxy
 		public static unsafe bool Animator_CUSTOM_GetBoolString(object self, string name)
 		{
             if (Animator_CUSTOM_GetBoolStringDelegate == null)
-                Animator_CUSTOM_GetBoolStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11664)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animator_CUSTOM_GetBoolStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11664)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             // The string stays pinned only until this block closes, so the native function must
             // not keep the pointer after it returns. A null name yields a null pointer rather than
             // an exception.
@@ -73,6 +76,7 @@ namespace UnityEngineProxy
             return Animator_CUSTOM_GetBoolStringDelegate(selfIntPtr, (int)origName);
             }
 		}
+		public static D_29_delegateType Animator_CUSTOM_GetBoolStringDelegate = null;
 
 
 		/// <summary>
@@ -81,10 +85,11 @@ namespace UnityEngineProxy
 		public static unsafe bool @Animator_CUSTOM_GetBoolID(object @self,  int @id)
 		{
             if (Animator_CUSTOM_GetBoolIDDelegate == null)
-                Animator_CUSTOM_GetBoolIDDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11672)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animator_CUSTOM_GetBoolIDDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11672)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return Animator_CUSTOM_GetBoolIDDelegate(selfIntPtr, id);
 		}
+		public static D_29_delegateType Animator_CUSTOM_GetBoolIDDelegate = null;
 
 
 		/// <summary>
@@ -93,13 +98,14 @@ namespace UnityEngineProxy
 		public static unsafe bool Animator_CUSTOM_IsParameterControlledByCurveString(object self, string name)
 		{
             if (Animator_CUSTOM_IsParameterControlledByCurveStringDelegate == null)
-                Animator_CUSTOM_IsParameterControlledByCurveStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11680)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animator_CUSTOM_IsParameterControlledByCurveStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11680)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origName = name)
             {
             return Animator_CUSTOM_IsParameterControlledByCurveStringDelegate(selfIntPtr, (int)origName);
             }
 		}
+		public static D_29_delegateType Animator_CUSTOM_IsParameterControlledByCurveStringDelegate = null;
 
 
 		/// <summary>
@@ -108,10 +114,11 @@ namespace UnityEngineProxy
 		public static unsafe bool @Animator_CUSTOM_IsParameterControlledByCurveID(object @self,  int @id)
 		{
             if (Animator_CUSTOM_IsParameterControlledByCurveIDDelegate == null)
-                Animator_CUSTOM_IsParameterControlledByCurveIDDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11688)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animator_CUSTOM_IsParameterControlledByCurveIDDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11688)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return Animator_CUSTOM_IsParameterControlledByCurveIDDelegate(selfIntPtr, id);
 		}
+		public static D_29_delegateType Animator_CUSTOM_IsParameterControlledByCurveIDDelegate = null;
 
 
 		/// <summary>
@@ -121,13 +128,14 @@ namespace UnityEngineProxy
 		public static unsafe bool AssetBundle_CUSTOM_Contains(object self, string name)
 		{
             if (AssetBundle_CUSTOM_ContainsDelegate == null)
-                AssetBundle_CUSTOM_ContainsDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11696)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                AssetBundle_CUSTOM_ContainsDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11696)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origName = name)
             {
             return AssetBundle_CUSTOM_ContainsDelegate(selfIntPtr, (int)origName);
             }
 		}
+		public static D_29_delegateType AssetBundle_CUSTOM_ContainsDelegate = null;
 
 
 		/// <summary>
@@ -136,10 +144,11 @@ namespace UnityEngineProxy
 		public static unsafe bool @HumanTrait_CUSTOM_HasCollider(object @avatar,  int @i)
 		{
             if (HumanTrait_CUSTOM_HasColliderDelegate == null)
-                HumanTrait_CUSTOM_HasColliderDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11704)), typeof(D_29_delegateType));
-            var avatarIntPtr = avatar != null ? ((UnityEngine.Object)avatar).m_CachedPtr : IntPtr.Zero;
+                HumanTrait_CUSTOM_HasColliderDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11704)), typeof(D_29_delegateType));
+            var avatarIntPtr = avatar != null ? ((UnityEngine.Object)avatar).m_CachedPtr : 0;
             return HumanTrait_CUSTOM_HasColliderDelegate(avatarIntPtr, i);
 		}
+		public static D_29_delegateType HumanTrait_CUSTOM_HasColliderDelegate = null;
 
 
 		/// <summary>
@@ -148,12 +157,13 @@ namespace UnityEngineProxy
 		public static unsafe bool @PlayerPrefs_CUSTOM_TrySetInt( string @key,  int @paramValue)
 		{
             if (PlayerPrefs_CUSTOM_TrySetIntDelegate == null)
-                PlayerPrefs_CUSTOM_TrySetIntDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11712)), typeof(D_29_delegateType));
+                PlayerPrefs_CUSTOM_TrySetIntDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11712)), typeof(D_29_delegateType));
             fixed (char* origKey = key)
             {
             return PlayerPrefs_CUSTOM_TrySetIntDelegate((int)origKey, paramValue);
             }
 		}
+		public static D_29_delegateType PlayerPrefs_CUSTOM_TrySetIntDelegate = null;
 
 
 		/// <summary>
@@ -162,7 +172,7 @@ namespace UnityEngineProxy
 		public static unsafe bool PlayerPrefs_CUSTOM_TrySetSetString(string key, string paramValue)
 		{
             if (PlayerPrefs_CUSTOM_TrySetSetStringDelegate == null)
-                PlayerPrefs_CUSTOM_TrySetSetStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11720)), typeof(D_29_delegateType));
+                PlayerPrefs_CUSTOM_TrySetSetStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11720)), typeof(D_29_delegateType));
             // Both strings are pinned by one statement and released together when the block ends.
             // Either one may be null, and it then passes a null pointer.
             fixed (char* origKey = key, origParamValue = paramValue)
@@ -170,18 +180,20 @@ namespace UnityEngineProxy
             return PlayerPrefs_CUSTOM_TrySetSetStringDelegate((int)origKey, (int)origParamValue);
             }
 		}
+		public static D_29_delegateType PlayerPrefs_CUSTOM_TrySetSetStringDelegate = null;
 
 
 		public static unsafe bool Material_CUSTOM_HasProperty(object self, string propertyName)
 		{
             if (Material_CUSTOM_HasPropertyDelegate == null)
-                Material_CUSTOM_HasPropertyDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11728)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Material_CUSTOM_HasPropertyDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11728)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origPropertyName = propertyName)
             {
             return Material_CUSTOM_HasPropertyDelegate(selfIntPtr, (int)origPropertyName);
             }
 		}
+		public static D_29_delegateType Material_CUSTOM_HasPropertyDelegate = null;
 
 
 		/// <summary>
@@ -190,10 +202,11 @@ namespace UnityEngineProxy
 		public static unsafe bool Material_CUSTOM_SetPass(object self, int pass)
 		{
             if (Material_CUSTOM_SetPassDelegate == null)
-                Material_CUSTOM_SetPassDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11736)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Material_CUSTOM_SetPassDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11736)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return Material_CUSTOM_SetPassDelegate(selfIntPtr, pass);
 		}
+		public static D_29_delegateType Material_CUSTOM_SetPassDelegate = null;
 
 
 		/// <summary>
@@ -203,9 +216,10 @@ namespace UnityEngineProxy
 		public static unsafe bool @Matrix4x4_CUSTOM_INTERNAL_CALL_Invert( int @inMatrix,  int @dest)
 		{
             if (Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate == null)
-                Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11744)), typeof(D_29_delegateType));
+                Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11744)), typeof(D_29_delegateType));
             return Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate(inMatrix, dest);
 		}
+		public static D_29_delegateType Matrix4x4_CUSTOM_INTERNAL_CALL_InvertDelegate = null;
 
 
 		/// <summary>
@@ -214,9 +228,10 @@ namespace UnityEngineProxy
 		public static unsafe bool @Bounds_CUSTOM_INTERNAL_CALL_Internal_Contains( int @m,  int @point)
 		{
             if (Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate == null)
-                Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11752)), typeof(D_29_delegateType));
+                Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11752)), typeof(D_29_delegateType));
             return Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate(m, point);
 		}
+		public static D_29_delegateType Bounds_CUSTOM_INTERNAL_CALL_Internal_ContainsDelegate = null;
 
 
 		/// <summary>
@@ -225,9 +240,10 @@ namespace UnityEngineProxy
 		public static unsafe bool @Physics_CUSTOM_GetIgnoreLayerCollision( int @layer1,  int @layer2)
 		{
             if (Physics_CUSTOM_GetIgnoreLayerCollisionDelegate == null)
-                Physics_CUSTOM_GetIgnoreLayerCollisionDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11760)), typeof(D_29_delegateType));
+                Physics_CUSTOM_GetIgnoreLayerCollisionDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11760)), typeof(D_29_delegateType));
             return Physics_CUSTOM_GetIgnoreLayerCollisionDelegate(layer1, layer2);
 		}
+		public static D_29_delegateType Physics_CUSTOM_GetIgnoreLayerCollisionDelegate = null;
 
 
 		/// <summary>
@@ -236,10 +252,11 @@ namespace UnityEngineProxy
 		public static unsafe bool @WheelCollider_CUSTOM_GetGroundHit(object @self,  int @hit)
 		{
             if (WheelCollider_CUSTOM_GetGroundHitDelegate == null)
-                WheelCollider_CUSTOM_GetGroundHitDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11768)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                WheelCollider_CUSTOM_GetGroundHitDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11768)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return WheelCollider_CUSTOM_GetGroundHitDelegate(selfIntPtr, hit);
 		}
+		public static D_29_delegateType WheelCollider_CUSTOM_GetGroundHitDelegate = null;
 
 
 		/// <summary>
@@ -248,10 +265,11 @@ namespace UnityEngineProxy
 		public static unsafe bool CharacterController_CUSTOM_INTERNAL_CALL_SimpleMove(object self, int speed)
 		{
             if (CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate == null)
-                CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11776)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11776)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate(selfIntPtr, speed);
 		}
+		public static D_29_delegateType CharacterController_CUSTOM_INTERNAL_CALL_SimpleMoveDelegate = null;
 
 
 		/// <summary>
@@ -260,11 +278,12 @@ namespace UnityEngineProxy
 		public static unsafe bool @TerrainData_CUSTOM_HasUser(object @self,  object @user)
 		{
             if (TerrainData_CUSTOM_HasUserDelegate == null)
-                TerrainData_CUSTOM_HasUserDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11784)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
-            var userIntPtr = user != null ? ((UnityEngine.Object)user).m_CachedPtr : IntPtr.Zero;
+                TerrainData_CUSTOM_HasUserDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11784)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
+            var userIntPtr = user != null ? ((UnityEngine.Object)user).m_CachedPtr : 0;
             return TerrainData_CUSTOM_HasUserDelegate(selfIntPtr, userIntPtr);
 		}
+		public static D_29_delegateType TerrainData_CUSTOM_HasUserDelegate = null;
 
 
 		/// <summary>
@@ -273,12 +292,13 @@ namespace UnityEngineProxy
 		public static unsafe bool Caching_CUSTOM_IsVersionCached( string url,  int version)
 		{
             if (Caching_CUSTOM_IsVersionCachedDelegate == null)
-                Caching_CUSTOM_IsVersionCachedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11792)), typeof(D_29_delegateType));
+                Caching_CUSTOM_IsVersionCachedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11792)), typeof(D_29_delegateType));
             fixed (char* origUrl = url)
             {
             return Caching_CUSTOM_IsVersionCachedDelegate((int)origUrl, version);
             }
 		}
+		public static D_29_delegateType Caching_CUSTOM_IsVersionCachedDelegate = null;
 
 
 		/// <summary>
@@ -288,12 +308,13 @@ namespace UnityEngineProxy
 		public static unsafe bool Caching_CUSTOM_MarkAsUsed( string url,  int version)
 		{
             if (Caching_CUSTOM_MarkAsUsedDelegate == null)
-                Caching_CUSTOM_MarkAsUsedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11800)), typeof(D_29_delegateType));
+                Caching_CUSTOM_MarkAsUsedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11800)), typeof(D_29_delegateType));
             fixed (char* origUrl = url)
             {
             return Caching_CUSTOM_MarkAsUsedDelegate((int)origUrl, version);
             }
 		}
+		public static D_29_delegateType Caching_CUSTOM_MarkAsUsedDelegate = null;
 
 
 		/// <summary>
@@ -302,11 +323,12 @@ namespace UnityEngineProxy
 		public static unsafe bool @Camera_CUSTOM_IsFiltered(object @self,  object @go)
 		{
             if (Camera_CUSTOM_IsFilteredDelegate == null)
-                Camera_CUSTOM_IsFilteredDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11808)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
-            var goIntPtr = go != null ? ((UnityEngine.Object)go).m_CachedPtr : IntPtr.Zero;
+                Camera_CUSTOM_IsFilteredDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11808)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
+            var goIntPtr = go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0;
             return Camera_CUSTOM_IsFilteredDelegate(selfIntPtr, goIntPtr);
 		}
+		public static D_29_delegateType Camera_CUSTOM_IsFilteredDelegate = null;
 
 
 		/// <summary>
@@ -315,13 +337,14 @@ namespace UnityEngineProxy
 		public static unsafe bool @MonoBehaviour_CUSTOM_IsInvoking(object @self,  string @methodName)
 		{
             if (MonoBehaviour_CUSTOM_IsInvokingDelegate == null)
-                MonoBehaviour_CUSTOM_IsInvokingDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11816)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                MonoBehaviour_CUSTOM_IsInvokingDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11816)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origMethodName = methodName)
             {
             return MonoBehaviour_CUSTOM_IsInvokingDelegate(selfIntPtr, (int)origMethodName);
             }
 		}
+		public static D_29_delegateType MonoBehaviour_CUSTOM_IsInvokingDelegate = null;
 
 
 		/// <summary>
@@ -330,13 +353,14 @@ namespace UnityEngineProxy
 		public static unsafe bool @Component_CUSTOM_CompareTag(object @self,  string @tag)
 		{
             if (Component_CUSTOM_CompareTagDelegate == null)
-                Component_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11824)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Component_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11824)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origTag = tag)
             {
             return Component_CUSTOM_CompareTagDelegate(selfIntPtr, (int)origTag);
             }
 		}
+		public static D_29_delegateType Component_CUSTOM_CompareTagDelegate = null;
 
 
 		/// <summary>
@@ -345,13 +369,14 @@ namespace UnityEngineProxy
 		public static unsafe bool @GameObject_CUSTOM_CompareTag(object @self,  string @tag)
 		{
             if (GameObject_CUSTOM_CompareTagDelegate == null)
-                GameObject_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11832)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                GameObject_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11832)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origTag = tag)
             {
             return GameObject_CUSTOM_CompareTagDelegate(selfIntPtr, (int)origTag);
             }
 		}
+		public static D_29_delegateType GameObject_CUSTOM_CompareTagDelegate = null;
 
 
 		/// <summary>
@@ -360,11 +385,12 @@ namespace UnityEngineProxy
 		public static unsafe bool @Transform_CUSTOM_IsChildOf(object @self,  object @parent)
 		{
             if (Transform_CUSTOM_IsChildOfDelegate == null)
-                Transform_CUSTOM_IsChildOfDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11840)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
-            var parentIntPtr = parent != null ? ((UnityEngine.Object)parent).m_CachedPtr : IntPtr.Zero;
+                Transform_CUSTOM_IsChildOfDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11840)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
+            var parentIntPtr = parent != null ? ((UnityEngine.Object)parent).m_CachedPtr : 0;
             return Transform_CUSTOM_IsChildOfDelegate(selfIntPtr, parentIntPtr);
 		}
+		public static D_29_delegateType Transform_CUSTOM_IsChildOfDelegate = null;
 
 
 		/// <summary>
@@ -373,10 +399,11 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestination(object self, int target)
 		{
             if (NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate == null)
-                NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11848)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11848)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate(selfIntPtr, target);
 		}
+		public static D_29_delegateType NavMeshAgent_CUSTOM_INTERNAL_CALL_SetDestinationDelegate = null;
 
 
 		/// <summary>
@@ -385,10 +412,11 @@ namespace UnityEngineProxy
 		public static unsafe bool @NavMeshAgent_CUSTOM_INTERNAL_CALL_Warp(object @self,  int @newPosition)
 		{
             if (NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate == null)
-                NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11856)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11856)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate(selfIntPtr, newPosition);
 		}
+		public static D_29_delegateType NavMeshAgent_CUSTOM_INTERNAL_CALL_WarpDelegate = null;
 
 
 		/// <summary>
@@ -397,10 +425,11 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMeshAgent_CUSTOM_FindClosestEdge(object self, int hit)
 		{
             if (NavMeshAgent_CUSTOM_FindClosestEdgeDelegate == null)
-                NavMeshAgent_CUSTOM_FindClosestEdgeDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11864)), typeof(D_29_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                NavMeshAgent_CUSTOM_FindClosestEdgeDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11864)), typeof(D_29_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return NavMeshAgent_CUSTOM_FindClosestEdgeDelegate(selfIntPtr, hit);
 		}
+		public static D_29_delegateType NavMeshAgent_CUSTOM_FindClosestEdgeDelegate = null;
 
 
 		/// <summary>
@@ -410,13 +439,14 @@ namespace UnityEngineProxy
 		public static unsafe bool Animation_CUSTOM_Play(object self, string animation, int mode)
 		{
             if (Animation_CUSTOM_PlayDelegate == null)
-                Animation_CUSTOM_PlayDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11872)), typeof(D_30_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animation_CUSTOM_PlayDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11872)), typeof(D_30_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
             return Animation_CUSTOM_PlayDelegate(selfIntPtr, (int)origAnimation, mode);
             }
 		}
+		public static D_30_delegateType Animation_CUSTOM_PlayDelegate = null;
 
 
 		/// <summary>
@@ -425,10 +455,11 @@ namespace UnityEngineProxy
 		public static unsafe bool @Texture2D_CUSTOM_Internal_ResizeWH(object @self,  int @width,  int @height)
 		{
             if (Texture2D_CUSTOM_Internal_ResizeWHDelegate == null)
-                Texture2D_CUSTOM_Internal_ResizeWHDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11880)), typeof(D_30_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Texture2D_CUSTOM_Internal_ResizeWHDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11880)), typeof(D_30_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return Texture2D_CUSTOM_Internal_ResizeWHDelegate(selfIntPtr, width, height);
 		}
+		public static D_30_delegateType Texture2D_CUSTOM_Internal_ResizeWHDelegate = null;
 
 
 		/// <summary>
@@ -437,11 +468,12 @@ namespace UnityEngineProxy
 		public static unsafe bool GUIElement_CUSTOM_INTERNAL_CALL_HitTest(object self, int screenPosition, object camera)
 		{
             if (GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate == null)
-                GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11888)), typeof(D_30_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
-            var cameraIntPtr = camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : IntPtr.Zero;
+                GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11888)), typeof(D_30_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
+            var cameraIntPtr = camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : 0;
             return GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate(selfIntPtr, screenPosition, cameraIntPtr);
 		}
+		public static D_30_delegateType GUIElement_CUSTOM_INTERNAL_CALL_HitTestDelegate = null;
 
 
 		/// <summary>
@@ -450,9 +482,10 @@ namespace UnityEngineProxy
 		public static unsafe bool @Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRay( int @ray,  int @bounds,  int @distance)
 		{
             if (Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate == null)
-                Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11896)), typeof(D_30_delegateType));
+                Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11896)), typeof(D_30_delegateType));
             return Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate(ray, bounds, distance);
 		}
+		public static D_30_delegateType Bounds_CUSTOM_INTERNAL_CALL_Internal_IntersectRayDelegate = null;
 
 
 		/// <summary>
@@ -462,11 +495,12 @@ namespace UnityEngineProxy
 		public static unsafe bool @Camera_CUSTOM_Internal_RenderToCubemapRT(object @self,  object @cubemap,  int @faceMask)
 		{
             if (Camera_CUSTOM_Internal_RenderToCubemapRTDelegate == null)
-                Camera_CUSTOM_Internal_RenderToCubemapRTDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11904)), typeof(D_30_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
-            var cubemapIntPtr = cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : IntPtr.Zero;
+                Camera_CUSTOM_Internal_RenderToCubemapRTDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11904)), typeof(D_30_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
+            var cubemapIntPtr = cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : 0;
             return Camera_CUSTOM_Internal_RenderToCubemapRTDelegate(selfIntPtr, cubemapIntPtr, faceMask);
 		}
+		public static D_30_delegateType Camera_CUSTOM_Internal_RenderToCubemapRTDelegate = null;
 
 
 		/// <summary>
@@ -475,11 +509,12 @@ namespace UnityEngineProxy
 		public static unsafe bool @Camera_CUSTOM_Internal_RenderToCubemapTexture(object @self,  object @cubemap,  int @faceMask)
 		{
             if (Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate == null)
-                Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11912)), typeof(D_30_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
-            var cubemapIntPtr = cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : IntPtr.Zero;
+                Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11912)), typeof(D_30_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
+            var cubemapIntPtr = cubemap != null ? ((UnityEngine.Object)cubemap).m_CachedPtr : 0;
             return Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate(selfIntPtr, cubemapIntPtr, faceMask);
 		}
+		public static D_30_delegateType Camera_CUSTOM_Internal_RenderToCubemapTextureDelegate = null;
 
 
 		/// <summary>
@@ -488,10 +523,11 @@ namespace UnityEngineProxy
 		public static unsafe bool NavMeshAgent_CUSTOM_INTERNAL_CALL_Raycast(object self, int targetPosition, int hit)
 		{
             if (NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate == null)
-                NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11920)), typeof(D_30_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11920)), typeof(D_30_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             return NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate(selfIntPtr, targetPosition, hit);
 		}
+		public static D_30_delegateType NavMeshAgent_CUSTOM_INTERNAL_CALL_RaycastDelegate = null;
 
 
 		/// <summary>
@@ -500,9 +536,10 @@ namespace UnityEngineProxy
 		public static unsafe bool @NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdge( int @sourcePosition,  int @hit,  int @passableMask)
 		{
             if (NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate == null)
-                NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11928)), typeof(D_30_delegateType));
+                NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11928)), typeof(D_30_delegateType));
             return NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate(sourcePosition, hit, passableMask);
 		}
+		public static D_30_delegateType NavMesh_CUSTOM_INTERNAL_CALL_FindClosestEdgeDelegate = null;
 
 
 		/// <summary>
@@ -511,13 +548,14 @@ namespace UnityEngineProxy
 		public static unsafe void Animation_CUSTOM_CrossFade(object self, string animation, float fadeLength, int mode)
 		{
             if (Animation_CUSTOM_CrossFadeDelegate == null)
-                Animation_CUSTOM_CrossFadeDelegate = (D_31_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11936)), typeof(D_31_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animation_CUSTOM_CrossFadeDelegate = (D_31_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11936)), typeof(D_31_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
             Animation_CUSTOM_CrossFadeDelegate(selfIntPtr, (int)origAnimation, fadeLength, mode);
             }
 		}
+		public static D_31_delegateType Animation_CUSTOM_CrossFadeDelegate = null;
 
 
 		/// <summary>
@@ -526,13 +564,14 @@ namespace UnityEngineProxy
 		public static unsafe void Animation_CUSTOM_Blend(object self, string animation, float targetWeight, float fadeLength)
 		{
             if (Animation_CUSTOM_BlendDelegate == null)
-                Animation_CUSTOM_BlendDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11944)), typeof(D_32_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animation_CUSTOM_BlendDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11944)), typeof(D_32_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
             Animation_CUSTOM_BlendDelegate(selfIntPtr, (int)origAnimation, targetWeight, fadeLength);
             }
 		}
+		public static D_32_delegateType Animation_CUSTOM_BlendDelegate = null;
 
 
 		/// <summary>
@@ -542,10 +581,11 @@ namespace UnityEngineProxy
 		public static unsafe void @Avatar_CUSTOM_SetMuscleMinMax(object @self,  int @muscleId,  float @min,  float @max)
 		{
             if (Avatar_CUSTOM_SetMuscleMinMaxDelegate == null)
-                Avatar_CUSTOM_SetMuscleMinMaxDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11952)), typeof(D_32_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Avatar_CUSTOM_SetMuscleMinMaxDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11952)), typeof(D_32_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             Avatar_CUSTOM_SetMuscleMinMaxDelegate(selfIntPtr, muscleId, min, max);
 		}
+		public static D_32_delegateType Avatar_CUSTOM_SetMuscleMinMaxDelegate = null;
 
 
 		/// <summary>
@@ -554,13 +594,14 @@ namespace UnityEngineProxy
 		public static unsafe void MonoBehaviour_CUSTOM_InvokeRepeating(object self, string methodName, float time, float repeatRate)
 		{
             if (MonoBehaviour_CUSTOM_InvokeRepeatingDelegate == null)
-                MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11960)), typeof(D_32_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11960)), typeof(D_32_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origMethodName = methodName)
             {
             MonoBehaviour_CUSTOM_InvokeRepeatingDelegate(selfIntPtr, (int)origMethodName, time, repeatRate);
             }
 		}
+		public static D_32_delegateType MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = null;
 
 
 		/// <summary>
@@ -570,13 +611,14 @@ namespace UnityEngineProxy
 		public static unsafe object Animation_CUSTOM_CrossFadeQueued(object self, string animation, float fadeLength, int queue, int mode)
 		{
             if (Animation_CUSTOM_CrossFadeQueuedDelegate == null)
-                Animation_CUSTOM_CrossFadeQueuedDelegate = (D_33_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11968)), typeof(D_33_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animation_CUSTOM_CrossFadeQueuedDelegate = (D_33_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11968)), typeof(D_33_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
             return Animation_CUSTOM_CrossFadeQueuedDelegate(selfIntPtr, (int)origAnimation, fadeLength, queue, mode);
             }
 		}
+		public static D_33_delegateType Animation_CUSTOM_CrossFadeQueuedDelegate = null;
 
 
 		/// <summary>
@@ -586,12 +628,13 @@ namespace UnityEngineProxy
 		public static unsafe object Animation_CUSTOM_PlayQueued(object self, string animation, int queue, int mode)
 		{
             if (Animation_CUSTOM_PlayQueuedDelegate == null)
-                Animation_CUSTOM_PlayQueuedDelegate = (D_34_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)(funcPointers + 11976)), typeof(D_34_delegateType));
-            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero;
+                Animation_CUSTOM_PlayQueuedDelegate = (D_34_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11976)), typeof(D_34_delegateType));
+            var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
             return Animation_CUSTOM_PlayQueuedDelegate(selfIntPtr, (int)origAnimation, queue, mode);
             }
 		}
+		public static D_34_delegateType Animation_CUSTOM_PlayQueuedDelegate = null;
 	}
 }

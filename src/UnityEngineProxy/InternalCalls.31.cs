@@ -35,6 +35,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_35_delegateType Animation_CUSTOM_AddClipDelegate = null;
         
         /// <summary>
         /// Looks up an animation state by name. The result comes back from native code as an object
@@ -57,6 +58,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_36_delegateType Animation_CUSTOM_GetStateDelegate = null;
         
         /// <summary>
         /// Uses the same D_36 signature as the name lookup, but the second slot holds an index
@@ -73,6 +75,7 @@ namespace UnityEngineProxy
                 return Animation_CUSTOM_GetStateAtIndexDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), index);
             }
         }
+        public static D_36_delegateType Animation_CUSTOM_GetStateAtIndexDelegate = null;
         
         /// <summary>
         /// Returns the layer name, never null.
@@ -91,6 +94,7 @@ namespace UnityEngineProxy
                 return ( result6==null ? "" : result6 );
             }
         }
+        public static D_36_delegateType Animator_CUSTOM_GetLayerNameDelegate = null;
         
         /// <summary>
         /// A null self is sent as handle 0. The bone id is forwarded unchanged.
@@ -106,6 +110,7 @@ namespace UnityEngineProxy
                 return Animator_CUSTOM_GetBoneTransformDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), humanBoneId);
             }
         }
+        public static D_36_delegateType Animator_CUSTOM_GetBoneTransformDelegate = null;
         
         /// <summary>
         /// monoHumanDescription is forwarded as a plain int, exactly as received.
@@ -121,6 +126,7 @@ namespace UnityEngineProxy
                 return AvatarBuilder_CUSTOM_BuildHumanAvatarDelegate((((go == null)) ? 0 : ((UnityEngine.Object)go).m_CachedPtr), monoHumanDescription);
             }
         }
+        public static D_36_delegateType AvatarBuilder_CUSTOM_BuildHumanAvatarDelegate = null;
         
         /// <summary>
         /// A null rootMotionTransformName reaches native code as a null address.
@@ -140,6 +146,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_36_delegateType AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate = null;
         
         /// <summary>
         /// Reads a stored string by key. Both strings are pinned together for the length of the
@@ -164,6 +171,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_36_delegateType PlayerPrefs_CUSTOM_GetStringDelegate = null;
 
         /// <summary>
         /// self is already an int here, so it is passed through without the handle lookup that
@@ -177,6 +185,7 @@ namespace UnityEngineProxy
             }
             return CombineInstance_CUSTOM_InternalGetMeshDelegate(self, instanceID);
         }
+        public static D_36_delegateType CombineInstance_CUSTOM_InternalGetMeshDelegate = null;
 
         /// <summary>
         /// Looks up a texture by property name. A null result is returned as null; the empty-string
@@ -197,6 +206,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_36_delegateType Material_CUSTOM_GetTextureDelegate = null;
 
         /// <summary>
         /// screenPosition is an int and is forwarded unchanged to the native hit test.
@@ -209,6 +219,7 @@ namespace UnityEngineProxy
             }
             return GUILayer_CUSTOM_INTERNAL_CALL_HitTestDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), screenPosition);
         }
+        public static D_36_delegateType GUILayer_CUSTOM_INTERNAL_CALL_HitTestDelegate = null;
 
         /// <summary>
         /// index is forwarded without any range check on this side.
@@ -221,6 +232,7 @@ namespace UnityEngineProxy
             }
             return TerrainData_CUSTOM_GetAlphamapTextureDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), index);
         }
+        public static D_36_delegateType TerrainData_CUSTOM_GetAlphamapTextureDelegate = null;
 
         /// <summary>
         /// Looks up a component by type name. A null type string reaches native code as address 0.
@@ -240,6 +252,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_36_delegateType GameObject_CUSTOM_GetComponentByNameDelegate = null;
 
         /// <summary>
         /// Adds a component by class name and returns whatever object native code produces.
@@ -259,6 +272,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_36_delegateType GameObject_CUSTOM_AddComponentDelegate = null;
 
         /// <summary>
         /// Finds a child transform by name. Whatever the native side returns, null included, is
@@ -279,6 +293,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_36_delegateType Transform_CUSTOM_FindDelegate = null;
 
         /// <summary>
         /// index is forwarded without any bounds check on this side.
@@ -291,6 +306,7 @@ namespace UnityEngineProxy
             }
             return Transform_CUSTOM_GetChildDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), index);
         }
+        public static D_36_delegateType Transform_CUSTOM_GetChildDelegate = null;
 
         /// <summary>
         /// Like CombineInstance_CUSTOM_InternalGetMesh, both arguments are raw ints passed straight
@@ -304,6 +320,7 @@ namespace UnityEngineProxy
             }
             return OffMeshLinkData_CUSTOM_GetOffMeshLinkInternalDelegate(self, instanceID);
         }
+        public static D_36_delegateType OffMeshLinkData_CUSTOM_GetOffMeshLinkInternalDelegate = null;
 
         /// <summary>
         /// Uses D_37_delegateType. self is passed as the object itself, while mix is converted to
@@ -317,6 +334,7 @@ namespace UnityEngineProxy
             }
             AnimationState_CUSTOM_AddMixingTransformDelegate(self, (((mix == null)) ? 0 : ((UnityEngine.Object)mix).m_CachedPtr), recursive);
         }
+        public static D_37_delegateType AnimationState_CUSTOM_AddMixingTransformDelegate = null;
 
         /// <summary>
         /// The struct-returning getters below share one pattern. An uninitialised local is
@@ -338,6 +356,7 @@ namespace UnityEngineProxy
             Animator_Get_Custom_PropDeltaPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType Animator_Get_Custom_PropDeltaPositionDelegate = null;
 
         /// <summary>
         /// Same out-parameter pattern, with the rotation written into a Quaternion local.
@@ -352,6 +371,7 @@ namespace UnityEngineProxy
             Animator_Get_Custom_PropDeltaRotationDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType Animator_Get_Custom_PropDeltaRotationDelegate = null;
 
         /// <summary>
         /// Same out-parameter pattern, returning a Vector3.
@@ -366,6 +386,7 @@ namespace UnityEngineProxy
             Animator_Get_Custom_PropPivotPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType Animator_Get_Custom_PropPivotPositionDelegate = null;
 
         /// <summary>
         /// Same out-parameter pattern, returning a Vector3.
@@ -380,6 +401,7 @@ namespace UnityEngineProxy
             Animator_Get_Custom_PropTargetPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType Animator_Get_Custom_PropTargetPositionDelegate = null;
 
         /// <summary>
         /// Same out-parameter pattern, returning a Quaternion.
@@ -394,6 +416,7 @@ namespace UnityEngineProxy
             Animator_Get_Custom_PropTargetRotationDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType Animator_Get_Custom_PropTargetRotationDelegate = null;
 
         /// <summary>
         /// The Bounds struct is filled by native code through its address and returned boxed.
@@ -408,6 +431,7 @@ namespace UnityEngineProxy
             Renderer_Get_Custom_PropBoundsDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType Renderer_Get_Custom_PropBoundsDelegate = null;
 
         /// <summary>
         /// Takes no object handle. windowID is forwarded as the second argument after the Rect
@@ -423,6 +447,7 @@ namespace UnityEngineProxy
             GUILayoutUtility_CUSTOM_Internal_GetWindowRectDelegate((int)(&result), windowID);
             return result;
         }
+        public static D_38_delegateType GUILayoutUtility_CUSTOM_Internal_GetWindowRectDelegate = null;
 
         /// <summary>
         /// rotation is already an int and is forwarded unchanged after the result address.
@@ -437,6 +462,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_InverseDelegate((int)(&result), rotation);
             return result;
         }
+        public static D_38_delegateType Quaternion_CUSTOM_INTERNAL_CALL_InverseDelegate = null;
 
         /// <summary>
         /// rotation is forwarded unchanged. The Vector3 result is written by native code.
@@ -451,6 +477,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToEulerRadDelegate((int)(&result), rotation);
             return result;
         }
+        public static D_38_delegateType Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToEulerRadDelegate = null;
 
         /// <summary>
         /// euler is forwarded unchanged. The Quaternion result is written by native code.
@@ -465,6 +492,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_Internal_FromEulerRadDelegate((int)(&result), euler);
             return result;
         }
+        public static D_38_delegateType Quaternion_CUSTOM_INTERNAL_CALL_Internal_FromEulerRadDelegate = null;
 
         /// <summary>
         /// m is forwarded unchanged. The Matrix4x4 result is written by native code through its
@@ -480,6 +508,7 @@ namespace UnityEngineProxy
             Matrix4x4_CUSTOM_INTERNAL_CALL_InverseDelegate((int)(&result), m);
             return result;
         }
+        public static D_38_delegateType Matrix4x4_CUSTOM_INTERNAL_CALL_InverseDelegate = null;
 
         /// <summary>
         /// Same pattern as the inverse, using slot 1527.
@@ -494,6 +523,7 @@ namespace UnityEngineProxy
             Matrix4x4_CUSTOM_INTERNAL_CALL_TransposeDelegate((int)(&result), m);
             return result;
         }
+        public static D_38_delegateType Matrix4x4_CUSTOM_INTERNAL_CALL_TransposeDelegate = null;
 
         /// <summary>
         /// A null self is sent as handle 0. The scale vector is written into the local by native
@@ -509,6 +539,7 @@ namespace UnityEngineProxy
             TerrainData_Get_Custom_PropHeightmapScaleDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType TerrainData_Get_Custom_PropHeightmapScaleDelegate = null;
 
         /// <summary>
         /// The gyroscope getters take an int idx with no handle lookup, and each writes its struct
@@ -524,6 +555,7 @@ namespace UnityEngineProxy
             Gyroscope_CUSTOM_rotationRate_InternalDelegate((int)(&result), idx);
             return result;
         }
+        public static D_38_delegateType Gyroscope_CUSTOM_rotationRate_InternalDelegate = null;
 
         /// <summary>
         /// Same pattern as rotationRate, using slot 1530.
@@ -538,6 +570,7 @@ namespace UnityEngineProxy
             Gyroscope_CUSTOM_rotationRateUnbiased_InternalDelegate((int)(&result), idx);
             return result;
         }
+        public static D_38_delegateType Gyroscope_CUSTOM_rotationRateUnbiased_InternalDelegate = null;
 
         /// <summary>
         /// Same pattern, returning a Vector3.
@@ -552,6 +585,7 @@ namespace UnityEngineProxy
             Gyroscope_CUSTOM_gravity_InternalDelegate((int)(&result), idx);
             return result;
         }
+        public static D_38_delegateType Gyroscope_CUSTOM_gravity_InternalDelegate = null;
 
         /// <summary>
         /// Same pattern, returning a Vector3.
@@ -566,6 +600,7 @@ namespace UnityEngineProxy
             Gyroscope_CUSTOM_userAcceleration_InternalDelegate((int)(&result), idx);
             return result;
         }
+        public static D_38_delegateType Gyroscope_CUSTOM_userAcceleration_InternalDelegate = null;
 
         /// <summary>
         /// Same pattern, but the attitude is written into a Quaternion.
@@ -580,6 +615,7 @@ namespace UnityEngineProxy
             Gyroscope_CUSTOM_attitude_InternalDelegate((int)(&result), idx);
             return result;
         }
+        public static D_38_delegateType Gyroscope_CUSTOM_attitude_InternalDelegate = null;
 
         /// <summary>
         /// index is forwarded without a range check. The AccelerationEvent struct is filled by
@@ -595,6 +631,7 @@ namespace UnityEngineProxy
             Input_CUSTOM_GetAccelerationEventDelegate((int)(&result), index);
             return result;
         }
+        public static D_38_delegateType Input_CUSTOM_GetAccelerationEventDelegate = null;
 
         /// <summary>
         /// The Touch struct is filled natively for the given index and returned boxed.
@@ -609,6 +646,7 @@ namespace UnityEngineProxy
             Input_CUSTOM_GetTouchDelegate((int)(&result), index);
             return result;
         }
+        public static D_38_delegateType Input_CUSTOM_GetTouchDelegate = null;
 
         /// <summary>
         /// The OffMeshLinkData struct is filled through its address, with the handle passed second.
@@ -623,6 +661,7 @@ namespace UnityEngineProxy
             NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternalDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternalDelegate = null;
 
         /// <summary>
         /// Same as the current-link getter, using slot 1537.
@@ -637,6 +676,7 @@ namespace UnityEngineProxy
             NavMeshAgent_CUSTOM_GetNextOffMeshLinkDataInternalDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
+        public static D_38_delegateType NavMeshAgent_CUSTOM_GetNextOffMeshLinkDataInternalDelegate = null;
 
         /// <summary>
         /// Uses D_39_delegateType, which takes three arguments: result address, handle, then goal.
@@ -651,6 +691,7 @@ namespace UnityEngineProxy
             Animator_CUSTOM_GetIKPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), goal);
             return result;
         }
+        public static D_39_delegateType Animator_CUSTOM_GetIKPositionDelegate = null;
 
         /// <summary>
         /// Same three-argument order as the IK position getter, with the result written into a
@@ -666,6 +707,7 @@ namespace UnityEngineProxy
             Animator_CUSTOM_GetIKRotationDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), goal);
             return result;
         }
+        public static D_39_delegateType Animator_CUSTOM_GetIKRotationDelegate = null;
 
         /// <summary>
         /// layerIndex is forwarded unchanged after the handle. The AnimatorStateInfo struct is
@@ -681,6 +723,7 @@ namespace UnityEngineProxy
             Animator_CUSTOM_GetCurrentAnimatorStateInfoDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), layerIndex);
             return result;
         }
+        public static D_39_delegateType Animator_CUSTOM_GetCurrentAnimatorStateInfoDelegate = null;
 
         /// <summary>
         /// Same argument order as the current-state getter, using slot 1541.
@@ -695,5 +738,6 @@ namespace UnityEngineProxy
             Animator_CUSTOM_GetNextAnimatorStateInfoDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), layerIndex);
             return result;
         }
+        public static D_39_delegateType Animator_CUSTOM_GetNextAnimatorStateInfoDelegate = null;
     }
 }

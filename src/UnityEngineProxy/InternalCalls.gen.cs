@@ -29,6 +29,7 @@ namespace UnityEngineProxy
             Animator_CUSTOM_GetAnimatorTransitionInfoDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, layerIndex);
             return __params;
         }
+        public static D_39_delegateType Animator_CUSTOM_GetAnimatorTransitionInfoDelegate = null;
         public static unsafe object Animator_CUSTOM_GetVectorString(object self, string name)
         {
             if (Animator_CUSTOM_GetVectorStringDelegate == null)
@@ -47,6 +48,7 @@ namespace UnityEngineProxy
                 return __params;
             }
         }
+        public static D_39_delegateType Animator_CUSTOM_GetVectorStringDelegate = null;
         /// <summary>
         /// Same as the string form but keyed by an integer id, so no pinning is needed.
         /// </summary>
@@ -60,6 +62,7 @@ namespace UnityEngineProxy
             Animator_CUSTOM_GetVectorIDDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, id);
             return __params;
         }
+        public static D_39_delegateType Animator_CUSTOM_GetVectorIDDelegate = null;
         /// <summary>
         /// The Quaternion buffer is 16 bytes; native code writes into it through the address passed
         /// as the first argument.
@@ -77,6 +80,7 @@ namespace UnityEngineProxy
                 return __params;
             }
         }
+        public static D_39_delegateType Animator_CUSTOM_GetQuaternionStringDelegate = null;
         public static unsafe object Animator_CUSTOM_GetQuaternionID(object self, int id)
         {
             if (Animator_CUSTOM_GetQuaternionIDDelegate == null)
@@ -87,6 +91,7 @@ namespace UnityEngineProxy
             Animator_CUSTOM_GetQuaternionIDDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, id);
             return __params;
         }
+        public static D_39_delegateType Animator_CUSTOM_GetQuaternionIDDelegate = null;
         /// <summary>
         /// Returns the boxed Color that native code wrote for the named property; missing-property
         /// behaviour is decided natively.
@@ -104,6 +109,7 @@ namespace UnityEngineProxy
                 return __params;
             }
         }
+        public static D_39_delegateType Material_CUSTOM_GetColorDelegate = null;
         /// <summary>
         /// Matrix4x4 is the largest result here, 64 bytes, still stack-allocated and filled through
         /// its address.
@@ -121,6 +127,7 @@ namespace UnityEngineProxy
                 return __params;
             }
         }
+        public static D_39_delegateType Material_CUSTOM_GetMatrixDelegate = null;
         /// <summary>
         /// Both objects are passed as handles; a null camera becomes 0 independently of self.
         /// </summary>
@@ -134,6 +141,7 @@ namespace UnityEngineProxy
             GUIElement_CUSTOM_GetScreenRectDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, camera != null ? ((Object) camera).m_CachedPtr : 0);
             return __params;
         }
+        public static D_39_delegateType GUIElement_CUSTOM_GetScreenRectDelegate = null;
         /// <summary>
         /// Has no self object: both directions arrive already as int values, which this method
         /// passes through untouched, presumably addresses of caller-owned vectors.
@@ -150,6 +158,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_FromToRotationDelegate((int)(&__params), fromDirection, toDirection);
             return __params;
         }
+        public static D_39_delegateType Quaternion_CUSTOM_INTERNAL_CALL_FromToRotationDelegate = null;
         /// <summary>
         /// Same shape as FromToRotation, but it reads slot 1551.
         /// </summary>
@@ -163,6 +172,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_LookRotationDelegate((int)(&__params), forward, upwards);
             return __params;
         }
+        public static D_39_delegateType Quaternion_CUSTOM_INTERNAL_CALL_LookRotationDelegate = null;
         /// <summary>
         /// The position argument is an int forwarded as-is; the caller must keep whatever it refers
         /// to alive and unmoved until the call returns.
@@ -177,6 +187,7 @@ namespace UnityEngineProxy
             Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate = null;
         /// <summary>
         /// The relative-point form reads slot 1553, and the world-point form below reads slot 1554.
         /// Swapping those indices would silently return the other velocity.
@@ -191,6 +202,7 @@ namespace UnityEngineProxy
             Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocityDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, relativePoint);
             return __params;
         }
+        public static D_39_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocityDelegate = null;
         public static unsafe object Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocity(object self, int worldPoint)
         {
             if (Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocityDelegate == null)
@@ -201,6 +213,7 @@ namespace UnityEngineProxy
             Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocityDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, worldPoint);
             return __params;
         }
+        public static D_39_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocityDelegate = null;
         /// <summary>
         /// Each camera conversion from here on differs only in its slot, 1555 to 1562. Those slots
         /// are consecutive and must stay in step with the native table order.
@@ -215,6 +228,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPointDelegate = null;
         public static unsafe object Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPoint(object self, int position)
         {
             if (Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPointDelegate == null)
@@ -225,6 +239,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPointDelegate = null;
         public static unsafe object Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPoint(object self, int position)
         {
             if (Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPointDelegate == null)
@@ -235,6 +250,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPointDelegate = null;
         public static unsafe object Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPoint(object self, int position)
         {
             if (Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPointDelegate == null)
@@ -245,6 +261,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPointDelegate = null;
         public static unsafe object Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPoint(object self, int position)
         {
             if (Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPointDelegate == null)
@@ -255,6 +272,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPointDelegate = null;
         public static unsafe object Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPoint(object self, int position)
         {
             if (Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPointDelegate == null)
@@ -265,6 +283,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPointDelegate = null;
         /// <summary>
         /// The result is a Ray, an origin and a direction, filled through its address like the
         /// Vector3 cases.
@@ -279,6 +298,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRayDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRayDelegate = null;
         public static unsafe object Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRay(object self, int position)
         {
             if (Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRayDelegate == null)
@@ -289,6 +309,7 @@ namespace UnityEngineProxy
             Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRayDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRayDelegate = null;
         /// <summary>
         /// Direction and point variants take the same argument shape. Only the native side
         /// distinguishes ignoring translation from applying it, so the slot index is the sole thing
@@ -304,6 +325,7 @@ namespace UnityEngineProxy
             Transform_CUSTOM_INTERNAL_CALL_TransformDirectionDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, direction);
             return __params;
         }
+        public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_TransformDirectionDelegate = null;
         public static unsafe object Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirection(object self, int direction)
         {
             if (Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirectionDelegate == null)
@@ -314,6 +336,7 @@ namespace UnityEngineProxy
             Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirectionDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, direction);
             return __params;
         }
+        public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirectionDelegate = null;
         public static unsafe object Transform_CUSTOM_INTERNAL_CALL_TransformPoint(object self, int position)
         {
             if (Transform_CUSTOM_INTERNAL_CALL_TransformPointDelegate == null)
@@ -324,6 +347,7 @@ namespace UnityEngineProxy
             Transform_CUSTOM_INTERNAL_CALL_TransformPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_TransformPointDelegate = null;
         public static unsafe object Transform_CUSTOM_INTERNAL_CALL_InverseTransformPoint(object self, int position)
         {
             if (Transform_CUSTOM_INTERNAL_CALL_InverseTransformPointDelegate == null)
@@ -334,6 +358,7 @@ namespace UnityEngineProxy
             Transform_CUSTOM_INTERNAL_CALL_InverseTransformPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
+        public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_InverseTransformPointDelegate = null;
         /// <summary>
         /// Void calls use D_40_delegateType, which has no output-buffer argument; the handle comes
         /// first.
@@ -346,6 +371,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_INTERNAL_CALL_SetIKPositionDelegate(self != null ? ((Object) self).m_CachedPtr : 0, goal, goalPosition);
         }
+        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetIKPositionDelegate = null;
         public static unsafe void Animator_CUSTOM_INTERNAL_CALL_SetIKRotation(object self, int goal, int goalRotation)
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetIKRotationDelegate == null)
@@ -354,6 +380,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_INTERNAL_CALL_SetIKRotationDelegate(self != null ? ((Object) self).m_CachedPtr : 0, goal, goalRotation);
         }
+        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetIKRotationDelegate = null;
         /// <summary>
         /// The string is pinned only for the call itself; native code must not keep the pointer
         /// after return.
@@ -369,6 +396,7 @@ namespace UnityEngineProxy
                 Animator_CUSTOM_SetIntegerStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled, paramValue);
             }
         }
+        public static D_40_delegateType Animator_CUSTOM_SetIntegerStringDelegate = null;
         public static unsafe void Animator_CUSTOM_SetIntegerID(object self, int id, int paramValue)
         {
             if (Animator_CUSTOM_SetIntegerIDDelegate == null)
@@ -377,6 +405,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_SetIntegerIDDelegate(self != null ? ((Object) self).m_CachedPtr : 0, id, paramValue);
         }
+        public static D_40_delegateType Animator_CUSTOM_SetIntegerIDDelegate = null;
         public static unsafe void Animator_CUSTOM_INTERNAL_CALL_SetVectorString(object self, string name, int paramValue)
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate == null)
@@ -388,6 +417,7 @@ namespace UnityEngineProxy
                 Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled, paramValue);
             }
         }
+        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate = null;
         public static unsafe void Animator_CUSTOM_INTERNAL_CALL_SetVectorID(object self, int id, int paramValue)
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetVectorIDDelegate == null)
@@ -396,6 +426,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_INTERNAL_CALL_SetVectorIDDelegate(self != null ? ((Object) self).m_CachedPtr : 0, id, paramValue);
         }
+        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetVectorIDDelegate = null;
         public static unsafe void Animator_CUSTOM_INTERNAL_CALL_SetQuaternionString(object self, string name, int paramValue)
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate == null)
@@ -407,6 +438,7 @@ namespace UnityEngineProxy
                 Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled, paramValue);
             }
         }
+        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate = null;
         public static unsafe void Animator_CUSTOM_INTERNAL_CALL_SetQuaternionID(object self, int id, int paramValue)
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetQuaternionIDDelegate == null)
@@ -415,6 +447,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_INTERNAL_CALL_SetQuaternionIDDelegate(self != null ? ((Object) self).m_CachedPtr : 0, id, paramValue);
         }
+        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetQuaternionIDDelegate = null;
         /// <summary>
         /// paramValue-style ints here are passed straight through. minFreq and maxFreq are plain
         /// ints given to native code; any results reach the caller only through what those values
@@ -431,6 +464,7 @@ namespace UnityEngineProxy
                 Microphone_CUSTOM_GetDeviceCapsDelegate((int)deviceNameMarshaled, minFreq, maxFreq);
             }
         }
+        public static D_40_delegateType Microphone_CUSTOM_GetDeviceCapsDelegate = null;
         /// <summary>
         /// A null texture is sent as handle 0.
         /// </summary>
@@ -442,6 +476,7 @@ namespace UnityEngineProxy
             }
             Cursor_CUSTOM_INTERNAL_CALL_SetCursorDelegate(texture != null ? ((Object) texture).m_CachedPtr : 0, hotspot, cursorMode);
         }
+        public static D_40_delegateType Cursor_CUSTOM_INTERNAL_CALL_SetCursorDelegate = null;
         public static unsafe void Material_CUSTOM_INTERNAL_CALL_SetColor(object self, string propertyName, int color)
         {
             if (Material_CUSTOM_INTERNAL_CALL_SetColorDelegate == null)
@@ -453,6 +488,7 @@ namespace UnityEngineProxy
                 Material_CUSTOM_INTERNAL_CALL_SetColorDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled, color);
             }
         }
+        public static D_40_delegateType Material_CUSTOM_INTERNAL_CALL_SetColorDelegate = null;
         /// <summary>
         /// Both the material and the texture are reduced to handles; either may be 0 when its
         /// object is null.
@@ -468,6 +504,7 @@ namespace UnityEngineProxy
                 Material_CUSTOM_SetTextureDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled, texture != null ? ((Object) texture).m_CachedPtr : 0);
             }
         }
+        public static D_40_delegateType Material_CUSTOM_SetTextureDelegate = null;
         /// <summary>
         /// Output is returned through the int argument, not a local buffer, so the caller owns that
         /// memory and must keep it pinned for the call.
@@ -483,6 +520,7 @@ namespace UnityEngineProxy
                 Material_CUSTOM_Internal_GetTextureOffsetDelegate(mat != null ? ((Object) mat).m_CachedPtr : 0, (int)nameMarshaled, output);
             }
         }
+        public static D_40_delegateType Material_CUSTOM_Internal_GetTextureOffsetDelegate = null;
         public static unsafe void Material_CUSTOM_Internal_GetTextureScale(object mat, string name, int output)
         {
             if (Material_CUSTOM_Internal_GetTextureScaleDelegate == null)
@@ -494,6 +532,7 @@ namespace UnityEngineProxy
                 Material_CUSTOM_Internal_GetTextureScaleDelegate(mat != null ? ((Object) mat).m_CachedPtr : 0, (int)nameMarshaled, output);
             }
         }
+        public static D_40_delegateType Material_CUSTOM_Internal_GetTextureScaleDelegate = null;
         /// <summary>
         /// Slot 1581 is the last slot in this file.
         /// </summary>
@@ -508,5 +547,6 @@ namespace UnityEngineProxy
                 Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled, offset);
             }
         }
+        public static D_40_delegateType Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate = null;
     }
 }

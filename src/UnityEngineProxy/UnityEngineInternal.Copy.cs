@@ -41,6 +41,7 @@ namespace UnityEngineProxy
                 return result;
             }
         }
+        public static D_24_delegateType RectOffset_CUSTOM_INTERNAL_CALL_AddDelegate = null;
 
         /// <summary>
         /// Same output-buffer pattern as Add, but it uses the table slot at 9016 (slot 1127).
@@ -63,6 +64,7 @@ namespace UnityEngineProxy
                 return result;
             }
         }
+        public static D_24_delegateType RectOffset_CUSTOM_INTERNAL_CALL_RemoveDelegate = null;
 
         /// <summary>
         /// Uses the same D_24 out-buffer shape as the RectOffset calls, but the native side writes
@@ -87,6 +89,7 @@ namespace UnityEngineProxy
                 return result;
             }
         }
+        public static D_24_delegateType Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate = null;
 
         /// <summary>
         /// Fire-and-forget call through D_25_delegateType, which takes an object, an int and a
@@ -112,6 +115,7 @@ namespace UnityEngineProxy
                 AnimationCurve_CUSTOM_SmoothTangentsDelegate(self, index, weight);
             }
         }
+        public static D_25_delegateType AnimationCurve_CUSTOM_SmoothTangentsDelegate = null;
 
         /// <summary>
         /// Same D_25 shape as SmoothTangents, bound to slot 1130 (9040 / 8).
@@ -130,6 +134,7 @@ namespace UnityEngineProxy
                 MaterialPropertyBlock_CUSTOM_AddFloatDelegate(self, nameID, paramValue);
             }
         }
+        public static D_25_delegateType MaterialPropertyBlock_CUSTOM_AddFloatDelegate = null;
 
         /// <summary>
         /// Getter pattern used by most of the methods below. It takes the engine object, passes its
@@ -154,6 +159,7 @@ namespace UnityEngineProxy
                 return Animation_Get_Custom_PropClipDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Animation_Get_Custom_PropClipDelegate = null;
 
         public static object Animator_Get_Custom_PropRuntimeAnimatorController(
             object self
@@ -167,6 +173,7 @@ namespace UnityEngineProxy
                 return Animator_Get_Custom_PropRuntimeAnimatorControllerDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Animator_Get_Custom_PropRuntimeAnimatorControllerDelegate = null;
 
         public static object Animator_Get_Custom_PropAvatar(
             object self
@@ -180,6 +187,7 @@ namespace UnityEngineProxy
                 return Animator_Get_Custom_PropAvatarDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Animator_Get_Custom_PropAvatarDelegate = null;
 
         /// <summary>
         /// Takes a managed string and hands the native side a pointer to its UTF-16 characters.
@@ -202,6 +210,7 @@ namespace UnityEngineProxy
                 return AssetBundle_CUSTOM_CreateFromFileDelegate((Int32)ptr_path);
             }
         }
+        public static D_26_delegateType AssetBundle_CUSTOM_CreateFromFileDelegate = null;
 
         public static object AssetBundle_Get_Custom_PropMainAsset(
             object self
@@ -215,6 +224,7 @@ namespace UnityEngineProxy
                 return AssetBundle_Get_Custom_PropMainAssetDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType AssetBundle_Get_Custom_PropMainAssetDelegate = null;
 
         /// <summary>
         /// layer is a plain int, passed by value with no handle conversion.
@@ -233,6 +243,7 @@ namespace UnityEngineProxy
                 return LayerMask_CUSTOM_LayerToNameDelegate(layer) ?? "";
             }
         }
+        public static D_26_delegateType LayerMask_CUSTOM_LayerToNameDelegate = null;
 
         public static object AudioSource_Get_Custom_PropClip(
             object self
@@ -246,6 +257,7 @@ namespace UnityEngineProxy
                 return AudioSource_Get_Custom_PropClipDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType AudioSource_Get_Custom_PropClipDelegate = null;
 
         /// <summary>
         /// Same pinned-string pattern as AssetBundle_CUSTOM_CreateFromFile. The returned object is
@@ -266,6 +278,7 @@ namespace UnityEngineProxy
                 return ScriptableObject_CUSTOM_CreateInstanceDelegate((Int32)ptr_className);
             }
         }
+        public static D_26_delegateType ScriptableObject_CUSTOM_CreateInstanceDelegate = null;
 
         /// <summary>
         /// Name lookup through a pinned string. A null result from native code is passed through as
@@ -284,6 +297,7 @@ namespace UnityEngineProxy
                 return Shader_CUSTOM_FindDelegate((Int32)ptr_name);
             }
         }
+        public static D_26_delegateType Shader_CUSTOM_FindDelegate = null;
 
         /// <summary>
         /// Identical in shape to Shader_CUSTOM_Find but bound to a separate slot, 9120 (slot 1140).
@@ -302,6 +316,7 @@ namespace UnityEngineProxy
                 return Shader_CUSTOM_FindBuiltinDelegate((Int32)ptr_name);
             }
         }
+        public static D_26_delegateType Shader_CUSTOM_FindBuiltinDelegate = null;
 
         /// <summary>
         /// Mesh and SharedMesh getters use adjacent slots, 9128 and 9136. Swapping those offsets
@@ -319,6 +334,7 @@ namespace UnityEngineProxy
                 return MeshFilter_Get_Custom_PropMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType MeshFilter_Get_Custom_PropMeshDelegate = null;
 
         public static object MeshFilter_Get_Custom_PropSharedMesh(
             object self
@@ -332,6 +348,7 @@ namespace UnityEngineProxy
                 return MeshFilter_Get_Custom_PropSharedMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType MeshFilter_Get_Custom_PropSharedMeshDelegate = null;
 
         public static object SkinnedMeshRenderer_Get_Custom_PropRootBone(
             object self
@@ -345,6 +362,7 @@ namespace UnityEngineProxy
                 return SkinnedMeshRenderer_Get_Custom_PropRootBoneDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType SkinnedMeshRenderer_Get_Custom_PropRootBoneDelegate = null;
 
         public static object SkinnedMeshRenderer_Get_Custom_PropSharedMesh(
             object self
@@ -358,6 +376,7 @@ namespace UnityEngineProxy
                 return SkinnedMeshRenderer_Get_Custom_PropSharedMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType SkinnedMeshRenderer_Get_Custom_PropSharedMeshDelegate = null;
 
         public static object Material_Get_Custom_PropShader(
             object self
@@ -371,6 +390,7 @@ namespace UnityEngineProxy
                 return Material_Get_Custom_PropShaderDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Material_Get_Custom_PropShaderDelegate = null;
 
         public static object LensFlare_Get_Custom_PropFlare(
             object self
@@ -384,6 +404,7 @@ namespace UnityEngineProxy
                 return LensFlare_Get_Custom_PropFlareDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType LensFlare_Get_Custom_PropFlareDelegate = null;
 
         public static object Renderer_Get_Custom_PropStaticBatchRootTransform(
             object self
@@ -397,6 +418,7 @@ namespace UnityEngineProxy
                 return Renderer_Get_Custom_PropStaticBatchRootTransformDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Renderer_Get_Custom_PropStaticBatchRootTransformDelegate = null;
 
         /// <summary>
         /// Material and SharedMaterial are also adjacent, at 9184 and 9192. The same swap risk
@@ -414,6 +436,7 @@ namespace UnityEngineProxy
                 return Renderer_Get_Custom_PropMaterialDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Renderer_Get_Custom_PropMaterialDelegate = null;
 
         public static object Renderer_Get_Custom_PropSharedMaterial(
             object self
@@ -427,6 +450,7 @@ namespace UnityEngineProxy
                 return Renderer_Get_Custom_PropSharedMaterialDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Renderer_Get_Custom_PropSharedMaterialDelegate = null;
 
         public static object Renderer_Get_Custom_PropLightProbeAnchor(
             object self
@@ -440,6 +464,7 @@ namespace UnityEngineProxy
                 return Renderer_Get_Custom_PropLightProbeAnchorDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Renderer_Get_Custom_PropLightProbeAnchorDelegate = null;
 
         public static object Projector_Get_Custom_PropMaterial(
             object self
@@ -453,6 +478,7 @@ namespace UnityEngineProxy
                 return Projector_Get_Custom_PropMaterialDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Projector_Get_Custom_PropMaterialDelegate = null;
 
         public static object Skybox_Get_Custom_PropMaterial(
             object self
@@ -466,6 +492,7 @@ namespace UnityEngineProxy
                 return Skybox_Get_Custom_PropMaterialDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Skybox_Get_Custom_PropMaterialDelegate = null;
 
         /// <summary>
         /// Text getters coalesce null to an empty string, so callers never see null text.
@@ -485,6 +512,7 @@ namespace UnityEngineProxy
                 return TextMesh_Get_Custom_PropTextDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0) ?? "";
             }
         }
+        public static D_26_delegateType TextMesh_Get_Custom_PropTextDelegate = null;
 
         public static object TextMesh_Get_Custom_PropFont(
             object self
@@ -498,6 +526,7 @@ namespace UnityEngineProxy
                 return TextMesh_Get_Custom_PropFontDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType TextMesh_Get_Custom_PropFontDelegate = null;
 
         public static object MovieTexture_Get_Custom_PropAudioClip(
             object self
@@ -511,6 +540,7 @@ namespace UnityEngineProxy
                 return MovieTexture_Get_Custom_PropAudioClipDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType MovieTexture_Get_Custom_PropAudioClipDelegate = null;
 
         public static object GUITexture_Get_Custom_PropTexture(
             object self
@@ -524,6 +554,7 @@ namespace UnityEngineProxy
                 return GUITexture_Get_Custom_PropTextureDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType GUITexture_Get_Custom_PropTextureDelegate = null;
 
         /// <summary>
         /// The result is returned as the native delegate produced it, with no coalescing and no
@@ -541,6 +572,7 @@ namespace UnityEngineProxy
                 return GUITexture_Get_Custom_PropBorderDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType GUITexture_Get_Custom_PropBorderDelegate = null;
 
         /// <summary>
         /// Same empty-string rule as TextMesh_Get_Custom_PropText.
@@ -557,6 +589,7 @@ namespace UnityEngineProxy
                 return GUIText_Get_Custom_PropTextDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0) ?? "";
             }
         }
+        public static D_26_delegateType GUIText_Get_Custom_PropTextDelegate = null;
 
         public static object GUIText_Get_Custom_PropMaterial(
             object self
@@ -570,6 +603,7 @@ namespace UnityEngineProxy
                 return GUIText_Get_Custom_PropMaterialDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType GUIText_Get_Custom_PropMaterialDelegate = null;
 
         public static object GUIText_Get_Custom_PropFont(
             object self
@@ -583,6 +617,7 @@ namespace UnityEngineProxy
                 return GUIText_Get_Custom_PropFontDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType GUIText_Get_Custom_PropFontDelegate = null;
 
         public static object Font_Get_Custom_PropMaterial(
             object self
@@ -596,6 +631,7 @@ namespace UnityEngineProxy
                 return Font_Get_Custom_PropMaterialDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Font_Get_Custom_PropMaterialDelegate = null;
 
         public static object Joint_Get_Custom_PropConnectedBody(
             object self
@@ -609,6 +645,7 @@ namespace UnityEngineProxy
                 return Joint_Get_Custom_PropConnectedBodyDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Joint_Get_Custom_PropConnectedBodyDelegate = null;
 
         public static object MeshCollider_Get_Custom_PropSharedMesh(
             object self
@@ -622,6 +659,7 @@ namespace UnityEngineProxy
                 return MeshCollider_Get_Custom_PropSharedMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType MeshCollider_Get_Custom_PropSharedMeshDelegate = null;
 
         public static object InteractiveCloth_Get_Custom_PropMesh(
             object self
@@ -635,6 +673,7 @@ namespace UnityEngineProxy
                 return InteractiveCloth_Get_Custom_PropMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType InteractiveCloth_Get_Custom_PropMeshDelegate = null;
 
         /// <summary>
         /// instanceID is forwarded as a raw int, not converted from an engine object.
@@ -651,6 +690,7 @@ namespace UnityEngineProxy
                 return ParticleSystem_CUSTOM_InstanceIDToColliderDelegate(instanceID);
             }
         }
+        public static D_26_delegateType ParticleSystem_CUSTOM_InstanceIDToColliderDelegate = null;
 
         public static object ParticleSystemRenderer_Get_Custom_PropMesh(
             object self
@@ -664,6 +704,7 @@ namespace UnityEngineProxy
                 return ParticleSystemRenderer_Get_Custom_PropMeshDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType ParticleSystemRenderer_Get_Custom_PropMeshDelegate = null;
 
         /// <summary>
         /// Text is coalesced to an empty string like the other text getters.
@@ -680,6 +721,7 @@ namespace UnityEngineProxy
                 return TextAsset_Get_Custom_PropTextDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0) ?? "";
             }
         }
+        public static D_26_delegateType TextAsset_Get_Custom_PropTextDelegate = null;
 
         public static object Tree_Get_Custom_PropData(
             object self
@@ -693,6 +735,7 @@ namespace UnityEngineProxy
                 return Tree_Get_Custom_PropDataDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Tree_Get_Custom_PropDataDelegate = null;
 
         public static object TerrainCollider_Get_Custom_PropTerrainData(
             object self
@@ -706,6 +749,7 @@ namespace UnityEngineProxy
                 return TerrainCollider_Get_Custom_PropTerrainDataDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType TerrainCollider_Get_Custom_PropTerrainDataDelegate = null;
 
         /// <summary>
         /// mode is passed straight through as an int, and the native result is returned unchanged.
@@ -722,6 +766,7 @@ namespace UnityEngineProxy
                 return Application_CUSTOM_RequestUserAuthorizationDelegate(mode);
             }
         }
+        public static D_26_delegateType Application_CUSTOM_RequestUserAuthorizationDelegate = null;
 
         public static object Camera_Get_Custom_PropTargetTexture(
             object self
@@ -735,6 +780,7 @@ namespace UnityEngineProxy
                 return Camera_Get_Custom_PropTargetTextureDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Camera_Get_Custom_PropTargetTextureDelegate = null;
 
         /// <summary>
         /// ptr is an int supplied by the caller and is handed over as is. No pinning happens here,
@@ -752,6 +798,7 @@ namespace UnityEngineProxy
                 return Touch_CUSTOM_Internal_GetPtrDelegate(ptr);
             }
         }
+        public static D_26_delegateType Touch_CUSTOM_Internal_GetPtrDelegate = null;
 
         /// <summary>
         /// data must be a UnityEngine.Object or null. Null sends 0. Only the native pointer crosses
@@ -771,5 +818,6 @@ namespace UnityEngineProxy
                 return Object_CUSTOM_Internal_CloneSingleDelegate(((UnityEngine.Object)data)?.m_CachedPtr ?? 0);
             }
         }
+        public static D_26_delegateType Object_CUSTOM_Internal_CloneSingleDelegate = null;
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngineDelegates;
 using UnityEngineProxy;
 using WinRTBridge;
@@ -43,6 +44,17 @@ namespace UnityEngineProxy.Tests
             FunctionDefsDictionary.QueueAnswer(Engine.Slot(nameof(InternalCalls.WWW_Get_Custom_PropUrl)), url);
             Assert.Same(url, InternalCalls.WWW_Get_Custom_PropUrl(Engine.Object(4)));
             Assert.Equal("", InternalCalls.WWW_Get_Custom_PropUrl(Engine.Object(4)));
+        }
+
+        [Fact]
+        public void AStructResultComesBackBoxedAsItsOwnType()
+        {
+            var offset = Engine.Object(8);
+
+            object rect = InternalCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add(offset, 12);
+
+            Assert.IsType<UnityEngine.Rect>(rect);
+            Assert.Equal(new object[] { offset, 12 }, Engine.Last.Arguments.Skip(1));
         }
     }
 }
