@@ -29,6 +29,7 @@ namespace UnityEngineProxy
             // is made, and the same holds for animation.
             GameObject_CUSTOM_SampleAnimationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, animation != null ? ((UnityEngine.Object)animation).m_CachedPtr : 0, time);
         }
+        public static D_42_delegateType GameObject_CUSTOM_SampleAnimationDelegate = null;
         /// <summary>
         /// D_42 is shared by five methods here: SampleAnimation, the three rotate calls and
         /// SetLayerCost. The middle parameter carries the animation handle in SampleAnimation and
@@ -43,6 +44,7 @@ namespace UnityEngineProxy
             }
             Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternalDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, axis, angle);
         }
+        public static D_42_delegateType Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternalDelegate = null;
         /// <summary>
         /// This call follows the same pattern as the internal rotate call above, bound to slot
         /// 1627. The three rotate variants take identical arguments and differ only in the slot
@@ -56,6 +58,7 @@ namespace UnityEngineProxy
             }
             Transform_CUSTOM_INTERNAL_CALL_RotateAroundDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, axis, angle);
         }
+        public static D_42_delegateType Transform_CUSTOM_INTERNAL_CALL_RotateAroundDelegate = null;
         public static unsafe void Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(object self, int axis, float angle)
         {
             if (Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocalDelegate == null)
@@ -64,6 +67,7 @@ namespace UnityEngineProxy
             }
             Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocalDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, axis, angle);
         }
+        public static D_42_delegateType Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocalDelegate = null;
         /// <summary>
         /// layer travels in the int position of D_42 and cost in the float position.
         /// </summary>
@@ -75,6 +79,7 @@ namespace UnityEngineProxy
             }
             NavMeshAgent_CUSTOM_SetLayerCostDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, layer, cost);
         }
+        public static D_42_delegateType NavMeshAgent_CUSTOM_SetLayerCostDelegate = null;
         /// <summary>
         /// D_43 is the only type here with five floats after the handle. The weights go out in
         /// parameter order, and swapping two of them would still compile because they share a type.
@@ -87,6 +92,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_SetLookAtWeightDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, weight, bodyWeight, headWeight, eyesWeight, clampWeight);
         }
+        public static D_43_delegateType Animator_CUSTOM_SetLookAtWeightDelegate = null;
         /// <summary>
         /// From here on every call uses D_44, which takes a handle plus one float. This feet-pivot
         /// setter also sends its value as a float, so the caller supplies the number form rather
@@ -103,6 +109,7 @@ namespace UnityEngineProxy
             }
             Animator_Set_Custom_PropFeetPivotActiveDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Animator_Set_Custom_PropFeetPivotActiveDelegate = null;
         public static unsafe void Animator_Set_Custom_PropSpeed(object self, float paramValue)
         {
             if (Animator_Set_Custom_PropSpeedDelegate == null)
@@ -111,6 +118,7 @@ namespace UnityEngineProxy
             }
             Animator_Set_Custom_PropSpeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Animator_Set_Custom_PropSpeedDelegate = null;
         public static unsafe void Animator_CUSTOM_ForceStateNormalizedTime(object self, float normalizedTime)
         {
             if (Animator_CUSTOM_ForceStateNormalizedTimeDelegate == null)
@@ -119,6 +127,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_ForceStateNormalizedTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, normalizedTime);
         }
+        public static D_44_delegateType Animator_CUSTOM_ForceStateNormalizedTimeDelegate = null;
         public static unsafe void Animator_Set_Custom_PropPlaybackTime(object self, float paramValue)
         {
             if (Animator_Set_Custom_PropPlaybackTimeDelegate == null)
@@ -127,6 +136,7 @@ namespace UnityEngineProxy
             }
             Animator_Set_Custom_PropPlaybackTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Animator_Set_Custom_PropPlaybackTimeDelegate = null;
         public static unsafe void Animator_Set_Custom_PropRecorderStartTime(object self, float paramValue)
         {
             if (Animator_Set_Custom_PropRecorderStartTimeDelegate == null)
@@ -135,6 +145,7 @@ namespace UnityEngineProxy
             }
             Animator_Set_Custom_PropRecorderStartTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Animator_Set_Custom_PropRecorderStartTimeDelegate = null;
         public static unsafe void Animator_Set_Custom_PropRecorderStopTime(object self, float paramValue)
         {
             if (Animator_Set_Custom_PropRecorderStopTimeDelegate == null)
@@ -143,6 +154,7 @@ namespace UnityEngineProxy
             }
             Animator_Set_Custom_PropRecorderStopTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Animator_Set_Custom_PropRecorderStopTimeDelegate = null;
         /// <summary>
         /// deltaTime is passed through without any check, so zero or negative values reach the
         /// native call as they are.
@@ -155,6 +167,7 @@ namespace UnityEngineProxy
             }
             Animator_CUSTOM_UpdateDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, deltaTime);
         }
+        public static D_44_delegateType Animator_CUSTOM_UpdateDelegate = null;
         /// <summary>
         /// No range check happens in any of these setters. Whatever float arrives, including NaN or
         /// a negative number, is handed over unchanged.
@@ -167,6 +180,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropVolumeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropVolumeDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropPitch(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropPitchDelegate == null)
@@ -175,6 +189,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropPitchDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropPitchDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropTime(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropTimeDelegate == null)
@@ -183,6 +198,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropTimeDelegate = null;
         /// <summary>
         /// delay is forwarded unchanged, and 0 is sent like any other value.
         /// </summary>
@@ -194,6 +210,7 @@ namespace UnityEngineProxy
             }
             AudioSource_CUSTOM_PlayDelayedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, delay);
         }
+        public static D_44_delegateType AudioSource_CUSTOM_PlayDelayedDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropPanLevel(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropPanLevelDelegate == null)
@@ -202,6 +219,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropPanLevelDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropPanLevelDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropDopplerLevel(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropDopplerLevelDelegate == null)
@@ -210,6 +228,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropDopplerLevelDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropDopplerLevelDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropSpread(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropSpreadDelegate == null)
@@ -218,6 +237,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropSpreadDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropSpreadDelegate = null;
         /// <summary>
         /// This call shares its property name with the reverb zone setter at slot 1651 but uses
         /// slot 1645. The type prefix in the field name is what keeps the two cached delegates
@@ -231,6 +251,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropMinDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropMinDistanceDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropMaxDistance(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropMaxDistanceDelegate == null)
@@ -239,6 +260,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropMaxDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropMaxDistanceDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropPan(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropPanDelegate == null)
@@ -247,6 +269,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropPanDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropPanDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropMinVolume(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropMinVolumeDelegate == null)
@@ -255,6 +278,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropMinVolumeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropMinVolumeDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropMaxVolume(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropMaxVolumeDelegate == null)
@@ -263,6 +287,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropMaxVolumeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropMaxVolumeDelegate = null;
         public static unsafe void AudioSource_Set_Custom_PropRolloffFactor(object self, float paramValue)
         {
             if (AudioSource_Set_Custom_PropRolloffFactorDelegate == null)
@@ -271,6 +296,7 @@ namespace UnityEngineProxy
             }
             AudioSource_Set_Custom_PropRolloffFactorDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioSource_Set_Custom_PropRolloffFactorDelegate = null;
         /// <summary>
         /// The reverb zone setters occupy slots 1651 to 1661, each with its own cached field, even
         /// though all of them use the same D_44 shape.
@@ -283,6 +309,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropMinDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropMinDistanceDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropMaxDistance(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropMaxDistanceDelegate == null)
@@ -291,6 +318,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropMaxDistanceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropMaxDistanceDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropDecayTime(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropDecayTimeDelegate == null)
@@ -299,6 +327,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropDecayTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropDecayTimeDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropDecayHFRatio(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropDecayHFRatioDelegate == null)
@@ -307,6 +336,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropDecayHFRatioDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropDecayHFRatioDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropReflectionsDelay(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropReflectionsDelayDelegate == null)
@@ -315,6 +345,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropReflectionsDelayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropReflectionsDelayDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropReverbDelay(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropReverbDelayDelegate == null)
@@ -323,6 +354,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropReverbDelayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropReverbDelayDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropHFReference(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropHFReferenceDelegate == null)
@@ -331,6 +363,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropHFReferenceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropHFReferenceDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropLFReference(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropLFReferenceDelegate == null)
@@ -339,6 +372,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropLFReferenceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropLFReferenceDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropRoomRolloffFactor(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropRoomRolloffFactorDelegate == null)
@@ -347,6 +381,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropRoomRolloffFactorDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropRoomRolloffFactorDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropDiffusion(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropDiffusionDelegate == null)
@@ -355,6 +390,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropDiffusionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropDiffusionDelegate = null;
         public static unsafe void AudioReverbZone_Set_Custom_PropDensity(object self, float paramValue)
         {
             if (AudioReverbZone_Set_Custom_PropDensityDelegate == null)
@@ -363,6 +399,7 @@ namespace UnityEngineProxy
             }
             AudioReverbZone_Set_Custom_PropDensityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioReverbZone_Set_Custom_PropDensityDelegate = null;
         /// <summary>
         /// The low-pass and high-pass cutoff setters have the same property name but separate
         /// slots, 1662 and 1664. Copying one method to make the other means changing both the field
@@ -376,6 +413,7 @@ namespace UnityEngineProxy
             }
             AudioLowPassFilter_Set_Custom_PropCutoffFrequencyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioLowPassFilter_Set_Custom_PropCutoffFrequencyDelegate = null;
         public static unsafe void AudioLowPassFilter_Set_Custom_PropLowpassResonaceQ(object self, float paramValue)
         {
             if (AudioLowPassFilter_Set_Custom_PropLowpassResonaceQDelegate == null)
@@ -384,6 +422,7 @@ namespace UnityEngineProxy
             }
             AudioLowPassFilter_Set_Custom_PropLowpassResonaceQDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioLowPassFilter_Set_Custom_PropLowpassResonaceQDelegate = null;
         public static unsafe void AudioHighPassFilter_Set_Custom_PropCutoffFrequency(object self, float paramValue)
         {
             if (AudioHighPassFilter_Set_Custom_PropCutoffFrequencyDelegate == null)
@@ -392,6 +431,7 @@ namespace UnityEngineProxy
             }
             AudioHighPassFilter_Set_Custom_PropCutoffFrequencyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioHighPassFilter_Set_Custom_PropCutoffFrequencyDelegate = null;
         public static unsafe void AudioHighPassFilter_Set_Custom_PropHighpassResonaceQ(object self, float paramValue)
         {
             if (AudioHighPassFilter_Set_Custom_PropHighpassResonaceQDelegate == null)
@@ -400,6 +440,7 @@ namespace UnityEngineProxy
             }
             AudioHighPassFilter_Set_Custom_PropHighpassResonaceQDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioHighPassFilter_Set_Custom_PropHighpassResonaceQDelegate = null;
         public static unsafe void AudioDistortionFilter_Set_Custom_PropDistortionLevel(object self, float paramValue)
         {
             if (AudioDistortionFilter_Set_Custom_PropDistortionLevelDelegate == null)
@@ -408,6 +449,7 @@ namespace UnityEngineProxy
             }
             AudioDistortionFilter_Set_Custom_PropDistortionLevelDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioDistortionFilter_Set_Custom_PropDistortionLevelDelegate = null;
         /// <summary>
         /// The echo filter setters take the last three slots, 1667 to 1669.
         /// </summary>
@@ -419,6 +461,7 @@ namespace UnityEngineProxy
             }
             AudioEchoFilter_Set_Custom_PropDelayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioEchoFilter_Set_Custom_PropDelayDelegate = null;
         public static unsafe void AudioEchoFilter_Set_Custom_PropDecayRatio(object self, float paramValue)
         {
             if (AudioEchoFilter_Set_Custom_PropDecayRatioDelegate == null)
@@ -427,6 +470,7 @@ namespace UnityEngineProxy
             }
             AudioEchoFilter_Set_Custom_PropDecayRatioDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioEchoFilter_Set_Custom_PropDecayRatioDelegate = null;
         public static unsafe void AudioEchoFilter_Set_Custom_PropDryMix(object self, float paramValue)
         {
             if (AudioEchoFilter_Set_Custom_PropDryMixDelegate == null)
@@ -435,6 +479,7 @@ namespace UnityEngineProxy
             }
             AudioEchoFilter_Set_Custom_PropDryMixDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType AudioEchoFilter_Set_Custom_PropDryMixDelegate = null;
 
     }
 }

@@ -24,6 +24,7 @@ namespace UnityEngineProxy
             // is made.
             ParticleEmitter_CUSTOM_SimulateDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, deltaTime);
         }
+        public static D_44_delegateType ParticleEmitter_CUSTOM_SimulateDelegate = null;
 
         /// <summary>
         /// Slot 1716, at byte offset 13728. The delegate field stays null until this first runs.
@@ -34,6 +35,7 @@ namespace UnityEngineProxy
                 ParticleAnimator_Set_Custom_PropSizeGrowDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1716 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ParticleAnimator_Set_Custom_PropSizeGrowDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ParticleAnimator_Set_Custom_PropSizeGrowDelegate = null;
 
         /// <summary>
         /// Slot 1717, at byte offset 13736.
@@ -44,6 +46,7 @@ namespace UnityEngineProxy
                 ParticleAnimator_Set_Custom_PropDampingDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1717 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ParticleAnimator_Set_Custom_PropDampingDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ParticleAnimator_Set_Custom_PropDampingDelegate = null;
 
         /// <summary>
         /// Slot 1718, at byte offset 13744. A null renderer still reaches the native call, with
@@ -55,6 +58,7 @@ namespace UnityEngineProxy
                 TrailRenderer_Set_Custom_PropTimeDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1718 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             TrailRenderer_Set_Custom_PropTimeDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType TrailRenderer_Set_Custom_PropTimeDelegate = null;
 
         /// <summary>
         /// Slot 1719, at byte offset 13752.
@@ -65,6 +69,7 @@ namespace UnityEngineProxy
                 TrailRenderer_Set_Custom_PropStartWidthDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1719 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             TrailRenderer_Set_Custom_PropStartWidthDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType TrailRenderer_Set_Custom_PropStartWidthDelegate = null;
 
         /// <summary>
         /// Slot 1720, at byte offset 13760.
@@ -75,6 +80,7 @@ namespace UnityEngineProxy
                 TrailRenderer_Set_Custom_PropEndWidthDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1720 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             TrailRenderer_Set_Custom_PropEndWidthDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType TrailRenderer_Set_Custom_PropEndWidthDelegate = null;
 
         /// <summary>
         /// Slot 1721, at byte offset 13768.
@@ -85,6 +91,7 @@ namespace UnityEngineProxy
                 ParticleRenderer_Set_Custom_PropLengthScaleDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1721 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ParticleRenderer_Set_Custom_PropLengthScaleDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ParticleRenderer_Set_Custom_PropLengthScaleDelegate = null;
         
         /// <summary>
         /// Slot 1722, at byte offset 13776.
@@ -95,6 +102,7 @@ namespace UnityEngineProxy
                 ParticleRenderer_Set_Custom_PropVelocityScaleDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1722 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ParticleRenderer_Set_Custom_PropVelocityScaleDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ParticleRenderer_Set_Custom_PropVelocityScaleDelegate = null;
         
         /// <summary>
         /// Slot 1723, at byte offset 13784.
@@ -105,6 +113,7 @@ namespace UnityEngineProxy
                 ParticleRenderer_Set_Custom_PropCameraVelocityScaleDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1723 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ParticleRenderer_Set_Custom_PropCameraVelocityScaleDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ParticleRenderer_Set_Custom_PropCameraVelocityScaleDelegate = null;
         
         /// <summary>
         /// Slot 1724, at byte offset 13792.
@@ -115,6 +124,7 @@ namespace UnityEngineProxy
                 ParticleRenderer_Set_Custom_PropMaxParticleSizeDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1724 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ParticleRenderer_Set_Custom_PropMaxParticleSizeDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }        
+        public static D_44_delegateType ParticleRenderer_Set_Custom_PropMaxParticleSizeDelegate = null;
 
         /// <summary>
         /// Slot 1725, at byte offset 13800. The value is passed as a float, not rounded to a whole
@@ -126,6 +136,7 @@ namespace UnityEngineProxy
                 ParticleRenderer_Set_Custom_PropUvAnimationCyclesDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1725 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ParticleRenderer_Set_Custom_PropUvAnimationCyclesDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ParticleRenderer_Set_Custom_PropUvAnimationCyclesDelegate = null;
 
         /// <summary>
         /// Slot 1726, at byte offset 13808.
@@ -136,6 +147,7 @@ namespace UnityEngineProxy
                 GUIText_Set_Custom_PropLineSpacingDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1726 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             GUIText_Set_Custom_PropLineSpacingDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType GUIText_Set_Custom_PropLineSpacingDelegate = null;
 
         /// <summary>
         /// Slot 1727, at byte offset 13816. The float goes through unconverted.
@@ -146,6 +158,7 @@ namespace UnityEngineProxy
                 GUIText_Set_Custom_PropTabSizeDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1727 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             GUIText_Set_Custom_PropTabSizeDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType GUIText_Set_Custom_PropTabSizeDelegate = null;
 
         /// <summary>
         /// Slot 1728, at byte offset 13824.
@@ -156,6 +169,7 @@ namespace UnityEngineProxy
                 LODGroup_Set_Custom_PropSizeDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1728 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             LODGroup_Set_Custom_PropSizeDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }        
+        public static D_44_delegateType LODGroup_Set_Custom_PropSizeDelegate = null;
 
         /// <summary>
         /// Both Gizmos methods take no object, so nothing is looked up or null-checked. Slot 1729
@@ -169,6 +183,7 @@ namespace UnityEngineProxy
             // the place where the other methods pass an object handle.
             Gizmos_CUSTOM_INTERNAL_CALL_DrawWireSphereDelegate(center, radius);
         }
+        public static D_44_delegateType Gizmos_CUSTOM_INTERNAL_CALL_DrawWireSphereDelegate = null;
 
         /// <summary>
         /// Same shape as DrawWireSphere but uses slot 1730, at byte offset 13840.
@@ -179,6 +194,7 @@ namespace UnityEngineProxy
                 Gizmos_CUSTOM_INTERNAL_CALL_DrawSphereDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1730 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Gizmos_CUSTOM_INTERNAL_CALL_DrawSphereDelegate(center, radius);
         }
+        public static D_44_delegateType Gizmos_CUSTOM_INTERNAL_CALL_DrawSphereDelegate = null;
 
         /// <summary>
         /// Slot 1731, at byte offset 13848.
@@ -189,6 +205,7 @@ namespace UnityEngineProxy
                 Rigidbody_Set_Custom_PropDragDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1731 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Rigidbody_Set_Custom_PropDragDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Rigidbody_Set_Custom_PropDragDelegate = null;
         
         /// <summary>
         /// Slot 1732, at byte offset 13856.
@@ -199,6 +216,7 @@ namespace UnityEngineProxy
                 Rigidbody_Set_Custom_PropAngularDragDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1732 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Rigidbody_Set_Custom_PropAngularDragDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Rigidbody_Set_Custom_PropAngularDragDelegate = null;
         
         /// <summary>
         /// Slot 1733, at byte offset 13864. No range check on the value is made on this side.
@@ -209,6 +227,7 @@ namespace UnityEngineProxy
                 Rigidbody_Set_Custom_PropMassDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1733 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Rigidbody_Set_Custom_PropMassDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Rigidbody_Set_Custom_PropMassDelegate = null;
         
         /// <summary>
         /// Slot 1734, at byte offset 13872. Unlike the property setters it is named as a call, but
@@ -220,6 +239,7 @@ namespace UnityEngineProxy
                 Rigidbody_CUSTOM_INTERNAL_CALL_SetDensityDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1734 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Rigidbody_CUSTOM_INTERNAL_CALL_SetDensityDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, density);
         }
+        public static D_44_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_SetDensityDelegate = null;
         
         /// <summary>
         /// Slot 1735, at byte offset 13880.
@@ -230,6 +250,7 @@ namespace UnityEngineProxy
                 Rigidbody_Set_Custom_PropSleepVelocityDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1735 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Rigidbody_Set_Custom_PropSleepVelocityDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Rigidbody_Set_Custom_PropSleepVelocityDelegate = null;
         
         /// <summary>
         /// Slot 1736, at byte offset 13888.
@@ -240,6 +261,7 @@ namespace UnityEngineProxy
                 Rigidbody_Set_Custom_PropSleepAngularVelocityDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1736 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Rigidbody_Set_Custom_PropSleepAngularVelocityDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Rigidbody_Set_Custom_PropSleepAngularVelocityDelegate = null;
         
         /// <summary>
         /// Slot 1737, at byte offset 13896.
@@ -250,6 +272,7 @@ namespace UnityEngineProxy
                 Rigidbody_Set_Custom_PropMaxAngularVelocityDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1737 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Rigidbody_Set_Custom_PropMaxAngularVelocityDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Rigidbody_Set_Custom_PropMaxAngularVelocityDelegate = null;
         
         /// <summary>
         /// Slot 1738, at byte offset 13904.
@@ -260,6 +283,7 @@ namespace UnityEngineProxy
                 Joint_Set_Custom_PropBreakForceDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1738 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Joint_Set_Custom_PropBreakForceDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Joint_Set_Custom_PropBreakForceDelegate = null;
         
         /// <summary>
         /// Slot 1739, at byte offset 13912.
@@ -270,6 +294,7 @@ namespace UnityEngineProxy
                 Joint_Set_Custom_PropBreakTorqueDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1739 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             Joint_Set_Custom_PropBreakTorqueDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType Joint_Set_Custom_PropBreakTorqueDelegate = null;
         
         /// <summary>
         /// Slot 1740, at byte offset 13920.
@@ -280,6 +305,7 @@ namespace UnityEngineProxy
                 SpringJoint_Set_Custom_PropSpringDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1740 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             SpringJoint_Set_Custom_PropSpringDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType SpringJoint_Set_Custom_PropSpringDelegate = null;
         
         /// <summary>
         /// Slot 1741, at byte offset 13928.
@@ -290,6 +316,7 @@ namespace UnityEngineProxy
                 SpringJoint_Set_Custom_PropDamperDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1741 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             SpringJoint_Set_Custom_PropDamperDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType SpringJoint_Set_Custom_PropDamperDelegate = null;
         
         /// <summary>
         /// Slot 1742, at byte offset 13936. Nothing here checks this value against the max distance
@@ -301,6 +328,7 @@ namespace UnityEngineProxy
                 SpringJoint_Set_Custom_PropMinDistanceDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1742 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             SpringJoint_Set_Custom_PropMinDistanceDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType SpringJoint_Set_Custom_PropMinDistanceDelegate = null;
         
         /// <summary>
         /// Slot 1743, at byte offset 13944.
@@ -311,6 +339,7 @@ namespace UnityEngineProxy
                 SpringJoint_Set_Custom_PropMaxDistanceDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1743 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             SpringJoint_Set_Custom_PropMaxDistanceDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType SpringJoint_Set_Custom_PropMaxDistanceDelegate = null;
         
         /// <summary>
         /// Slot 1744, at byte offset 13952.
@@ -321,6 +350,7 @@ namespace UnityEngineProxy
                 ConfigurableJoint_Set_Custom_PropProjectionDistanceDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1744 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ConfigurableJoint_Set_Custom_PropProjectionDistanceDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ConfigurableJoint_Set_Custom_PropProjectionDistanceDelegate = null;
         
         /// <summary>
         /// Slot 1745, at byte offset 13960.
@@ -331,6 +361,7 @@ namespace UnityEngineProxy
                 ConfigurableJoint_Set_Custom_PropProjectionAngleDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1745 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             ConfigurableJoint_Set_Custom_PropProjectionAngleDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType ConfigurableJoint_Set_Custom_PropProjectionAngleDelegate = null;
         
         /// <summary>
         /// Slot 1746, at byte offset 13968.
@@ -341,6 +372,7 @@ namespace UnityEngineProxy
                 SphereCollider_Set_Custom_PropRadiusDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1746 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             SphereCollider_Set_Custom_PropRadiusDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType SphereCollider_Set_Custom_PropRadiusDelegate = null;
         
         /// <summary>
         /// Slot 1747, at byte offset 13976. It is a separate slot from the sphere radius, even
@@ -352,6 +384,7 @@ namespace UnityEngineProxy
                 CapsuleCollider_Set_Custom_PropRadiusDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1747 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             CapsuleCollider_Set_Custom_PropRadiusDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType CapsuleCollider_Set_Custom_PropRadiusDelegate = null;
         
         /// <summary>
         /// Slot 1748, at byte offset 13984.
@@ -362,6 +395,7 @@ namespace UnityEngineProxy
                 CapsuleCollider_Set_Custom_PropHeightDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1748 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             CapsuleCollider_Set_Custom_PropHeightDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType CapsuleCollider_Set_Custom_PropHeightDelegate = null;
 
         /// <summary>
         /// Slot 1749, at byte offset 13992.
@@ -372,6 +406,7 @@ namespace UnityEngineProxy
                 RaycastCollider_Set_Custom_PropLengthDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1749 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             RaycastCollider_Set_Custom_PropLengthDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType RaycastCollider_Set_Custom_PropLengthDelegate = null;
 
         /// <summary>
         /// Slot 1750, at byte offset 14000.
@@ -382,6 +417,7 @@ namespace UnityEngineProxy
                 WheelCollider_Set_Custom_PropRadiusDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1750 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             WheelCollider_Set_Custom_PropRadiusDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType WheelCollider_Set_Custom_PropRadiusDelegate = null;
 
         /// <summary>
         /// Slot 1751, at byte offset 14008.
@@ -392,6 +428,7 @@ namespace UnityEngineProxy
                 WheelCollider_Set_Custom_PropSuspensionDistanceDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1751 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             WheelCollider_Set_Custom_PropSuspensionDistanceDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType WheelCollider_Set_Custom_PropSuspensionDistanceDelegate = null;
         
         /// <summary>
         /// Slot 1752, at byte offset 14016. It has its own slot, apart from the rigid-body mass in
@@ -403,6 +440,7 @@ namespace UnityEngineProxy
                 WheelCollider_Set_Custom_PropMassDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1752 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             WheelCollider_Set_Custom_PropMassDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType WheelCollider_Set_Custom_PropMassDelegate = null;
         
         /// <summary>
         /// Slot 1753, at byte offset 14024.
@@ -413,6 +451,7 @@ namespace UnityEngineProxy
                 WheelCollider_Set_Custom_PropMotorTorqueDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1753 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             WheelCollider_Set_Custom_PropMotorTorqueDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType WheelCollider_Set_Custom_PropMotorTorqueDelegate = null;
         
         /// <summary>
         /// Slot 1754, at byte offset 14032.
@@ -423,6 +462,7 @@ namespace UnityEngineProxy
                 WheelCollider_Set_Custom_PropBrakeTorqueDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1754 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             WheelCollider_Set_Custom_PropBrakeTorqueDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType WheelCollider_Set_Custom_PropBrakeTorqueDelegate = null;
         
         /// <summary>
         /// Slot 1755, at byte offset 14040.
@@ -433,6 +473,7 @@ namespace UnityEngineProxy
                 WheelCollider_Set_Custom_PropSteerAngleDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1755 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             WheelCollider_Set_Custom_PropSteerAngleDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType WheelCollider_Set_Custom_PropSteerAngleDelegate = null;
         
         /// <summary>
         /// Slot 1756, at byte offset 14048.
@@ -443,6 +484,7 @@ namespace UnityEngineProxy
                 PhysicMaterial_Set_Custom_PropDynamicFrictionDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1756 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             PhysicMaterial_Set_Custom_PropDynamicFrictionDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType PhysicMaterial_Set_Custom_PropDynamicFrictionDelegate = null;
         
         /// <summary>
         /// Slot 1757, at byte offset 14056.
@@ -453,6 +495,7 @@ namespace UnityEngineProxy
                 PhysicMaterial_Set_Custom_PropStaticFrictionDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1757 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             PhysicMaterial_Set_Custom_PropStaticFrictionDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType PhysicMaterial_Set_Custom_PropStaticFrictionDelegate = null;
         
         /// <summary>
         /// Slot 1758, at byte offset 14064.
@@ -463,6 +506,7 @@ namespace UnityEngineProxy
                 PhysicMaterial_Set_Custom_PropBouncinessDelegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1758 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             PhysicMaterial_Set_Custom_PropBouncinessDelegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }
+        public static D_44_delegateType PhysicMaterial_Set_Custom_PropBouncinessDelegate = null;
         
         /// <summary>
         /// Slot 1759, at byte offset 14072. This is a different slot from PropDynamicFriction in
@@ -474,5 +518,6 @@ namespace UnityEngineProxy
                 PhysicMaterial_Set_Custom_PropDynamicFriction2Delegate = Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*(long*)System.IntPtr.Add((System.IntPtr)funcPointers, 1759 << 3).ToPointer()), typeof(D_44_delegateType)) as D_44_delegateType;
             PhysicMaterial_Set_Custom_PropDynamicFriction2Delegate(self != null ?((UnityEngine.Object)self).m_CachedPtr: 0, paramValue);
         }        
+        public static D_44_delegateType PhysicMaterial_Set_Custom_PropDynamicFriction2Delegate = null;
     }
 }

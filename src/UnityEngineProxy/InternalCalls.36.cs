@@ -34,6 +34,7 @@ namespace UnityEngineProxy
             // check, so negative, NaN or infinite values reach the native side unchanged.
             PhysicMaterial_Set_Custom_PropStaticFriction2Delegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType PhysicMaterial_Set_Custom_PropStaticFriction2Delegate = null;
     
         /// <summary>
         /// Slot 1761 (14088 / 8), the entry right after the physic material slot. Null and cast
@@ -48,6 +49,7 @@ namespace UnityEngineProxy
 
             CharacterController_Set_Custom_PropRadiusDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType CharacterController_Set_Custom_PropRadiusDelegate = null;
     
         /// <summary>
         /// Slot 1762 (14096 / 8). The height is forwarded as given, with no check against radius.
@@ -61,6 +63,7 @@ namespace UnityEngineProxy
 
             CharacterController_Set_Custom_PropHeightDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType CharacterController_Set_Custom_PropHeightDelegate = null;
     
         /// <summary>
         /// Slot 1763 (14104 / 8). The value is not clamped here.
@@ -74,6 +77,7 @@ namespace UnityEngineProxy
 
             CharacterController_Set_Custom_PropSlopeLimitDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType CharacterController_Set_Custom_PropSlopeLimitDelegate = null;
     
         /// <summary>
         /// Slot 1764 (14112 / 8). This is the last character controller slot before the cloth
@@ -88,6 +92,7 @@ namespace UnityEngineProxy
 
             CharacterController_Set_Custom_PropStepOffsetDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType CharacterController_Set_Custom_PropStepOffsetDelegate = null;
     
         /// <summary>
         /// Slot 1765 (14120 / 8). This is the first of four cloth setters that sit in consecutive
@@ -102,6 +107,7 @@ namespace UnityEngineProxy
 
             Cloth_Set_Custom_PropBendingStiffnessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Cloth_Set_Custom_PropBendingStiffnessDelegate = null;
     
         /// <summary>
         /// Slot 1766 (14128 / 8).
@@ -115,6 +121,7 @@ namespace UnityEngineProxy
 
             Cloth_Set_Custom_PropStretchingStiffnessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Cloth_Set_Custom_PropStretchingStiffnessDelegate = null;
     
         /// <summary>
         /// Slot 1767 (14136 / 8).
@@ -128,6 +135,7 @@ namespace UnityEngineProxy
 
             Cloth_Set_Custom_PropDampingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Cloth_Set_Custom_PropDampingDelegate = null;
     
         /// <summary>
         /// Slot 1768 (14144 / 8). This is the last cloth slot before the interactive cloth group.
@@ -141,6 +149,7 @@ namespace UnityEngineProxy
 
             Cloth_Set_Custom_PropThicknessDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Cloth_Set_Custom_PropThicknessDelegate = null;
     
         /// <summary>
         /// Slot 1769 (14152 / 8). This is the first of seven interactive cloth setters, which run
@@ -155,6 +164,7 @@ namespace UnityEngineProxy
 
             InteractiveCloth_Set_Custom_PropFrictionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType InteractiveCloth_Set_Custom_PropFrictionDelegate = null;
     
         /// <summary>
         /// Slot 1770 (14160 / 8). A zero or negative density is passed through unchanged.
@@ -168,6 +178,7 @@ namespace UnityEngineProxy
 
             InteractiveCloth_Set_Custom_PropDensityDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType InteractiveCloth_Set_Custom_PropDensityDelegate = null;
     
         /// <summary>
         /// Slot 1771 (14168 / 8).
@@ -181,6 +192,7 @@ namespace UnityEngineProxy
 
             InteractiveCloth_Set_Custom_PropPressureDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType InteractiveCloth_Set_Custom_PropPressureDelegate = null;
     
         /// <summary>
         /// Slot 1772 (14176 / 8).
@@ -194,6 +206,7 @@ namespace UnityEngineProxy
 
             InteractiveCloth_Set_Custom_PropCollisionResponseDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType InteractiveCloth_Set_Custom_PropCollisionResponseDelegate = null;
     
         /// <summary>
         /// Slot 1773 (14184 / 8).
@@ -207,6 +220,7 @@ namespace UnityEngineProxy
 
             InteractiveCloth_Set_Custom_PropTearFactorDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType InteractiveCloth_Set_Custom_PropTearFactorDelegate = null;
     
         /// <summary>
         /// Slot 1774 (14192 / 8). This slot is separate from the plain tear factor one slot
@@ -221,6 +235,7 @@ namespace UnityEngineProxy
 
             InteractiveCloth_Set_Custom_PropAttachmentTearFactorDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType InteractiveCloth_Set_Custom_PropAttachmentTearFactorDelegate = null;
     
         /// <summary>
         /// Slot 1775 (14200 / 8). This is the last interactive cloth slot.
@@ -234,6 +249,7 @@ namespace UnityEngineProxy
 
             InteractiveCloth_Set_Custom_PropAttachmentResponseDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType InteractiveCloth_Set_Custom_PropAttachmentResponseDelegate = null;
     
         /// <summary>
         /// Slot 1776 (14208 / 8). This is the first of two skinned cloth scale setters.
@@ -247,6 +263,7 @@ namespace UnityEngineProxy
 
             SkinnedCloth_Set_Custom_PropWorldVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType SkinnedCloth_Set_Custom_PropWorldVelocityScaleDelegate = null;
     
         /// <summary>
         /// Slot 1777 (14216 / 8).
@@ -260,6 +277,7 @@ namespace UnityEngineProxy
 
             SkinnedCloth_Set_Custom_PropWorldAccelerationScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType SkinnedCloth_Set_Custom_PropWorldAccelerationScaleDelegate = null;
     
         /// <summary>
         /// Slot 1778 (14224 / 8). This is the first of nine particle system setters, which run
@@ -274,6 +292,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropStartDelayDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropStartDelayDelegate = null;
     
         /// <summary>
         /// Slot 1779 (14232 / 8). The time value is sent as a float, with no conversion or
@@ -288,6 +307,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropTimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropTimeDelegate = null;
     
         /// <summary>
         /// Slot 1780 (14240 / 8). Zero and negative speeds are forwarded unchanged.
@@ -301,6 +321,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropPlaybackSpeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropPlaybackSpeedDelegate = null;
     
         /// <summary>
         /// Slot 1781 (14248 / 8).
@@ -314,6 +335,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropEmissionRateDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropEmissionRateDelegate = null;
     
         /// <summary>
         /// Slot 1782 (14256 / 8).
@@ -327,6 +349,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropStartSpeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropStartSpeedDelegate = null;
     
         /// <summary>
         /// Slot 1783 (14264 / 8).
@@ -340,6 +363,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropStartSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropStartSizeDelegate = null;
     
         /// <summary>
         /// Slot 1784 (14272 / 8). No unit conversion happens here, so the value must already be in
@@ -354,6 +378,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropStartRotationDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropStartRotationDelegate = null;
     
         /// <summary>
         /// Slot 1785 (14280 / 8).
@@ -367,6 +392,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropStartLifetimeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropStartLifetimeDelegate = null;
     
         /// <summary>
         /// Slot 1786 (14288 / 8). This is the last particle system slot.
@@ -380,6 +406,7 @@ namespace UnityEngineProxy
 
             ParticleSystem_Set_Custom_PropGravityModifierDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystem_Set_Custom_PropGravityModifierDelegate = null;
     
         /// <summary>
         /// Slot 1787 (14296 / 8). This is the first of four particle renderer setters.
@@ -393,6 +420,7 @@ namespace UnityEngineProxy
 
             ParticleSystemRenderer_Set_Custom_PropLengthScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystemRenderer_Set_Custom_PropLengthScaleDelegate = null;
     
         /// <summary>
         /// Slot 1788 (14304 / 8).
@@ -406,6 +434,7 @@ namespace UnityEngineProxy
 
             ParticleSystemRenderer_Set_Custom_PropVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystemRenderer_Set_Custom_PropVelocityScaleDelegate = null;
     
         /// <summary>
         /// Slot 1789 (14312 / 8).
@@ -419,6 +448,7 @@ namespace UnityEngineProxy
 
             ParticleSystemRenderer_Set_Custom_PropCameraVelocityScaleDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystemRenderer_Set_Custom_PropCameraVelocityScaleDelegate = null;
     
         /// <summary>
         /// Slot 1790 (14320 / 8). This is the last particle renderer slot.
@@ -432,6 +462,7 @@ namespace UnityEngineProxy
 
             ParticleSystemRenderer_Set_Custom_PropMaxParticleSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType ParticleSystemRenderer_Set_Custom_PropMaxParticleSizeDelegate = null;
     
         /// <summary>
         /// Slot 1791 (14328 / 8). This is the first of three waving grass setters. self must be a
@@ -446,6 +477,7 @@ namespace UnityEngineProxy
 
             TerrainData_Set_Custom_PropWavingGrassStrengthDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType TerrainData_Set_Custom_PropWavingGrassStrengthDelegate = null;
     
         /// <summary>
         /// Slot 1792 (14336 / 8).
@@ -459,6 +491,7 @@ namespace UnityEngineProxy
 
             TerrainData_Set_Custom_PropWavingGrassAmountDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType TerrainData_Set_Custom_PropWavingGrassAmountDelegate = null;
     
         /// <summary>
         /// Slot 1793 (14344 / 8).
@@ -472,6 +505,7 @@ namespace UnityEngineProxy
 
             TerrainData_Set_Custom_PropWavingGrassSpeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType TerrainData_Set_Custom_PropWavingGrassSpeedDelegate = null;
     
         /// <summary>
         /// Slot 1794 (14352 / 8). This slot is distinct from the character controller radius at
@@ -486,6 +520,7 @@ namespace UnityEngineProxy
 
             WindZone_Set_Custom_PropRadiusDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType WindZone_Set_Custom_PropRadiusDelegate = null;
     
         /// <summary>
         /// Slot 1795 (14360 / 8).
@@ -499,6 +534,7 @@ namespace UnityEngineProxy
 
             WindZone_Set_Custom_PropWindMainDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType WindZone_Set_Custom_PropWindMainDelegate = null;
     
         /// <summary>
         /// Slot 1796 (14368 / 8).
@@ -512,6 +548,7 @@ namespace UnityEngineProxy
 
             WindZone_Set_Custom_PropWindTurbulenceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType WindZone_Set_Custom_PropWindTurbulenceDelegate = null;
     
         /// <summary>
         /// Slot 1797 (14376 / 8).
@@ -525,6 +562,7 @@ namespace UnityEngineProxy
 
             WindZone_Set_Custom_PropWindPulseMagnitudeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType WindZone_Set_Custom_PropWindPulseMagnitudeDelegate = null;
     
         /// <summary>
         /// Slot 1798 (14384 / 8). This is the last wind zone slot.
@@ -538,6 +576,7 @@ namespace UnityEngineProxy
 
             WindZone_Set_Custom_PropWindPulseFrequencyDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType WindZone_Set_Custom_PropWindPulseFrequencyDelegate = null;
     
         /// <summary>
         /// Slot 1799 (14392 / 8). This is the first of six camera setters, which end at slot 1804,
@@ -552,6 +591,7 @@ namespace UnityEngineProxy
 
             Camera_Set_Custom_PropFieldOfViewDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Camera_Set_Custom_PropFieldOfViewDelegate = null;
     
         /// <summary>
         /// Slot 1800 (14400 / 8). The near plane is sent alone, with no check against the far
@@ -566,6 +606,7 @@ namespace UnityEngineProxy
 
             Camera_Set_Custom_PropNearClipPlaneDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Camera_Set_Custom_PropNearClipPlaneDelegate = null;
     
         /// <summary>
         /// Slot 1801 (14408 / 8). Because near and far are set by separate calls, their order
@@ -580,6 +621,7 @@ namespace UnityEngineProxy
 
             Camera_Set_Custom_PropFarClipPlaneDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Camera_Set_Custom_PropFarClipPlaneDelegate = null;
     
         /// <summary>
         /// Slot 1802 (14416 / 8).
@@ -593,6 +635,7 @@ namespace UnityEngineProxy
 
             Camera_Set_Custom_PropOrthographicSizeDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Camera_Set_Custom_PropOrthographicSizeDelegate = null;
     
         /// <summary>
         /// Slot 1803 (14424 / 8).
@@ -606,6 +649,7 @@ namespace UnityEngineProxy
 
             Camera_Set_Custom_PropDepthDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Camera_Set_Custom_PropDepthDelegate = null;
     
         /// <summary>
         /// Slot 1804 (14432 / 8). A zero aspect is forwarded unchanged, since no division happens
@@ -620,6 +664,7 @@ namespace UnityEngineProxy
 
             Camera_Set_Custom_PropAspectDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_44_delegateType Camera_Set_Custom_PropAspectDelegate = null;
   
     }
 }

@@ -31,6 +31,7 @@ namespace UnityEngineProxy
 			// delegate.
 			return Caching_Get_Custom_PropSpaceUsedDelegate();
 		}
+		public static D_52_delegateType Caching_Get_Custom_PropSpaceUsedDelegate = null;
 
 		public static unsafe int Caching_Get_Custom_PropExpirationDelay()
 		{
@@ -41,6 +42,7 @@ namespace UnityEngineProxy
 
 			return Caching_Get_Custom_PropExpirationDelayDelegate();
 		}
+		public static D_52_delegateType Caching_Get_Custom_PropExpirationDelayDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropLoadedLevel()
 		{
@@ -51,6 +53,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropLoadedLevelDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropLoadedLevelDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropLevelCount()
 		{
@@ -61,6 +64,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropLevelCountDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropLevelCountDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropStreamedBytes()
 		{
@@ -71,6 +75,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropStreamedBytesDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropStreamedBytesDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropPlatform()
 		{
@@ -81,6 +86,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropPlatformDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropPlatformDelegate = null;
 
 		public static unsafe int Application_CUSTOM_GetBuildUnityVersion()
 		{
@@ -91,6 +97,7 @@ namespace UnityEngineProxy
 
 			return Application_CUSTOM_GetBuildUnityVersionDelegate();
 		}
+		public static D_52_delegateType Application_CUSTOM_GetBuildUnityVersionDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropTargetFrameRate()
 		{
@@ -101,6 +108,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropTargetFrameRateDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropTargetFrameRateDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropSystemLanguage()
 		{
@@ -111,6 +119,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropSystemLanguageDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropSystemLanguageDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropBackgroundLoadingPriority()
 		{
@@ -121,6 +130,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropBackgroundLoadingPriorityDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropBackgroundLoadingPriorityDelegate = null;
 
 		public static unsafe int Application_Get_Custom_PropInternetReachability()
 		{
@@ -131,6 +141,7 @@ namespace UnityEngineProxy
 
 			return Application_Get_Custom_PropInternetReachabilityDelegate();
 		}
+		public static D_52_delegateType Application_Get_Custom_PropInternetReachabilityDelegate = null;
 
 		public static unsafe int Application_CUSTOM_GetUserAuthorizationRequestMode_Internal()
 		{
@@ -141,6 +152,7 @@ namespace UnityEngineProxy
 
 			return Application_CUSTOM_GetUserAuthorizationRequestMode_InternalDelegate();
 		}
+		public static D_52_delegateType Application_CUSTOM_GetUserAuthorizationRequestMode_InternalDelegate = null;
 
 		public static unsafe int Input_CUSTOM_mainGyroIndex_Internal()
 		{
@@ -151,6 +163,7 @@ namespace UnityEngineProxy
 
 			return Input_CUSTOM_mainGyroIndex_InternalDelegate();
 		}
+		public static D_52_delegateType Input_CUSTOM_mainGyroIndex_InternalDelegate = null;
 
 		public static unsafe int Input_Get_Custom_PropAccelerationEventCount()
 		{
@@ -161,6 +174,7 @@ namespace UnityEngineProxy
 
 			return Input_Get_Custom_PropAccelerationEventCountDelegate();
 		}
+		public static D_52_delegateType Input_Get_Custom_PropAccelerationEventCountDelegate = null;
 
 		public static unsafe int Input_Get_Custom_PropTouchCount()
 		{
@@ -171,6 +185,7 @@ namespace UnityEngineProxy
 
 			return Input_Get_Custom_PropTouchCountDelegate();
 		}
+		public static D_52_delegateType Input_Get_Custom_PropTouchCountDelegate = null;
 
 		public static unsafe int Input_Get_Custom_PropDeviceOrientation()
 		{
@@ -181,6 +196,7 @@ namespace UnityEngineProxy
 
 			return Input_Get_Custom_PropDeviceOrientationDelegate();
 		}
+		public static D_52_delegateType Input_Get_Custom_PropDeviceOrientationDelegate = null;
 
 		public static unsafe int Input_Get_Custom_PropImeCompositionMode()
 		{
@@ -191,6 +207,7 @@ namespace UnityEngineProxy
 
 			return Input_Get_Custom_PropImeCompositionModeDelegate();
 		}
+		public static D_52_delegateType Input_Get_Custom_PropImeCompositionModeDelegate = null;
 
 		public static unsafe int Light_Get_Custom_PropPixelLightCount()
 		{
@@ -201,6 +218,7 @@ namespace UnityEngineProxy
 
 			return Light_Get_Custom_PropPixelLightCountDelegate();
 		}
+		public static D_52_delegateType Light_Get_Custom_PropPixelLightCountDelegate = null;
 
 		public static unsafe int Time_Get_Custom_PropFrameCount()
 		{
@@ -211,6 +229,7 @@ namespace UnityEngineProxy
 
 			return Time_Get_Custom_PropFrameCountDelegate();
 		}
+		public static D_52_delegateType Time_Get_Custom_PropFrameCountDelegate = null;
 
 		public static unsafe int Time_Get_Custom_PropRenderedFrameCount()
 		{
@@ -221,6 +240,7 @@ namespace UnityEngineProxy
 
 			return Time_Get_Custom_PropRenderedFrameCountDelegate();
 		}
+		public static D_52_delegateType Time_Get_Custom_PropRenderedFrameCountDelegate = null;
 
 		public static unsafe int Time_Get_Custom_PropCaptureFramerate()
 		{
@@ -231,6 +251,7 @@ namespace UnityEngineProxy
 
 			return Time_Get_Custom_PropCaptureFramerateDelegate();
 		}
+		public static D_52_delegateType Time_Get_Custom_PropCaptureFramerateDelegate = null;
 
 		public static unsafe int Random_Get_Custom_PropSeed()
 		{
@@ -241,6 +262,7 @@ namespace UnityEngineProxy
 
 			return Random_Get_Custom_PropSeedDelegate();
 		}
+		public static D_52_delegateType Random_Get_Custom_PropSeedDelegate = null;
 
 		/// <summary>
 		/// Reads the next int from the serialized state. Each call consumes a value, so calls must
@@ -255,6 +277,7 @@ namespace UnityEngineProxy
 
 			return SerializedStateReader_CUSTOM_INTERNAL_ReadInt32Delegate();
 		}
+		public static D_52_delegateType SerializedStateReader_CUSTOM_INTERNAL_ReadInt32Delegate = null;
 
 		/// <summary>
 		/// Methods from here to the next group use D_53_delegateType. The native side hands back a
@@ -271,6 +294,7 @@ namespace UnityEngineProxy
 			// throws InvalidCastException rather than returning null.
 			return ((ScriptingPinnedArray)HumanTrait_Get_Custom_PropMuscleNameDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType HumanTrait_Get_Custom_PropMuscleNameDelegate = null;
 
 		public static unsafe object HumanTrait_Get_Custom_PropBoneName()
 		{
@@ -281,6 +305,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)HumanTrait_Get_Custom_PropBoneNameDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType HumanTrait_Get_Custom_PropBoneNameDelegate = null;
 
 		public static unsafe object Microphone_Get_Custom_PropDevices()
 		{
@@ -291,6 +316,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)Microphone_Get_Custom_PropDevicesDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType Microphone_Get_Custom_PropDevicesDelegate = null;
 
 		public static unsafe object CrashReport_CUSTOM_GetReports()
 		{
@@ -301,6 +327,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)CrashReport_CUSTOM_GetReportsDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType CrashReport_CUSTOM_GetReportsDelegate = null;
 
 		public static unsafe object QualitySettings_Get_Custom_PropNames()
 		{
@@ -311,6 +338,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)QualitySettings_Get_Custom_PropNamesDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType QualitySettings_Get_Custom_PropNamesDelegate = null;
 
 		public static unsafe object LightmapSettings_Get_Custom_PropLightmaps()
 		{
@@ -321,6 +349,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)LightmapSettings_Get_Custom_PropLightmapsDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType LightmapSettings_Get_Custom_PropLightmapsDelegate = null;
 
 		public static unsafe object Screen_Get_Custom_PropResolutions()
 		{
@@ -331,6 +360,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)Screen_Get_Custom_PropResolutionsDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType Screen_Get_Custom_PropResolutionsDelegate = null;
 
 		public static unsafe object Caching_Get_Custom_PropIndex()
 		{
@@ -341,6 +371,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)Caching_Get_Custom_PropIndexDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType Caching_Get_Custom_PropIndexDelegate = null;
 
 		public static unsafe object Camera_Get_Custom_PropAllCameras()
 		{
@@ -351,6 +382,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)Camera_Get_Custom_PropAllCamerasDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType Camera_Get_Custom_PropAllCamerasDelegate = null;
 
 		public static unsafe object Input_CUSTOM_GetJoystickNames()
 		{
@@ -361,6 +393,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)Input_CUSTOM_GetJoystickNamesDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType Input_CUSTOM_GetJoystickNamesDelegate = null;
 
 		public static unsafe object WebCamTexture_Get_Custom_PropDevices()
 		{
@@ -371,6 +404,7 @@ namespace UnityEngineProxy
 
 			return ((ScriptingPinnedArray)WebCamTexture_Get_Custom_PropDevicesDelegate()).ArrayObject;
 		}
+		public static D_53_delegateType WebCamTexture_Get_Custom_PropDevicesDelegate = null;
 
 		/// <summary>
 		/// D_54_delegateType returns a double with no arguments. Only the delegate type and slot
@@ -385,6 +419,7 @@ namespace UnityEngineProxy
 
 			return AudioSettings_Get_Custom_PropDspTimeDelegate();
 		}
+		public static D_54_delegateType AudioSettings_Get_Custom_PropDspTimeDelegate = null;
 
 		/// <summary>
 		/// Reads the next double from the serialized state. Each call consumes a value, so calls
@@ -399,6 +434,7 @@ namespace UnityEngineProxy
 
 			return SerializedStateReader_CUSTOM_INTERNAL_ReadDoubleDelegate();
 		}
+		public static D_54_delegateType SerializedStateReader_CUSTOM_INTERNAL_ReadDoubleDelegate = null;
 
 		/// <summary>
 		/// D_55_delegateType takes a native object handle, a pinned array and an int. The array is
@@ -414,8 +450,9 @@ namespace UnityEngineProxy
 			// A null self is sent as handle 0 instead of throwing, so the native side must accept
 			// a zero handle. Otherwise m_CachedPtr supplies the engine object's native address,
 			// and a self that is not a UnityEngine.Object throws InvalidCastException here.
-			AudioClip_CUSTOM_GetDataDelegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(data), offsetSamples);
+			AudioClip_CUSTOM_GetDataDelegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(data), offsetSamples);
 		}
+		public static D_55_delegateType AudioClip_CUSTOM_GetDataDelegate = null;
 
 		public static unsafe void AudioClip_CUSTOM_SetData(object self, object data, int offsetSamples)
 		{
@@ -426,8 +463,9 @@ namespace UnityEngineProxy
 
 			// Same handle and buffer rules as GetData. offsetSamples sets where in the clip the
 			// samples are written.
-			AudioClip_CUSTOM_SetDataDelegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(data), offsetSamples);
+			AudioClip_CUSTOM_SetDataDelegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(data), offsetSamples);
 		}
+		public static D_55_delegateType AudioClip_CUSTOM_SetDataDelegate = null;
 
 		public static unsafe void AudioSource_CUSTOM_GetOutputDataHelper(object self, object samples, int channel)
 		{
@@ -438,8 +476,9 @@ namespace UnityEngineProxy
 
 			// The native side fills samples for the given channel, so the caller sizes the array
 			// before calling.
-			AudioSource_CUSTOM_GetOutputDataHelperDelegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(samples), channel);
+			AudioSource_CUSTOM_GetOutputDataHelperDelegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(samples), channel);
 		}
+		public static D_55_delegateType AudioSource_CUSTOM_GetOutputDataHelperDelegate = null;
 
 		public static unsafe void Texture2D_CUSTOM_SetPixels32(object self, object colors, int miplevel)
 		{
@@ -450,8 +489,9 @@ namespace UnityEngineProxy
 
 			// miplevel selects which mip the colors are written to. The buffer length must match
 			// that mip's size as the native side expects.
-			Texture2D_CUSTOM_SetPixels32Delegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(colors), miplevel);
+			Texture2D_CUSTOM_SetPixels32Delegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(colors), miplevel);
 		}
+		public static D_55_delegateType Texture2D_CUSTOM_SetPixels32Delegate = null;
 
 		public static unsafe void Texture3D_CUSTOM_SetPixels(object self, object colors, int miplevel)
 		{
@@ -460,8 +500,9 @@ namespace UnityEngineProxy
 				Texture3D_CUSTOM_SetPixelsDelegate	 =  Marshal.GetDelegateForFunctionPointer((IntPtr)(*(Int64*)((Int64)funcPointers + 15536)), typeof(D_55_delegateType)) as D_55_delegateType;
 			}
 
-			Texture3D_CUSTOM_SetPixelsDelegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(colors), miplevel);
+			Texture3D_CUSTOM_SetPixelsDelegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(colors), miplevel);
 		}
+		public static D_55_delegateType Texture3D_CUSTOM_SetPixelsDelegate = null;
 
 		public static unsafe void Mesh_CUSTOM_SetTriangles(object self, object triangles, int submesh)
 		{
@@ -471,8 +512,9 @@ namespace UnityEngineProxy
 			}
 
 			// submesh is passed through as given, with no range check on the managed side.
-			Mesh_CUSTOM_SetTrianglesDelegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(triangles), submesh);
+			Mesh_CUSTOM_SetTrianglesDelegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(triangles), submesh);
 		}
+		public static D_55_delegateType Mesh_CUSTOM_SetTrianglesDelegate = null;
 
 		public static unsafe void Mesh_CUSTOM_SetTriangleStrip(object self, object triangles, int submesh)
 		{
@@ -482,8 +524,9 @@ namespace UnityEngineProxy
 			}
 
 			// Same shape as SetTriangles. Only the slot differs, so the two must not swap offsets.
-			Mesh_CUSTOM_SetTriangleStripDelegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(triangles), submesh);
+			Mesh_CUSTOM_SetTriangleStripDelegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(triangles), submesh);
 		}
+		public static D_55_delegateType Mesh_CUSTOM_SetTriangleStripDelegate = null;
 
 		public static unsafe void ParticleSystem_CUSTOM_SetParticles(object self, object particles, int size)
 		{
@@ -494,8 +537,9 @@ namespace UnityEngineProxy
 
 			// size is passed separately from the array, so it can be smaller than the array's
 			// length. Only the first size particles are meant to be used.
-			ParticleSystem_CUSTOM_SetParticlesDelegate((Int64)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(particles), size);
+			ParticleSystem_CUSTOM_SetParticlesDelegate((Int32)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), new ScriptingPinnedArray(particles), size);
 		}
+		public static D_55_delegateType ParticleSystem_CUSTOM_SetParticlesDelegate = null;
 
 		/// <summary>
 		/// D_56_delegateType returns a managed object directly. Unlike the SystemInfo getters
@@ -510,6 +554,7 @@ namespace UnityEngineProxy
 
 			return AudioClip_CUSTOM_Construct_InternalDelegate();
 		}
+		public static D_56_delegateType AudioClip_CUSTOM_Construct_InternalDelegate = null;
 
 		public static unsafe object SystemInfo_Get_Custom_PropOperatingSystem()
 		{
@@ -526,6 +571,7 @@ namespace UnityEngineProxy
 
 			return returnValue;
 		}
+		public static D_56_delegateType SystemInfo_Get_Custom_PropOperatingSystemDelegate = null;
 
 		public static unsafe object SystemInfo_Get_Custom_PropProcessorType()
 		{
@@ -540,6 +586,7 @@ namespace UnityEngineProxy
 
 			return returnValue;
 		}
+		public static D_56_delegateType SystemInfo_Get_Custom_PropProcessorTypeDelegate = null;
 
 		public static unsafe object SystemInfo_Get_Custom_PropGraphicsDeviceName()
 		{
@@ -554,6 +601,7 @@ namespace UnityEngineProxy
 
 			return returnValue;
 		}
+		public static D_56_delegateType SystemInfo_Get_Custom_PropGraphicsDeviceNameDelegate = null;
 
 		public static unsafe object SystemInfo_Get_Custom_PropGraphicsDeviceVendor()
 		{
@@ -567,6 +615,7 @@ namespace UnityEngineProxy
 
 			return returnValue;
 		}
+		public static D_56_delegateType SystemInfo_Get_Custom_PropGraphicsDeviceVendorDelegate = null;
 
 		public static unsafe object SystemInfo_Get_Custom_PropGraphicsDeviceVersion()
 		{
@@ -580,6 +629,7 @@ namespace UnityEngineProxy
 
 			return returnValue;
 		}
+		public static D_56_delegateType SystemInfo_Get_Custom_PropGraphicsDeviceVersionDelegate = null;
 
 		public static unsafe object SystemInfo_Get_Custom_PropDeviceUniqueIdentifier()
 		{
@@ -595,5 +645,6 @@ namespace UnityEngineProxy
 
 			return returnValue;
 		}
+		public static D_56_delegateType SystemInfo_Get_Custom_PropDeviceUniqueIdentifierDelegate = null;
 	}
 }

@@ -32,6 +32,7 @@ namespace UnityEngineProxy
             // receive null.
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType SystemInfo_Get_Custom_PropDeviceNameDelegate = null;
 
         public static unsafe object SystemInfo_Get_Custom_PropDeviceModel()
         {
@@ -42,6 +43,7 @@ namespace UnityEngineProxy
             object o = SystemInfo_Get_Custom_PropDeviceModelDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType SystemInfo_Get_Custom_PropDeviceModelDelegate = null;
 
         public static unsafe object Resources_CUSTOM_UnloadUnusedAssets()
         {
@@ -53,6 +55,7 @@ namespace UnityEngineProxy
             // mapping used by the text getters.
             return Resources_CUSTOM_UnloadUnusedAssetsDelegate();
         }
+        public static D_56_delegateType Resources_CUSTOM_UnloadUnusedAssetsDelegate = null;
 
         public static unsafe object Profiler_Get_Custom_PropLogFile()
         {
@@ -63,6 +66,7 @@ namespace UnityEngineProxy
             object o = Profiler_Get_Custom_PropLogFileDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Profiler_Get_Custom_PropLogFileDelegate = null;
 
         /// <summary>
         /// The result is an engine object rather than text. A null result reaches the caller as
@@ -76,6 +80,7 @@ namespace UnityEngineProxy
             }
             return RenderSettings_Get_Custom_PropSkyboxDelegate();
         }
+        public static D_56_delegateType RenderSettings_Get_Custom_PropSkyboxDelegate = null;
 
         /// <summary>
         /// Like the skybox getter, a null result is passed through unchanged.
@@ -88,6 +93,7 @@ namespace UnityEngineProxy
             }
             return LightmapSettings_Get_Custom_PropLightProbesDelegate();
         }
+        public static D_56_delegateType LightmapSettings_Get_Custom_PropLightProbesDelegate = null;
 
         /// <summary>
         /// A null result is passed through unchanged, unlike the text getters.
@@ -100,6 +106,7 @@ namespace UnityEngineProxy
             }
             return RenderTexture_Get_Custom_PropActiveDelegate();
         }
+        public static D_56_delegateType RenderTexture_Get_Custom_PropActiveDelegate = null;
 
         public static unsafe object GUI_CUSTOM_Internal_GetTooltip()
         {
@@ -110,6 +117,7 @@ namespace UnityEngineProxy
             object o = GUI_CUSTOM_Internal_GetTooltipDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType GUI_CUSTOM_Internal_GetTooltipDelegate = null;
 
         public static unsafe object GUI_CUSTOM_Internal_GetMouseTooltip()
         {
@@ -120,6 +128,7 @@ namespace UnityEngineProxy
             object o = GUI_CUSTOM_Internal_GetMouseTooltipDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType GUI_CUSTOM_Internal_GetMouseTooltipDelegate = null;
 
         /// <summary>
         /// This material getter and the next one return the native object unchanged, including
@@ -133,6 +142,7 @@ namespace UnityEngineProxy
             }
             return GUI_Get_Custom_PropBlendMaterialDelegate();
         }
+        public static D_56_delegateType GUI_Get_Custom_PropBlendMaterialDelegate = null;
 
         public static unsafe object GUI_Get_Custom_PropBlitMaterial()
         {
@@ -142,6 +152,7 @@ namespace UnityEngineProxy
             }
             return GUI_Get_Custom_PropBlitMaterialDelegate();
         }
+        public static D_56_delegateType GUI_Get_Custom_PropBlitMaterialDelegate = null;
 
         public static unsafe object GUI_CUSTOM_GetNameOfFocusedControl()
         {
@@ -152,6 +163,7 @@ namespace UnityEngineProxy
             object o = GUI_CUSTOM_GetNameOfFocusedControlDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType GUI_CUSTOM_GetNameOfFocusedControlDelegate = null;
 
         /// <summary>
         /// The copy buffer is returned as an empty string when the native side gives null, so an
@@ -166,6 +178,7 @@ namespace UnityEngineProxy
             object o = GUIUtility_Get_Custom_PropSystemCopyBufferDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType GUIUtility_Get_Custom_PropSystemCopyBufferDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropLoadedLevelName()
         {
@@ -176,6 +189,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropLoadedLevelNameDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropLoadedLevelNameDelegate = null;
 
         /// <summary>
         /// The path getters from here through the temporary cache path all return an empty string
@@ -191,6 +205,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropDataPathDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropDataPathDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropStreamingAssetsPath()
         {
@@ -201,6 +216,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropStreamingAssetsPathDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropStreamingAssetsPathDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropPersistentDataPath()
         {
@@ -211,6 +227,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropPersistentDataPathDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropPersistentDataPathDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropTemporaryCachePath()
         {
@@ -221,6 +238,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropTemporaryCachePathDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropTemporaryCachePathDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropSrcValue()
         {
@@ -231,6 +249,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropSrcValueDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropSrcValueDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropAbsoluteURL()
         {
@@ -241,6 +260,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropAbsoluteURLDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropAbsoluteURLDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropUnityVersion()
         {
@@ -251,6 +271,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropUnityVersionDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropUnityVersionDelegate = null;
 
         public static unsafe object Application_Get_Custom_PropWebSecurityHostUrl()
         {
@@ -261,6 +282,7 @@ namespace UnityEngineProxy
             object o = Application_Get_Custom_PropWebSecurityHostUrlDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Application_Get_Custom_PropWebSecurityHostUrlDelegate = null;
 
         /// <summary>
         /// This camera getter and the next one pass a null result straight to the caller.
@@ -273,6 +295,7 @@ namespace UnityEngineProxy
             }
             return Camera_Get_Custom_PropMainDelegate();
         }
+        public static D_56_delegateType Camera_Get_Custom_PropMainDelegate = null;
 
         public static unsafe object Camera_Get_Custom_PropCurrent()
         {
@@ -282,6 +305,7 @@ namespace UnityEngineProxy
             }
             return Camera_Get_Custom_PropCurrentDelegate();
         }
+        public static D_56_delegateType Camera_Get_Custom_PropCurrentDelegate = null;
 
         /// <summary>
         /// Input text and composition text both come back as an empty string when the native side
@@ -296,6 +320,7 @@ namespace UnityEngineProxy
             object o = Input_Get_Custom_PropInputStringDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Input_Get_Custom_PropInputStringDelegate = null;
 
         public static unsafe object Input_Get_Custom_PropCompositionString()
         {
@@ -306,6 +331,7 @@ namespace UnityEngineProxy
             object o = Input_Get_Custom_PropCompositionStringDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType Input_Get_Custom_PropCompositionStringDelegate = null;
 
         /// <summary>
         /// The string reader maps null to an empty string. A caller therefore cannot tell a null
@@ -320,6 +346,7 @@ namespace UnityEngineProxy
             object o = SerializedStateReader_CUSTOM_INTERNAL_ReadStringDelegate();
             return (o != null) ? o : "";
         }
+        public static D_56_delegateType SerializedStateReader_CUSTOM_INTERNAL_ReadStringDelegate = null;
 
         /// <summary>
         /// Unlike the string reader just above, a null engine object is returned as null.
@@ -332,6 +359,7 @@ namespace UnityEngineProxy
             }
             return SerializedStateReader_CUSTOM_INTERNAL_ReadUnityEngineObjectDelegate();
         }
+        public static D_56_delegateType SerializedStateReader_CUSTOM_INTERNAL_ReadUnityEngineObjectDelegate = null;
 
         /// <summary>
         /// This is the only member here that takes arguments, so it uses the D_57 signature.
@@ -358,6 +386,7 @@ namespace UnityEngineProxy
                 AudioClip_CUSTOM_Init_InternalDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)str_ref, lengthSamples, channels, frequency, _3D, stream);
             }
         }
+        public static D_57_delegateType AudioClip_CUSTOM_Init_InternalDelegate = null;
 
         public static unsafe float AudioListener_Get_Custom_PropVolume()
         {
@@ -369,6 +398,7 @@ namespace UnityEngineProxy
             }
             return AudioListener_Get_Custom_PropVolumeDelegate();
         }
+        public static D_58_delegateType AudioListener_Get_Custom_PropVolumeDelegate = null;
 
         public static unsafe float RenderSettings_Get_Custom_PropFogDensity()
         {
@@ -378,6 +408,7 @@ namespace UnityEngineProxy
             }
             return RenderSettings_Get_Custom_PropFogDensityDelegate();
         }
+        public static D_58_delegateType RenderSettings_Get_Custom_PropFogDensityDelegate = null;
 
         public static unsafe float RenderSettings_Get_Custom_PropFogStartDistance()
         {
@@ -387,6 +418,7 @@ namespace UnityEngineProxy
             }
             return RenderSettings_Get_Custom_PropFogStartDistanceDelegate();
         }
+        public static D_58_delegateType RenderSettings_Get_Custom_PropFogStartDistanceDelegate = null;
 
         public static unsafe float RenderSettings_Get_Custom_PropFogEndDistance()
         {
@@ -396,6 +428,7 @@ namespace UnityEngineProxy
             }
             return RenderSettings_Get_Custom_PropFogEndDistanceDelegate();
         }
+        public static D_58_delegateType RenderSettings_Get_Custom_PropFogEndDistanceDelegate = null;
 
         public static unsafe float RenderSettings_Get_Custom_PropHaloStrength()
         {
@@ -405,6 +438,7 @@ namespace UnityEngineProxy
             }
             return RenderSettings_Get_Custom_PropHaloStrengthDelegate();
         }
+        public static D_58_delegateType RenderSettings_Get_Custom_PropHaloStrengthDelegate = null;
 
         public static unsafe float RenderSettings_Get_Custom_PropFlareStrength()
         {
@@ -414,6 +448,7 @@ namespace UnityEngineProxy
             }
             return RenderSettings_Get_Custom_PropFlareStrengthDelegate();
         }
+        public static D_58_delegateType RenderSettings_Get_Custom_PropFlareStrengthDelegate = null;
 
         public static unsafe float QualitySettings_Get_Custom_PropShadowDistance()
         {
@@ -423,6 +458,7 @@ namespace UnityEngineProxy
             }
             return QualitySettings_Get_Custom_PropShadowDistanceDelegate();
         }
+        public static D_58_delegateType QualitySettings_Get_Custom_PropShadowDistanceDelegate = null;
 
         public static unsafe float QualitySettings_Get_Custom_PropLodBias()
         {
@@ -432,6 +468,7 @@ namespace UnityEngineProxy
             }
             return QualitySettings_Get_Custom_PropLodBiasDelegate();
         }
+        public static D_58_delegateType QualitySettings_Get_Custom_PropLodBiasDelegate = null;
 
         public static unsafe float Screen_Get_Custom_PropDpi()
         {
@@ -441,6 +478,7 @@ namespace UnityEngineProxy
             }
             return Screen_Get_Custom_PropDpiDelegate();
         }
+        public static D_58_delegateType Screen_Get_Custom_PropDpiDelegate = null;
 
         public static unsafe float GUISettings_CUSTOM_Internal_GetCursorFlashSpeed()
         {
@@ -450,6 +488,7 @@ namespace UnityEngineProxy
             }
             return GUISettings_CUSTOM_Internal_GetCursorFlashSpeedDelegate();
         }
+        public static D_58_delegateType GUISettings_CUSTOM_Internal_GetCursorFlashSpeedDelegate = null;
 
         public static unsafe float GUIStyle_CUSTOM_Internal_GetCursorFlashOffset()
         {
@@ -459,6 +498,7 @@ namespace UnityEngineProxy
             }
             return GUIStyle_CUSTOM_Internal_GetCursorFlashOffsetDelegate();
         }
+        public static D_58_delegateType GUIStyle_CUSTOM_Internal_GetCursorFlashOffsetDelegate = null;
 
         public static unsafe float Physics_Get_Custom_PropMinPenetrationForPenalty()
         {
@@ -468,6 +508,7 @@ namespace UnityEngineProxy
             }
             return Physics_Get_Custom_PropMinPenetrationForPenaltyDelegate();
         }
+        public static D_58_delegateType Physics_Get_Custom_PropMinPenetrationForPenaltyDelegate = null;
 
         public static unsafe float Physics_Get_Custom_PropBounceThreshold()
         {
@@ -477,6 +518,7 @@ namespace UnityEngineProxy
             }
             return Physics_Get_Custom_PropBounceThresholdDelegate();
         }
+        public static D_58_delegateType Physics_Get_Custom_PropBounceThresholdDelegate = null;
 
         public static unsafe float Physics_Get_Custom_PropSleepVelocity()
         {
@@ -486,6 +528,7 @@ namespace UnityEngineProxy
             }
             return Physics_Get_Custom_PropSleepVelocityDelegate();
         }
+        public static D_58_delegateType Physics_Get_Custom_PropSleepVelocityDelegate = null;
 
         public static unsafe float Physics_Get_Custom_PropSleepAngularVelocity()
         {
@@ -495,6 +538,7 @@ namespace UnityEngineProxy
             }
             return Physics_Get_Custom_PropSleepAngularVelocityDelegate();
         }
+        public static D_58_delegateType Physics_Get_Custom_PropSleepAngularVelocityDelegate = null;
 
         public static unsafe float Physics_Get_Custom_PropMaxAngularVelocity()
         {
@@ -504,6 +548,7 @@ namespace UnityEngineProxy
             }
             return Physics_Get_Custom_PropMaxAngularVelocityDelegate();
         }
+        public static D_58_delegateType Physics_Get_Custom_PropMaxAngularVelocityDelegate = null;
 
         public static unsafe float Physics_Get_Custom_PropPenetrationPenaltyForce()
         {
@@ -513,6 +558,7 @@ namespace UnityEngineProxy
             }
             return Physics_Get_Custom_PropPenetrationPenaltyForceDelegate();
         }
+        public static D_58_delegateType Physics_Get_Custom_PropPenetrationPenaltyForceDelegate = null;
 
         /// <summary>
         /// The time getters from here on all share the D_58 signature and occupy consecutive slots
@@ -526,6 +572,7 @@ namespace UnityEngineProxy
             }
             return Time_Get_Custom_PropTimeDelegate();
         }
+        public static D_58_delegateType Time_Get_Custom_PropTimeDelegate = null;
 
         public static unsafe float Time_Get_Custom_PropTimeSinceLevelLoad()
         {
@@ -535,6 +582,7 @@ namespace UnityEngineProxy
             }
             return Time_Get_Custom_PropTimeSinceLevelLoadDelegate();
         }
+        public static D_58_delegateType Time_Get_Custom_PropTimeSinceLevelLoadDelegate = null;
 
         public static unsafe float Time_Get_Custom_PropDeltaTime()
         {
@@ -544,6 +592,7 @@ namespace UnityEngineProxy
             }
             return Time_Get_Custom_PropDeltaTimeDelegate();
         }
+        public static D_58_delegateType Time_Get_Custom_PropDeltaTimeDelegate = null;
 
         public static unsafe float Time_Get_Custom_PropFixedTime()
         {
@@ -553,6 +602,7 @@ namespace UnityEngineProxy
             }
             return Time_Get_Custom_PropFixedTimeDelegate();
         }
+        public static D_58_delegateType Time_Get_Custom_PropFixedTimeDelegate = null;
 
         public static unsafe float Time_Get_Custom_PropFixedDeltaTime()
         {
@@ -562,6 +612,7 @@ namespace UnityEngineProxy
             }
             return Time_Get_Custom_PropFixedDeltaTimeDelegate();
         }
+        public static D_58_delegateType Time_Get_Custom_PropFixedDeltaTimeDelegate = null;
 
         public static unsafe float Time_Get_Custom_PropMaximumDeltaTime()
         {
@@ -572,5 +623,6 @@ namespace UnityEngineProxy
             // 16032 is the last slot read in this part of the class, at the same 8-byte stride.
             return Time_Get_Custom_PropMaximumDeltaTimeDelegate();
         }
+        public static D_58_delegateType Time_Get_Custom_PropMaximumDeltaTimeDelegate = null;
     }
 }

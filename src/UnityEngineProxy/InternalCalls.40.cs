@@ -27,6 +27,7 @@ namespace UnityEngineProxy
 			// two native calls.
 			return Time_Get_Custom_PropSmoothDeltaTimeDelegate();
 		}
+		public static D_58_delegateType Time_Get_Custom_PropSmoothDeltaTimeDelegate = null;
 		/// <summary>
 		/// AggressiveInlining copies the null check into each caller. The cached delegate is still
 		/// the one static field, so every inlined copy shares it and the lookup still happens once.
@@ -45,6 +46,7 @@ namespace UnityEngineProxy
 			// to the caller as is.
 			return Time_Get_Custom_PropTimeScaleDelegate();
 		}
+		public static D_58_delegateType Time_Get_Custom_PropTimeScaleDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe float Time_Get_Custom_PropRealtimeSinceStartup()
 		{
@@ -54,6 +56,7 @@ namespace UnityEngineProxy
 				Time_Get_Custom_PropRealtimeSinceStartupDelegate = (D_58_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16056)), typeof(D_58_delegateType));
 			return Time_Get_Custom_PropRealtimeSinceStartupDelegate();
 		}
+		public static D_58_delegateType Time_Get_Custom_PropRealtimeSinceStartupDelegate = null;
 		/// <summary>
 		/// Each call asks the native side for a new value. Nothing here seeds, stores or repeats a
 		/// result.
@@ -65,6 +68,7 @@ namespace UnityEngineProxy
 				Random_Get_Custom_PropValueDelegate = (D_58_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16064)), typeof(D_58_delegateType));
 			return Random_Get_Custom_PropValueDelegate();
 		}
+		public static D_58_delegateType Random_Get_Custom_PropValueDelegate = null;
 		/// <summary>
 		/// No reader, stream or position is passed, so the native function alone decides which
 		/// value comes back. The order of calls is the only thing the managed side controls.
@@ -76,6 +80,7 @@ namespace UnityEngineProxy
 				SerializedStateReader_CUSTOM_INTERNAL_ReadSingleDelegate = (D_58_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16072)), typeof(D_58_delegateType));
 			return SerializedStateReader_CUSTOM_INTERNAL_ReadSingleDelegate();
 		}
+		public static D_58_delegateType SerializedStateReader_CUSTOM_INTERNAL_ReadSingleDelegate = null;
 		/// <summary>
 		/// From here through WriteSingle, every setter takes one float, returns nothing and casts
 		/// to one shared delegate type. Each native function behind these slots must match that
@@ -90,6 +95,7 @@ namespace UnityEngineProxy
 			// this side, so negative or NaN values reach the native setter unchanged.
 			AudioListener_Set_Custom_PropVolumeDelegate(paramValue);
 		}
+		public static D_59_delegateType AudioListener_Set_Custom_PropVolumeDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void RenderSettings_Set_Custom_PropFogDensity(float paramValue)
 		{
@@ -97,6 +103,7 @@ namespace UnityEngineProxy
 				RenderSettings_Set_Custom_PropFogDensityDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16088)), typeof(D_59_delegateType));
 			RenderSettings_Set_Custom_PropFogDensityDelegate(paramValue);
 		}
+		public static D_59_delegateType RenderSettings_Set_Custom_PropFogDensityDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void RenderSettings_Set_Custom_PropFogStartDistance(float paramValue)
 		{
@@ -104,6 +111,7 @@ namespace UnityEngineProxy
 				RenderSettings_Set_Custom_PropFogStartDistanceDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16096)), typeof(D_59_delegateType));
 			RenderSettings_Set_Custom_PropFogStartDistanceDelegate(paramValue);
 		}
+		public static D_59_delegateType RenderSettings_Set_Custom_PropFogStartDistanceDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void RenderSettings_Set_Custom_PropFogEndDistance(float paramValue)
 		{
@@ -111,6 +119,7 @@ namespace UnityEngineProxy
 				RenderSettings_Set_Custom_PropFogEndDistanceDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16104)), typeof(D_59_delegateType));
 			RenderSettings_Set_Custom_PropFogEndDistanceDelegate(paramValue);
 		}
+		public static D_59_delegateType RenderSettings_Set_Custom_PropFogEndDistanceDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void RenderSettings_Set_Custom_PropHaloStrength(float paramValue)
 		{
@@ -118,6 +127,7 @@ namespace UnityEngineProxy
 				RenderSettings_Set_Custom_PropHaloStrengthDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16112)), typeof(D_59_delegateType));
 			RenderSettings_Set_Custom_PropHaloStrengthDelegate(paramValue);
 		}
+		public static D_59_delegateType RenderSettings_Set_Custom_PropHaloStrengthDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void RenderSettings_Set_Custom_PropFlareStrength(float paramValue)
 		{
@@ -125,6 +135,7 @@ namespace UnityEngineProxy
 				RenderSettings_Set_Custom_PropFlareStrengthDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16120)), typeof(D_59_delegateType));
 			RenderSettings_Set_Custom_PropFlareStrengthDelegate(paramValue);
 		}
+		public static D_59_delegateType RenderSettings_Set_Custom_PropFlareStrengthDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void QualitySettings_Set_Custom_PropShadowDistance(float paramValue)
 		{
@@ -132,6 +143,7 @@ namespace UnityEngineProxy
 				QualitySettings_Set_Custom_PropShadowDistanceDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16128)), typeof(D_59_delegateType));
 			QualitySettings_Set_Custom_PropShadowDistanceDelegate(paramValue);
 		}
+		public static D_59_delegateType QualitySettings_Set_Custom_PropShadowDistanceDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void QualitySettings_Set_Custom_PropLodBias(float paramValue)
 		{
@@ -139,6 +151,7 @@ namespace UnityEngineProxy
 				QualitySettings_Set_Custom_PropLodBiasDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16136)), typeof(D_59_delegateType));
 			QualitySettings_Set_Custom_PropLodBiasDelegate(paramValue);
 		}
+		public static D_59_delegateType QualitySettings_Set_Custom_PropLodBiasDelegate = null;
 		/// <summary>
 		/// The six physics setters occupy 16144 through 16184, each taking one float. The cast
 		/// alone ties each slot to its property, so the offsets here are the only mapping from
@@ -151,6 +164,7 @@ namespace UnityEngineProxy
 				Physics_Set_Custom_PropMinPenetrationForPenaltyDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16144)), typeof(D_59_delegateType));
 			Physics_Set_Custom_PropMinPenetrationForPenaltyDelegate(paramValue);
 		}
+		public static D_59_delegateType Physics_Set_Custom_PropMinPenetrationForPenaltyDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void Physics_Set_Custom_PropBounceThreshold(float paramValue)
 		{
@@ -158,6 +172,7 @@ namespace UnityEngineProxy
 				Physics_Set_Custom_PropBounceThresholdDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16152)), typeof(D_59_delegateType));
 			Physics_Set_Custom_PropBounceThresholdDelegate(paramValue);
 		}
+		public static D_59_delegateType Physics_Set_Custom_PropBounceThresholdDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void Physics_Set_Custom_PropSleepVelocity(float paramValue)
 		{
@@ -165,6 +180,7 @@ namespace UnityEngineProxy
 				Physics_Set_Custom_PropSleepVelocityDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16160)), typeof(D_59_delegateType));
 			Physics_Set_Custom_PropSleepVelocityDelegate(paramValue);
 		}
+		public static D_59_delegateType Physics_Set_Custom_PropSleepVelocityDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void Physics_Set_Custom_PropSleepAngularVelocity(float paramValue)
 		{
@@ -172,6 +188,7 @@ namespace UnityEngineProxy
 				Physics_Set_Custom_PropSleepAngularVelocityDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16168)), typeof(D_59_delegateType));
 			Physics_Set_Custom_PropSleepAngularVelocityDelegate(paramValue);
 		}
+		public static D_59_delegateType Physics_Set_Custom_PropSleepAngularVelocityDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void Physics_Set_Custom_PropMaxAngularVelocity(float paramValue)
 		{
@@ -179,6 +196,7 @@ namespace UnityEngineProxy
 				Physics_Set_Custom_PropMaxAngularVelocityDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16176)), typeof(D_59_delegateType));
 			Physics_Set_Custom_PropMaxAngularVelocityDelegate(paramValue);
 		}
+		public static D_59_delegateType Physics_Set_Custom_PropMaxAngularVelocityDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void Physics_Set_Custom_PropPenetrationPenaltyForce(float paramValue)
 		{
@@ -186,6 +204,7 @@ namespace UnityEngineProxy
 				Physics_Set_Custom_PropPenetrationPenaltyForceDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16184)), typeof(D_59_delegateType));
 			Physics_Set_Custom_PropPenetrationPenaltyForceDelegate(paramValue);
 		}
+		public static D_59_delegateType Physics_Set_Custom_PropPenetrationPenaltyForceDelegate = null;
 		/// <summary>
 		/// Fixed delta time, maximum delta time and time scale are set through three adjacent
 		/// slots, 16192, 16200 and 16208. Each forwards on its own call, so setting several of them
@@ -198,6 +217,7 @@ namespace UnityEngineProxy
 				Time_Set_Custom_PropFixedDeltaTimeDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16192)), typeof(D_59_delegateType));
 			Time_Set_Custom_PropFixedDeltaTimeDelegate(paramValue);
 		}
+		public static D_59_delegateType Time_Set_Custom_PropFixedDeltaTimeDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void Time_Set_Custom_PropMaximumDeltaTime(float paramValue)
 		{
@@ -205,6 +225,7 @@ namespace UnityEngineProxy
 				Time_Set_Custom_PropMaximumDeltaTimeDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16200)), typeof(D_59_delegateType));
 			Time_Set_Custom_PropMaximumDeltaTimeDelegate(paramValue);
 		}
+		public static D_59_delegateType Time_Set_Custom_PropMaximumDeltaTimeDelegate = null;
 		/// <summary>
 		/// Time scale has its own setter slot at 16208, apart from its getter at 16048, and its own
 		/// cached delegate. Moving one offset does not move the other, so both must be kept in step
@@ -217,6 +238,7 @@ namespace UnityEngineProxy
 				Time_Set_Custom_PropTimeScaleDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16208)), typeof(D_59_delegateType));
 			Time_Set_Custom_PropTimeScaleDelegate(paramValue);
 		}
+		public static D_59_delegateType Time_Set_Custom_PropTimeScaleDelegate = null;
 		/// <summary>
 		/// Like ReadSingle, this passes no writer or position. Where the float lands is decided
 		/// entirely on the native side, in the order the calls are made.
@@ -228,6 +250,7 @@ namespace UnityEngineProxy
 				SerializedStateWriter_CUSTOM_INTERNAL_WriteSingleDelegate = (D_59_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16216)), typeof(D_59_delegateType));
 			SerializedStateWriter_CUSTOM_INTERNAL_WriteSingleDelegate(paramValue);
 		}
+		public static D_59_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteSingleDelegate = null;
 		/// <summary>
 		/// From here to the end, every getter returns bool through one shared delegate type. Each
 		/// native function in these slots must return in the form that delegate marshals.
@@ -239,6 +262,7 @@ namespace UnityEngineProxy
 				AudioListener_Get_Custom_PropPauseDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16224)), typeof(D_60_delegateType));
 			return AudioListener_Get_Custom_PropPauseDelegate();
 		}
+		public static D_60_delegateType AudioListener_Get_Custom_PropPauseDelegate = null;
 		/// <summary>
 		/// The capability getters from 16232 to 16312 only report what the native side returns on
 		/// each call. Nothing here caches a device answer beyond the delegate itself.
@@ -250,6 +274,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsShadowsDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16232)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsShadowsDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsShadowsDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsRenderTextures()
 		{
@@ -257,6 +282,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsRenderTexturesDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16240)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsRenderTexturesDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsRenderTexturesDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsImageEffects()
 		{
@@ -264,6 +290,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsImageEffectsDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16248)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsImageEffectsDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsImageEffectsDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupports3DTextures()
 		{
@@ -271,6 +298,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupports3DTexturesDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16256)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupports3DTexturesDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupports3DTexturesDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsComputeShaders()
 		{
@@ -278,6 +306,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsComputeShadersDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16264)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsComputeShadersDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsComputeShadersDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsInstancing()
 		{
@@ -285,6 +314,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsInstancingDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16272)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsInstancingDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsInstancingDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsVertexPrograms()
 		{
@@ -292,6 +322,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsVertexProgramsDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16280)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsVertexProgramsDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsVertexProgramsDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsAccelerometer()
 		{
@@ -299,6 +330,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsAccelerometerDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16288)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsAccelerometerDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsAccelerometerDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsGyroscope()
 		{
@@ -306,6 +338,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsGyroscopeDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16296)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsGyroscopeDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsGyroscopeDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsLocationService()
 		{
@@ -313,6 +346,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsLocationServiceDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16304)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsLocationServiceDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsLocationServiceDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool SystemInfo_Get_Custom_PropSupportsVibration()
 		{
@@ -320,6 +354,7 @@ namespace UnityEngineProxy
 				SystemInfo_Get_Custom_PropSupportsVibrationDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16312)), typeof(D_60_delegateType));
 			return SystemInfo_Get_Custom_PropSupportsVibrationDelegate();
 		}
+		public static D_60_delegateType SystemInfo_Get_Custom_PropSupportsVibrationDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Profiler_Get_Custom_PropSupported()
 		{
@@ -327,6 +362,7 @@ namespace UnityEngineProxy
 				Profiler_Get_Custom_PropSupportedDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16320)), typeof(D_60_delegateType));
 			return Profiler_Get_Custom_PropSupportedDelegate();
 		}
+		public static D_60_delegateType Profiler_Get_Custom_PropSupportedDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Profiler_Get_Custom_PropEnableBinaryLog()
 		{
@@ -334,6 +370,7 @@ namespace UnityEngineProxy
 				Profiler_Get_Custom_PropEnableBinaryLogDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16328)), typeof(D_60_delegateType));
 			return Profiler_Get_Custom_PropEnableBinaryLogDelegate();
 		}
+		public static D_60_delegateType Profiler_Get_Custom_PropEnableBinaryLogDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Profiler_Get_Custom_PropEnabled()
 		{
@@ -341,6 +378,7 @@ namespace UnityEngineProxy
 				Profiler_Get_Custom_PropEnabledDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16336)), typeof(D_60_delegateType));
 			return Profiler_Get_Custom_PropEnabledDelegate();
 		}
+		public static D_60_delegateType Profiler_Get_Custom_PropEnabledDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool RenderSettings_Get_Custom_PropFog()
 		{
@@ -348,6 +386,7 @@ namespace UnityEngineProxy
 				RenderSettings_Get_Custom_PropFogDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16344)), typeof(D_60_delegateType));
 			return RenderSettings_Get_Custom_PropFogDelegate();
 		}
+		public static D_60_delegateType RenderSettings_Get_Custom_PropFogDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool QualitySettings_Get_Custom_PropSoftVegetation()
 		{
@@ -355,6 +394,7 @@ namespace UnityEngineProxy
 				QualitySettings_Get_Custom_PropSoftVegetationDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16352)), typeof(D_60_delegateType));
 			return QualitySettings_Get_Custom_PropSoftVegetationDelegate();
 		}
+		public static D_60_delegateType QualitySettings_Get_Custom_PropSoftVegetationDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Screen_Get_Custom_PropShowCursor()
 		{
@@ -362,6 +402,7 @@ namespace UnityEngineProxy
 				Screen_Get_Custom_PropShowCursorDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16360)), typeof(D_60_delegateType));
 			return Screen_Get_Custom_PropShowCursorDelegate();
 		}
+		public static D_60_delegateType Screen_Get_Custom_PropShowCursorDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Screen_Get_Custom_PropLockCursor()
 		{
@@ -369,6 +410,7 @@ namespace UnityEngineProxy
 				Screen_Get_Custom_PropLockCursorDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16368)), typeof(D_60_delegateType));
 			return Screen_Get_Custom_PropLockCursorDelegate();
 		}
+		public static D_60_delegateType Screen_Get_Custom_PropLockCursorDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Screen_Get_Custom_PropFullScreen()
 		{
@@ -376,6 +418,7 @@ namespace UnityEngineProxy
 				Screen_Get_Custom_PropFullScreenDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16376)), typeof(D_60_delegateType));
 			return Screen_Get_Custom_PropFullScreenDelegate();
 		}
+		public static D_60_delegateType Screen_Get_Custom_PropFullScreenDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Screen_Get_Custom_PropAutorotateToPortrait()
 		{
@@ -383,6 +426,7 @@ namespace UnityEngineProxy
 				Screen_Get_Custom_PropAutorotateToPortraitDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16384)), typeof(D_60_delegateType));
 			return Screen_Get_Custom_PropAutorotateToPortraitDelegate();
 		}
+		public static D_60_delegateType Screen_Get_Custom_PropAutorotateToPortraitDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Screen_Get_Custom_PropAutorotateToPortraitUpsideDown()
 		{
@@ -390,6 +434,7 @@ namespace UnityEngineProxy
 				Screen_Get_Custom_PropAutorotateToPortraitUpsideDownDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16392)), typeof(D_60_delegateType));
 			return Screen_Get_Custom_PropAutorotateToPortraitUpsideDownDelegate();
 		}
+		public static D_60_delegateType Screen_Get_Custom_PropAutorotateToPortraitUpsideDownDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Screen_Get_Custom_PropAutorotateToLandscapeLeft()
 		{
@@ -397,6 +442,7 @@ namespace UnityEngineProxy
 				Screen_Get_Custom_PropAutorotateToLandscapeLeftDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16400)), typeof(D_60_delegateType));
 			return Screen_Get_Custom_PropAutorotateToLandscapeLeftDelegate();
 		}
+		public static D_60_delegateType Screen_Get_Custom_PropAutorotateToLandscapeLeftDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool Screen_Get_Custom_PropAutorotateToLandscapeRight()
 		{
@@ -404,6 +450,7 @@ namespace UnityEngineProxy
 				Screen_Get_Custom_PropAutorotateToLandscapeRightDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16408)), typeof(D_60_delegateType));
 			return Screen_Get_Custom_PropAutorotateToLandscapeRightDelegate();
 		}
+		public static D_60_delegateType Screen_Get_Custom_PropAutorotateToLandscapeRightDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool RenderTexture_Get_Custom_PropEnabled()
 		{
@@ -411,6 +458,7 @@ namespace UnityEngineProxy
 				RenderTexture_Get_Custom_PropEnabledDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16416)), typeof(D_60_delegateType));
 			return RenderTexture_Get_Custom_PropEnabledDelegate();
 		}
+		public static D_60_delegateType RenderTexture_Get_Custom_PropEnabledDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool GL_Get_Custom_PropWireframe()
 		{
@@ -418,6 +466,7 @@ namespace UnityEngineProxy
 				GL_Get_Custom_PropWireframeDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16424)), typeof(D_60_delegateType));
 			return GL_Get_Custom_PropWireframeDelegate();
 		}
+		public static D_60_delegateType GL_Get_Custom_PropWireframeDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool GUI_Get_Custom_PropChanged()
 		{
@@ -425,6 +474,7 @@ namespace UnityEngineProxy
 				GUI_Get_Custom_PropChangedDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16432)), typeof(D_60_delegateType));
 			return GUI_Get_Custom_PropChangedDelegate();
 		}
+		public static D_60_delegateType GUI_Get_Custom_PropChangedDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool GUI_Get_Custom_PropEnabled()
 		{
@@ -432,6 +482,7 @@ namespace UnityEngineProxy
 				GUI_Get_Custom_PropEnabledDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16440)), typeof(D_60_delegateType));
 			return GUI_Get_Custom_PropEnabledDelegate();
 		}
+		public static D_60_delegateType GUI_Get_Custom_PropEnabledDelegate = null;
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe bool GUI_Get_Custom_PropUsePageScrollbars()
 		{
@@ -439,6 +490,7 @@ namespace UnityEngineProxy
 				GUI_Get_Custom_PropUsePageScrollbarsDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16448)), typeof(D_60_delegateType));
 			return GUI_Get_Custom_PropUsePageScrollbarsDelegate();
 		}
+		public static D_60_delegateType GUI_Get_Custom_PropUsePageScrollbarsDelegate = null;
 		/// <summary>
 		/// This is the last slot used here, 16456 (slot 2057). The 53 methods in this part fill
 		/// 16040 through 16456 with no gaps. A new method must take a slot outside that range, or
@@ -451,5 +503,6 @@ namespace UnityEngineProxy
 				GUIUtility_Get_Custom_PropMouseUsedDelegate = (D_60_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 16456)), typeof(D_60_delegateType));
 			return GUIUtility_Get_Custom_PropMouseUsedDelegate();
 		}
+		public static D_60_delegateType GUIUtility_Get_Custom_PropMouseUsedDelegate = null;
 	}
 }

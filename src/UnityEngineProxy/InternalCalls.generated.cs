@@ -28,6 +28,7 @@ namespace UnityEngineProxy
             // No exception handling surrounds the call, so any failure in it reaches the caller.
             return GUIUtility_Get_Custom_PropHasModalWindowDelegate();
         }
+        public static D_60_delegateType GUIUtility_Get_Custom_PropHasModalWindowDelegate = null;
 
         unsafe public static bool GUIUtility_Get_Custom_PropTextFieldInput()
         {
@@ -39,6 +40,7 @@ namespace UnityEngineProxy
 
             return GUIUtility_Get_Custom_PropTextFieldInputDelegate();
         }
+        public static D_60_delegateType GUIUtility_Get_Custom_PropTextFieldInputDelegate = null;
 
         unsafe public static bool GUIClip_Get_Custom_PropEnabled()
         {
@@ -50,6 +52,7 @@ namespace UnityEngineProxy
 
             return GUIClip_Get_Custom_PropEnabledDelegate();
         }
+        public static D_60_delegateType GUIClip_Get_Custom_PropEnabledDelegate = null;
 
         unsafe public static bool ProceduralMaterial_Get_Custom_PropIsSupported()
         {
@@ -61,6 +64,7 @@ namespace UnityEngineProxy
 
             return ProceduralMaterial_Get_Custom_PropIsSupportedDelegate();
         }
+        public static D_60_delegateType ProceduralMaterial_Get_Custom_PropIsSupportedDelegate = null;
 
         /// <summary>
         /// Despite its action-like name, this call has the same shape as the property getters. It
@@ -76,6 +80,7 @@ namespace UnityEngineProxy
 
             return Caching_CUSTOM_CleanCacheDelegate();
         }
+        public static D_60_delegateType Caching_CUSTOM_CleanCacheDelegate = null;
 
         unsafe public static bool Caching_Get_Custom_PropEnabled()
         {
@@ -87,6 +92,7 @@ namespace UnityEngineProxy
 
             return Caching_Get_Custom_PropEnabledDelegate();
         }
+        public static D_60_delegateType Caching_Get_Custom_PropEnabledDelegate = null;
 
         unsafe public static bool Caching_Get_Custom_PropReady()
         {
@@ -98,6 +104,7 @@ namespace UnityEngineProxy
 
             return Caching_Get_Custom_PropReadyDelegate();
         }
+        public static D_60_delegateType Caching_Get_Custom_PropReadyDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropIsLoadingLevel()
         {
@@ -109,6 +116,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropIsLoadingLevelDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropIsLoadingLevelDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropIsPlaying()
         {
@@ -120,6 +128,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropIsPlayingDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropIsPlayingDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropIsEditor()
         {
@@ -131,6 +140,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropIsEditorDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropIsEditorDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropIsWebPlayer()
         {
@@ -142,6 +152,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropIsWebPlayerDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropIsWebPlayerDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropRunInBackground()
         {
@@ -153,6 +164,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropRunInBackgroundDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropRunInBackgroundDelegate = null;
 
         unsafe public static bool Application_CUSTOM_HasProLicense()
         {
@@ -164,6 +176,7 @@ namespace UnityEngineProxy
 
             return Application_CUSTOM_HasProLicenseDelegate();
         }
+        public static D_60_delegateType Application_CUSTOM_HasProLicenseDelegate = null;
 
         unsafe public static bool Application_CUSTOM_HasAdvancedLicense()
         {
@@ -175,6 +188,7 @@ namespace UnityEngineProxy
 
             return Application_CUSTOM_HasAdvancedLicenseDelegate();
         }
+        public static D_60_delegateType Application_CUSTOM_HasAdvancedLicenseDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropWebSecurityEnabled()
         {
@@ -186,6 +200,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropWebSecurityEnabledDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropWebSecurityEnabledDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropGenuine()
         {
@@ -197,6 +212,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropGenuineDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropGenuineDelegate = null;
 
         unsafe public static bool Application_Get_Custom_PropGenuineCheckAvailable()
         {
@@ -208,6 +224,7 @@ namespace UnityEngineProxy
 
             return Application_Get_Custom_PropGenuineCheckAvailableDelegate();
         }
+        public static D_60_delegateType Application_Get_Custom_PropGenuineCheckAvailableDelegate = null;
 
         unsafe public static bool Debug_Get_Custom_PropDeveloperConsoleVisible()
         {
@@ -219,6 +236,7 @@ namespace UnityEngineProxy
 
             return Debug_Get_Custom_PropDeveloperConsoleVisibleDelegate();
         }
+        public static D_60_delegateType Debug_Get_Custom_PropDeveloperConsoleVisibleDelegate = null;
 
         unsafe public static bool Debug_Get_Custom_PropIsDebugBuild()
         {
@@ -230,6 +248,7 @@ namespace UnityEngineProxy
 
             return Debug_Get_Custom_PropIsDebugBuildDelegate();
         }
+        public static D_60_delegateType Debug_Get_Custom_PropIsDebugBuildDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropCompensateSensors()
         {
@@ -241,6 +260,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropCompensateSensorsDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropCompensateSensorsDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropIsGyroAvailable()
         {
@@ -252,6 +272,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropIsGyroAvailableDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropIsGyroAvailableDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropMousePresent()
         {
@@ -263,6 +284,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropMousePresentDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropMousePresentDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropSimulateMouseWithTouches()
         {
@@ -274,6 +296,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropSimulateMouseWithTouchesDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropSimulateMouseWithTouchesDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropAnyKey()
         {
@@ -285,6 +308,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropAnyKeyDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropAnyKeyDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropAnyKeyDown()
         {
@@ -296,6 +320,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropAnyKeyDownDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropAnyKeyDownDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropEatKeyPressOnTextFieldFocus()
         {
@@ -307,6 +332,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropEatKeyPressOnTextFieldFocusDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropEatKeyPressOnTextFieldFocusDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropMultiTouchEnabled()
         {
@@ -318,6 +344,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropMultiTouchEnabledDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropMultiTouchEnabledDelegate = null;
 
         unsafe public static bool Input_Get_Custom_PropImeIsSelected()
         {
@@ -329,6 +356,7 @@ namespace UnityEngineProxy
 
             return Input_Get_Custom_PropImeIsSelectedDelegate();
         }
+        public static D_60_delegateType Input_Get_Custom_PropImeIsSelectedDelegate = null;
 
         unsafe public static bool SerializedStateReader_CUSTOM_INTERNAL_ReadBoolean()
         {
@@ -340,6 +368,7 @@ namespace UnityEngineProxy
 
             return SerializedStateReader_CUSTOM_INTERNAL_ReadBooleanDelegate();
         }
+        public static D_60_delegateType SerializedStateReader_CUSTOM_INTERNAL_ReadBooleanDelegate = null;
 
         /// <summary>
         /// Every setter casts to D_61_delegateType and passes the bool straight to the native
@@ -358,6 +387,7 @@ namespace UnityEngineProxy
             // on an unset delegate.
             AudioListener_Set_Custom_PropPauseDelegate(paramValue);
         }
+        public static D_61_delegateType AudioListener_Set_Custom_PropPauseDelegate = null;
 
         unsafe public static void Profiler_Set_Custom_PropEnableBinaryLog(bool paramValue)
         {
@@ -369,6 +399,7 @@ namespace UnityEngineProxy
 
             Profiler_Set_Custom_PropEnableBinaryLogDelegate(paramValue);
         }
+        public static D_61_delegateType Profiler_Set_Custom_PropEnableBinaryLogDelegate = null;
 
         unsafe public static void Profiler_Set_Custom_PropEnabled(bool paramValue)
         {
@@ -380,6 +411,7 @@ namespace UnityEngineProxy
 
             Profiler_Set_Custom_PropEnabledDelegate(paramValue);
         }
+        public static D_61_delegateType Profiler_Set_Custom_PropEnabledDelegate = null;
 
         unsafe public static void RenderSettings_Set_Custom_PropFog(bool paramValue)
         {
@@ -391,6 +423,7 @@ namespace UnityEngineProxy
 
             RenderSettings_Set_Custom_PropFogDelegate(paramValue);
         }
+        public static D_61_delegateType RenderSettings_Set_Custom_PropFogDelegate = null;
 
         /// <summary>
         /// applyExpensiveChanges is passed through unchanged. IncreaseLevel and DecreaseLevel share
@@ -407,6 +440,7 @@ namespace UnityEngineProxy
 
             QualitySettings_CUSTOM_IncreaseLevelDelegate(applyExpensiveChanges);
         }
+        public static D_61_delegateType QualitySettings_CUSTOM_IncreaseLevelDelegate = null;
 
         unsafe public static void QualitySettings_CUSTOM_DecreaseLevel(bool applyExpensiveChanges)
         {
@@ -418,6 +452,7 @@ namespace UnityEngineProxy
 
             QualitySettings_CUSTOM_DecreaseLevelDelegate(applyExpensiveChanges);
         }
+        public static D_61_delegateType QualitySettings_CUSTOM_DecreaseLevelDelegate = null;
 
         unsafe public static void QualitySettings_Set_Custom_PropSoftVegetation(bool paramValue)
         {
@@ -429,6 +464,7 @@ namespace UnityEngineProxy
 
             QualitySettings_Set_Custom_PropSoftVegetationDelegate(paramValue);
         }
+        public static D_61_delegateType QualitySettings_Set_Custom_PropSoftVegetationDelegate = null;
 
         unsafe public static void Screen_Set_Custom_PropShowCursor(bool paramValue)
         {
@@ -440,6 +476,7 @@ namespace UnityEngineProxy
 
             Screen_Set_Custom_PropShowCursorDelegate(paramValue);
         }
+        public static D_61_delegateType Screen_Set_Custom_PropShowCursorDelegate = null;
 
         unsafe public static void Screen_Set_Custom_PropLockCursor(bool paramValue)
         {
@@ -451,6 +488,7 @@ namespace UnityEngineProxy
 
             Screen_Set_Custom_PropLockCursorDelegate(paramValue);
         }
+        public static D_61_delegateType Screen_Set_Custom_PropLockCursorDelegate = null;
 
         unsafe public static void Screen_Set_Custom_PropFullScreen(bool paramValue)
         {
@@ -462,6 +500,7 @@ namespace UnityEngineProxy
 
             Screen_Set_Custom_PropFullScreenDelegate(paramValue);
         }
+        public static D_61_delegateType Screen_Set_Custom_PropFullScreenDelegate = null;
 
         unsafe public static void Screen_Set_Custom_PropAutorotateToPortrait(bool paramValue)
         {
@@ -473,6 +512,7 @@ namespace UnityEngineProxy
 
             Screen_Set_Custom_PropAutorotateToPortraitDelegate(paramValue);
         }
+        public static D_61_delegateType Screen_Set_Custom_PropAutorotateToPortraitDelegate = null;
 
         unsafe public static void Screen_Set_Custom_PropAutorotateToPortraitUpsideDown(bool paramValue)
         {
@@ -484,6 +524,7 @@ namespace UnityEngineProxy
 
             Screen_Set_Custom_PropAutorotateToPortraitUpsideDownDelegate(paramValue);
         }
+        public static D_61_delegateType Screen_Set_Custom_PropAutorotateToPortraitUpsideDownDelegate = null;
 
         unsafe public static void Screen_Set_Custom_PropAutorotateToLandscapeLeft(bool paramValue)
         {
@@ -495,6 +536,7 @@ namespace UnityEngineProxy
 
             Screen_Set_Custom_PropAutorotateToLandscapeLeftDelegate(paramValue);
         }
+        public static D_61_delegateType Screen_Set_Custom_PropAutorotateToLandscapeLeftDelegate = null;
 
         unsafe public static void Screen_Set_Custom_PropAutorotateToLandscapeRight(bool paramValue)
         {
@@ -506,6 +548,7 @@ namespace UnityEngineProxy
 
             Screen_Set_Custom_PropAutorotateToLandscapeRightDelegate(paramValue);
         }
+        public static D_61_delegateType Screen_Set_Custom_PropAutorotateToLandscapeRightDelegate = null;
 
         unsafe public static void RenderTexture_Set_Custom_PropEnabled(bool paramValue)
         {
@@ -517,6 +560,7 @@ namespace UnityEngineProxy
 
             RenderTexture_Set_Custom_PropEnabledDelegate(paramValue);
         }
+        public static D_61_delegateType RenderTexture_Set_Custom_PropEnabledDelegate = null;
 
         unsafe public static void GL_Set_Custom_PropWireframe(bool paramValue)
         {
@@ -528,6 +572,7 @@ namespace UnityEngineProxy
 
             GL_Set_Custom_PropWireframeDelegate(paramValue);
         }
+        public static D_61_delegateType GL_Set_Custom_PropWireframeDelegate = null;
 
         /// <summary>
         /// revertBackFaces goes through the same one-bool delegate type as the property setters.
@@ -542,6 +587,7 @@ namespace UnityEngineProxy
 
             GL_CUSTOM_SetRevertBackfacingDelegate(revertBackFaces);
         }
+        public static D_61_delegateType GL_CUSTOM_SetRevertBackfacingDelegate = null;
 
         unsafe public static void GUI_Set_Custom_PropChanged(bool paramValue)
         {
@@ -553,6 +599,7 @@ namespace UnityEngineProxy
 
             GUI_Set_Custom_PropChangedDelegate(paramValue);
         }
+        public static D_61_delegateType GUI_Set_Custom_PropChangedDelegate = null;
 
         unsafe public static void GUI_Set_Custom_PropEnabled(bool paramValue)
         {
@@ -564,6 +611,7 @@ namespace UnityEngineProxy
 
             GUI_Set_Custom_PropEnabledDelegate(paramValue);
         }
+        public static D_61_delegateType GUI_Set_Custom_PropEnabledDelegate = null;
 
         unsafe public static void GUIUtility_CUSTOM_SetDidGUIWindowsEatLastEvent(bool paramValue)
         {
@@ -575,6 +623,7 @@ namespace UnityEngineProxy
 
             GUIUtility_CUSTOM_SetDidGUIWindowsEatLastEventDelegate(paramValue);
         }
+        public static D_61_delegateType GUIUtility_CUSTOM_SetDidGUIWindowsEatLastEventDelegate = null;
 
         unsafe public static void GUIUtility_Set_Custom_PropMouseUsed(bool paramValue)
         {
@@ -586,6 +635,7 @@ namespace UnityEngineProxy
 
             GUIUtility_Set_Custom_PropMouseUsedDelegate(paramValue);
         }
+        public static D_61_delegateType GUIUtility_Set_Custom_PropMouseUsedDelegate = null;
 
         unsafe public static void GUIUtility_Set_Custom_PropTextFieldInput(bool paramValue)
         {
@@ -600,6 +650,7 @@ namespace UnityEngineProxy
 
             GUIUtility_Set_Custom_PropTextFieldInputDelegate(paramValue);
         }
+        public static D_61_delegateType GUIUtility_Set_Custom_PropTextFieldInputDelegate = null;
 
         unsafe public static void Caching_Set_Custom_PropEnabled(bool paramValue)
         {
@@ -612,6 +663,7 @@ namespace UnityEngineProxy
 
             Caching_Set_Custom_PropEnabledDelegate(paramValue);
         }
+        public static D_61_delegateType Caching_Set_Custom_PropEnabledDelegate = null;
 
         unsafe public static void Application_Set_Custom_PropRunInBackground(bool paramValue)
         {
@@ -624,5 +676,6 @@ namespace UnityEngineProxy
 
             Application_Set_Custom_PropRunInBackgroundDelegate(paramValue);
         }
+        public static D_61_delegateType Application_Set_Custom_PropRunInBackgroundDelegate = null;
     }
 }

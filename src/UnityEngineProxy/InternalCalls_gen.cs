@@ -31,6 +31,7 @@ public static partial class InternalCalls
         // idx goes to native code unchanged, with no range check on the managed side.
         InternalCalls.Gyroscope_CUSTOM_setUpdateInterval_InternalDelegate(idx, interval);
     }
+    public static D_44_delegateType Gyroscope_CUSTOM_setUpdateInterval_InternalDelegate = null;
 
     /// <summary>
     /// A null obj is sent as handle 0, so any handling of a missing object is left to the native
@@ -47,6 +48,7 @@ public static partial class InternalCalls
         // fit the delegate signature. t is passed through unchanged as the float argument.
         InternalCalls.Object_CUSTOM_DestroyDelegate((int)(obj == null ? 0 : ((UnityEngine.Object)obj).m_CachedPtr), t);
     }
+    public static D_44_delegateType Object_CUSTOM_DestroyDelegate = null;
 
     public static unsafe void Object_CUSTOM_DestroyObject(object obj, float t)
     {
@@ -57,6 +59,7 @@ public static partial class InternalCalls
 
         InternalCalls.Object_CUSTOM_DestroyObjectDelegate((int)(obj == null ? 0 : ((UnityEngine.Object)obj).m_CachedPtr), t);
     }
+    public static D_44_delegateType Object_CUSTOM_DestroyObjectDelegate = null;
 
     /// <summary>
     /// The Light, WebCamTexture, NavMeshAgent, OffMeshLink and NavMeshObstacle setters below differ
@@ -74,6 +77,7 @@ public static partial class InternalCalls
         // non-null type, before native code is reached.
         InternalCalls.Light_Set_Custom_PropIntensityDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType Light_Set_Custom_PropIntensityDelegate = null;
 
     public static unsafe void Light_Set_Custom_PropShadowStrength(object self, float paramValue)
     {
@@ -84,6 +88,7 @@ public static partial class InternalCalls
 
         InternalCalls.Light_Set_Custom_PropShadowStrengthDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType Light_Set_Custom_PropShadowStrengthDelegate = null;
 
     public static unsafe void Light_Set_Custom_PropShadowBias(object self, float paramValue)
     {
@@ -94,6 +99,7 @@ public static partial class InternalCalls
 
         InternalCalls.Light_Set_Custom_PropShadowBiasDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType Light_Set_Custom_PropShadowBiasDelegate = null;
 
     public static unsafe void Light_Set_Custom_PropShadowSoftness(object self, float paramValue)
     {
@@ -104,6 +110,7 @@ public static partial class InternalCalls
 
         InternalCalls.Light_Set_Custom_PropShadowSoftnessDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType Light_Set_Custom_PropShadowSoftnessDelegate = null;
 
     public static unsafe void Light_Set_Custom_PropShadowSoftnessFade(object self, float paramValue)
     {
@@ -114,6 +121,7 @@ public static partial class InternalCalls
 
         InternalCalls.Light_Set_Custom_PropShadowSoftnessFadeDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType Light_Set_Custom_PropShadowSoftnessFadeDelegate = null;
 
     public static unsafe void Light_Set_Custom_PropRange(object self, float paramValue)
     {
@@ -124,6 +132,7 @@ public static partial class InternalCalls
 
         InternalCalls.Light_Set_Custom_PropRangeDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType Light_Set_Custom_PropRangeDelegate = null;
 
     public static unsafe void Light_Set_Custom_PropSpotAngle(object self, float paramValue)
     {
@@ -134,6 +143,7 @@ public static partial class InternalCalls
 
         InternalCalls.Light_Set_Custom_PropSpotAngleDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType Light_Set_Custom_PropSpotAngleDelegate = null;
 
     public static unsafe void WebCamTexture_Set_Custom_PropRequestedFPS(object self, float paramValue)
     {
@@ -144,6 +154,7 @@ public static partial class InternalCalls
 
         InternalCalls.WebCamTexture_Set_Custom_PropRequestedFPSDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType WebCamTexture_Set_Custom_PropRequestedFPSDelegate = null;
 
     public static unsafe void NavMeshAgent_Set_Custom_PropStoppingDistance(object self, float paramValue)
     {
@@ -154,6 +165,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshAgent_Set_Custom_PropStoppingDistanceDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshAgent_Set_Custom_PropStoppingDistanceDelegate = null;
 
     public static unsafe void NavMeshAgent_Set_Custom_PropBaseOffset(object self, float paramValue)
     {
@@ -164,6 +176,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshAgent_Set_Custom_PropBaseOffsetDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshAgent_Set_Custom_PropBaseOffsetDelegate = null;
 
     public static unsafe void NavMeshAgent_Set_Custom_PropSpeed(object self, float paramValue)
     {
@@ -174,6 +187,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshAgent_Set_Custom_PropSpeedDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshAgent_Set_Custom_PropSpeedDelegate = null;
 
     public static unsafe void NavMeshAgent_Set_Custom_PropAngularSpeed(object self, float paramValue)
     {
@@ -184,6 +198,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshAgent_Set_Custom_PropAngularSpeedDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshAgent_Set_Custom_PropAngularSpeedDelegate = null;
 
     public static unsafe void NavMeshAgent_Set_Custom_PropAcceleration(object self, float paramValue)
     {
@@ -194,6 +209,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshAgent_Set_Custom_PropAccelerationDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshAgent_Set_Custom_PropAccelerationDelegate = null;
 
     public static unsafe void NavMeshAgent_Set_Custom_PropRadius(object self, float paramValue)
     {
@@ -204,6 +220,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshAgent_Set_Custom_PropRadiusDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshAgent_Set_Custom_PropRadiusDelegate = null;
 
     public static unsafe void NavMeshAgent_Set_Custom_PropHeight(object self, float paramValue)
     {
@@ -214,6 +231,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshAgent_Set_Custom_PropHeightDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshAgent_Set_Custom_PropHeightDelegate = null;
 
     /// <summary>
     /// layer and cost are forwarded raw. Any range rule for layer indices is applied natively.
@@ -227,6 +245,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMesh_CUSTOM_SetLayerCostDelegate(layer, cost);
     }
+    public static D_44_delegateType NavMesh_CUSTOM_SetLayerCostDelegate = null;
 
     public static unsafe void OffMeshLink_Set_Custom_PropCostOverride(object self, float paramValue)
     {
@@ -237,6 +256,7 @@ public static partial class InternalCalls
 
         InternalCalls.OffMeshLink_Set_Custom_PropCostOverrideDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType OffMeshLink_Set_Custom_PropCostOverrideDelegate = null;
 
     public static unsafe void NavMeshObstacle_Set_Custom_PropHeight(object self, float paramValue)
     {
@@ -247,6 +267,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshObstacle_Set_Custom_PropHeightDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshObstacle_Set_Custom_PropHeightDelegate = null;
 
     public static unsafe void NavMeshObstacle_Set_Custom_PropRadius(object self, float paramValue)
     {
@@ -257,6 +278,7 @@ public static partial class InternalCalls
 
         InternalCalls.NavMeshObstacle_Set_Custom_PropRadiusDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), paramValue);
     }
+    public static D_44_delegateType NavMeshObstacle_Set_Custom_PropRadiusDelegate = null;
 
     /// <summary>
     /// D_45 takes the handle, four ints and two floats. matchPosition and matchRotation arrive as
@@ -271,6 +293,7 @@ public static partial class InternalCalls
 
         InternalCalls.Animator_CUSTOM_INTERNAL_CALL_MatchTargetDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), matchPosition, matchRotation, targetBodyPart, weightMask, startNormalizedTime, targetNormalizedTime);
     }
+    public static D_45_delegateType Animator_CUSTOM_INTERNAL_CALL_MatchTargetDelegate = null;
 
     /// <summary>
     /// D_46 is the (int, int, bool) shape, shared by the string-keyed and id-keyed Animator setters
@@ -293,6 +316,7 @@ public static partial class InternalCalls
             InternalCalls.Animator_CUSTOM_SetBoolStringDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr, paramValue);
         }
     }
+    public static D_46_delegateType Animator_CUSTOM_SetBoolStringDelegate = null;
 
     /// <summary>
     /// This id-based overload skips string pinning entirely, because the parameter is already an
@@ -307,6 +331,7 @@ public static partial class InternalCalls
 
         InternalCalls.Animator_CUSTOM_SetBoolIDDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), id, paramValue);
     }
+    public static D_46_delegateType Animator_CUSTOM_SetBoolIDDelegate = null;
 
     public static unsafe void Gizmos_CUSTOM_INTERNAL_CALL_DrawIcon(int center, string name, bool allowScaling)
     {
@@ -322,6 +347,7 @@ public static partial class InternalCalls
             InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate((int)center, (int)_name_ptr, allowScaling);
         }
     }
+    public static D_46_delegateType Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate = null;
 
     public static unsafe void Physics_CUSTOM_IgnoreLayerCollision(int layer1, int layer2, bool ignore)
     {
@@ -334,6 +360,7 @@ public static partial class InternalCalls
         // that layer1 differs from layer2 or that either is in range.
         InternalCalls.Physics_CUSTOM_IgnoreLayerCollisionDelegate(layer1, layer2, ignore);
     }
+    public static D_46_delegateType Physics_CUSTOM_IgnoreLayerCollisionDelegate = null;
 
     /// <summary>
     /// D_47 is the (int, int) -&gt; int shape, shared by the getters below whether their second
@@ -354,6 +381,7 @@ public static partial class InternalCalls
             return __result__;
         }
     }
+    public static D_47_delegateType Animator_CUSTOM_GetIntegerStringDelegate = null;
 
     public static unsafe int Animator_CUSTOM_GetIntegerID(object self, int id)
     {
@@ -364,6 +392,7 @@ public static partial class InternalCalls
 
         return InternalCalls.Animator_CUSTOM_GetIntegerIDDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), id);
     }
+    public static D_47_delegateType Animator_CUSTOM_GetIntegerIDDelegate = null;
 
     public static unsafe int HumanTrait_CUSTOM_MuscleFromBone(int i, int dofIndex)
     {
@@ -374,6 +403,7 @@ public static partial class InternalCalls
 
         return InternalCalls.HumanTrait_CUSTOM_MuscleFromBoneDelegate(i, dofIndex);
     }
+    public static D_47_delegateType HumanTrait_CUSTOM_MuscleFromBoneDelegate = null;
 
     /// <summary>
     /// A null key arrives as pointer 0. Whether defaultValue is then returned is decided natively.
@@ -391,6 +421,7 @@ public static partial class InternalCalls
             return __result__;
         }
     }
+    public static D_47_delegateType PlayerPrefs_CUSTOM_GetIntDelegate = null;
 
     public static unsafe int Mesh_CUSTOM_GetTopology(object self, int submesh)
     {
@@ -401,6 +432,7 @@ public static partial class InternalCalls
 
         return InternalCalls.Mesh_CUSTOM_GetTopologyDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), submesh);
     }
+    public static D_47_delegateType Mesh_CUSTOM_GetTopologyDelegate = null;
 
     public static unsafe int GUIUtility_CUSTOM_GetControlID(int hint, int focus)
     {
@@ -411,6 +443,7 @@ public static partial class InternalCalls
 
         return InternalCalls.GUIUtility_CUSTOM_GetControlIDDelegate(hint, focus);
     }
+    public static D_47_delegateType GUIUtility_CUSTOM_GetControlIDDelegate = null;
 
     /// <summary>
     /// motion is an int handed over as is, and the int result is returned without interpretation.
@@ -424,6 +457,7 @@ public static partial class InternalCalls
 
         return InternalCalls.CharacterController_CUSTOM_INTERNAL_CALL_MoveDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), motion);
     }
+    public static D_47_delegateType CharacterController_CUSTOM_INTERNAL_CALL_MoveDelegate = null;
 
     public static unsafe int TerrainData_CUSTOM_GetAdjustedSize(object self, int size)
     {
@@ -434,6 +468,7 @@ public static partial class InternalCalls
 
         return InternalCalls.TerrainData_CUSTOM_GetAdjustedSizeDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), size);
     }
+    public static D_47_delegateType TerrainData_CUSTOM_GetAdjustedSizeDelegate = null;
 
     public static unsafe int ComputeShader_CUSTOM_FindKernel(object self, string name)
     {
@@ -448,6 +483,7 @@ public static partial class InternalCalls
             return __result__;
         }
     }
+    public static D_47_delegateType ComputeShader_CUSTOM_FindKernelDelegate = null;
 
     /// <summary>
     /// min and max are passed in caller order, with no swap or validation here.
@@ -461,6 +497,7 @@ public static partial class InternalCalls
 
         return InternalCalls.Random_CUSTOM_RandomRangeIntDelegate(min, max);
     }
+    public static D_47_delegateType Random_CUSTOM_RandomRangeIntDelegate = null;
 
     /// <summary>
     /// D_48 carries the handle, an int (a string pointer here, an id in the next method) and three
@@ -478,6 +515,7 @@ public static partial class InternalCalls
             InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr, paramValue, dampTime, deltaTime);
         }
     }
+    public static D_48_delegateType Animator_CUSTOM_SetFloatStringDampDelegate = null;
 
     public static unsafe void Animator_CUSTOM_SetFloatIDDamp(object self, int id, float paramValue, float dampTime, float deltaTime)
     {
@@ -488,6 +526,7 @@ public static partial class InternalCalls
 
         InternalCalls.Animator_CUSTOM_SetFloatIDDampDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), id, paramValue, dampTime, deltaTime);
     }
+    public static D_48_delegateType Animator_CUSTOM_SetFloatIDDampDelegate = null;
 
     /// <summary>
     /// binary is wrapped in a ScriptingPinnedArray so native code receives it through that wrapper
@@ -502,6 +541,7 @@ public static partial class InternalCalls
 
         return InternalCalls.AssetBundle_CUSTOM_CreateFromMemoryDelegate(new ScriptingPinnedArray(binary));
     }
+    public static D_49_delegateType AssetBundle_CUSTOM_CreateFromMemoryDelegate = null;
 
     /// <summary>
     /// D_50 is (int, int, object) -&gt; object. type goes through as a managed object, and the
@@ -520,6 +560,7 @@ public static partial class InternalCalls
             return __result__;
         }
     }
+    public static D_50_delegateType AssetBundle_CUSTOM_LoadDelegate = null;
 
     /// <summary>
     /// This call follows the same pinning and marshalling pattern as Load, on its own slot. Only
@@ -538,6 +579,7 @@ public static partial class InternalCalls
             return __result__;
         }
     }
+    public static D_50_delegateType AssetBundle_CUSTOM_LoadAsyncDelegate = null;
 
     /// <summary>
     /// methodName is pinned only for the call itself. Native code that needs the name after this
@@ -556,6 +598,7 @@ public static partial class InternalCalls
             return __result__;
         }
     }
+    public static D_50_delegateType MonoBehaviour_CUSTOM_StartCoroutineDelegate = null;
 
     /// <summary>
     /// D_51 returns a ScriptingPinnedArray boxed as object. The cast throws InvalidCastException if
@@ -572,6 +615,7 @@ public static partial class InternalCalls
         // Only the underlying ArrayObject is handed back, so callers never see the wrapper.
         return ((ScriptingPinnedArray)InternalCalls.AssetBundle_CUSTOM_LoadAllDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), type)).ArrayObject;
     }
+    public static D_51_delegateType AssetBundle_CUSTOM_LoadAllDelegate = null;
 
     /// <summary>
     /// systemTypeInstance is passed as a managed object. The same unwrapping rule as
@@ -592,5 +636,6 @@ public static partial class InternalCalls
             return __result__;
         }
     }
+    public static D_51_delegateType Resources_CUSTOM_LoadAllDelegate = null;
 }
 }

@@ -56,5 +56,15 @@ namespace UnityEngineProxy.Tests
             Assert.IsType<UnityEngine.Rect>(rect);
             Assert.Equal(new object[] { offset, 12 }, Engine.Last.Arguments.Skip(1));
         }
+
+        [Fact]
+        public void AnObjectThatIsNotAnEngineObjectFailsBeforeTheEngineIsCalled()
+        {
+            int received = FunctionDefsDictionary.Calls.Count;
+
+            Assert.Throws<System.InvalidCastException>(() => InternalCalls.AudioClip_CUSTOM_GetData("clip", new float[4], 0));
+
+            Assert.Equal(received, FunctionDefsDictionary.Calls.Count);
+        }
     }
 }
