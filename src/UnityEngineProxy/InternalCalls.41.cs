@@ -40,6 +40,7 @@ namespace UnityEngineProxy
             // cached delegate is kept either way.
             Debug_Set_Custom_PropDeveloperConsoleVisibleDelegate(paramValue);
         }
+        public static D_61_delegateType Debug_Set_Custom_PropDeveloperConsoleVisibleDelegate = null;
 
         #endregion
 
@@ -61,6 +62,7 @@ namespace UnityEngineProxy
             }
             Input_Set_Custom_PropCompensateSensorsDelegate(paramValue);
         }
+        public static D_61_delegateType Input_Set_Custom_PropCompensateSensorsDelegate = null;
         public static void Input_Set_Custom_PropSimulateMouseWithTouches(bool paramValue)
         {
             if (Input_Set_Custom_PropSimulateMouseWithTouchesDelegate == null)
@@ -73,6 +75,7 @@ namespace UnityEngineProxy
             }
             Input_Set_Custom_PropSimulateMouseWithTouchesDelegate(paramValue);
         }
+        public static D_61_delegateType Input_Set_Custom_PropSimulateMouseWithTouchesDelegate = null;
         public static void Input_Set_Custom_PropEatKeyPressOnTextFieldFocus(bool paramValue)
         {
             if (Input_Set_Custom_PropEatKeyPressOnTextFieldFocusDelegate == null)
@@ -85,6 +88,7 @@ namespace UnityEngineProxy
             }
             Input_Set_Custom_PropEatKeyPressOnTextFieldFocusDelegate(paramValue);
         }
+        public static D_61_delegateType Input_Set_Custom_PropEatKeyPressOnTextFieldFocusDelegate = null;
         public static void Input_Set_Custom_PropMultiTouchEnabled(bool paramValue)
         {
             if (Input_Set_Custom_PropMultiTouchEnabledDelegate == null)
@@ -97,6 +101,7 @@ namespace UnityEngineProxy
             }
             Input_Set_Custom_PropMultiTouchEnabledDelegate(paramValue);
         }
+        public static D_61_delegateType Input_Set_Custom_PropMultiTouchEnabledDelegate = null;
         #endregion
 
         #region UnityEngine.AudioListener methods
@@ -119,6 +124,7 @@ namespace UnityEngineProxy
             // rather than as the plain object.
             AudioListener_CUSTOM_GetOutputDataHelperDelegate(new ScriptingPinnedArray(samples), channel);
         }
+        public static D_62_delegateType AudioListener_CUSTOM_GetOutputDataHelperDelegate = null;
 
         #endregion
 
@@ -140,6 +146,7 @@ namespace UnityEngineProxy
             }
             Graphics_CUSTOM_Internal_SetRTBuffersDelegate(new ScriptingPinnedArray(colorBuffers), depthBuffer);
         }
+        public static D_62_delegateType Graphics_CUSTOM_Internal_SetRTBuffersDelegate = null;
 
         #endregion
 
@@ -160,6 +167,7 @@ namespace UnityEngineProxy
             }
             GeometryUtility_CUSTOM_INTERNAL_CALL_Internal_ExtractPlanesDelegate(new ScriptingPinnedArray(planes), worldToProjectionMatrix);
         }
+        public static D_62_delegateType GeometryUtility_CUSTOM_INTERNAL_CALL_Internal_ExtractPlanesDelegate = null;
 
         #endregion
 
@@ -181,6 +189,7 @@ namespace UnityEngineProxy
             }
             AudioListener_CUSTOM_GetSpectrumDataHelperDelegate(new ScriptingPinnedArray(samples), channel, window);
         }
+        public static D_63_delegateType AudioListener_CUSTOM_GetSpectrumDataHelperDelegate = null;
 
         #endregion
 
@@ -215,6 +224,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_64_delegateType Microphone_CUSTOM_StartDelegate = null;
 
         #endregion
 
@@ -239,6 +249,7 @@ namespace UnityEngineProxy
             // object's m_CachedPtr field, not the managed reference.
             AudioSource_CUSTOM_PlayDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, delay);
         }
+        public static D_65_delegateType AudioSource_CUSTOM_PlayDelegate = null;
         /// <summary>
         /// PlayScheduled, SetScheduledStartTime and SetScheduledEndTime share D_66, which takes the
         /// native object and a double. Only their slots differ: 2122, 2123 and 2124.
@@ -255,6 +266,7 @@ namespace UnityEngineProxy
             }
             AudioSource_CUSTOM_PlayScheduledDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, time);
         }
+        public static D_66_delegateType AudioSource_CUSTOM_PlayScheduledDelegate = null;
         public static void AudioSource_CUSTOM_SetScheduledStartTime(object self, double time)
 
         {
@@ -268,6 +280,7 @@ namespace UnityEngineProxy
             }
             AudioSource_CUSTOM_SetScheduledStartTimeDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, time);
         }
+        public static D_66_delegateType AudioSource_CUSTOM_SetScheduledStartTimeDelegate = null;
         public static void AudioSource_CUSTOM_SetScheduledEndTime(object self, double time)
         {
             if (AudioSource_CUSTOM_SetScheduledEndTimeDelegate == null)
@@ -280,6 +293,7 @@ namespace UnityEngineProxy
             }
             AudioSource_CUSTOM_SetScheduledEndTimeDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, time);
         }
+        public static D_66_delegateType AudioSource_CUSTOM_SetScheduledEndTimeDelegate = null;
         /// <summary>
         /// D_67 takes the native object, a wrapped array and two ints. Cubemap.SetPixels and
         /// Mesh.SetIndices reuse it in slots 2126 and 2127.
@@ -298,6 +312,7 @@ namespace UnityEngineProxy
             // is always wrapped, even when it is null.
             AudioSource_CUSTOM_GetSpectrumDataHelperDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, new ScriptingPinnedArray(samples), channel, window);
         }
+        public static D_67_delegateType AudioSource_CUSTOM_GetSpectrumDataHelperDelegate = null;
         
         #endregion
 
@@ -316,6 +331,7 @@ namespace UnityEngineProxy
             }
             Cubemap_CUSTOM_SetPixelsDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, new ScriptingPinnedArray(colors), face, miplevel);
         }
+        public static D_67_delegateType Cubemap_CUSTOM_SetPixelsDelegate = null;
 
         #endregion
 
@@ -334,6 +350,7 @@ namespace UnityEngineProxy
             }
             Mesh_CUSTOM_SetIndicesDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, new ScriptingPinnedArray(indices), topology, submesh);
         }
+        public static D_67_delegateType Mesh_CUSTOM_SetIndicesDelegate = null;
         #endregion
 
         #region UnityEngine.PlayerPrefs methods
@@ -362,6 +379,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_68_delegateType PlayerPrefs_CUSTOM_TrySetFloatDelegate = null;
         /// <summary>
         /// defaultValue is forwarded unchanged, so choosing when to return it is left to the native
         /// side.
@@ -384,6 +402,7 @@ namespace UnityEngineProxy
                 }
             }
         }
+        public static D_69_delegateType PlayerPrefs_CUSTOM_GetFloatDelegate = null;
         /// <summary>
         /// D_70 is the no-argument, no-result signature shared by every method from here to the
         /// end. That covers 33 methods in slots 2130 to 2162.
@@ -400,6 +419,7 @@ namespace UnityEngineProxy
             }
             PlayerPrefs_CUSTOM_DeleteAllDelegate();
         }
+        public static D_70_delegateType PlayerPrefs_CUSTOM_DeleteAllDelegate = null;
         public static void PlayerPrefs_CUSTOM_Save()
         {
             if (PlayerPrefs_CUSTOM_SaveDelegate == null)
@@ -412,6 +432,7 @@ namespace UnityEngineProxy
             }
             PlayerPrefs_CUSTOM_SaveDelegate();
         }
+        public static D_70_delegateType PlayerPrefs_CUSTOM_SaveDelegate = null;
         #endregion
 
         #region UnityEngine.Profiler methods
@@ -429,6 +450,7 @@ namespace UnityEngineProxy
             }
             Profiler_CUSTOM_EndSampleDelegate();
         }
+        public static D_70_delegateType Profiler_CUSTOM_EndSampleDelegate = null;
 
         #endregion
 
@@ -447,6 +469,7 @@ namespace UnityEngineProxy
             }
             Shader_CUSTOM_WarmupAllShadersDelegate();
         }
+        public static D_70_delegateType Shader_CUSTOM_WarmupAllShadersDelegate = null;
 
         #endregion
 
@@ -465,6 +488,7 @@ namespace UnityEngineProxy
             }
             Graphics_CUSTOM_ClearRandomWriteTargetsDelegate();
         }
+        public static D_70_delegateType Graphics_CUSTOM_ClearRandomWriteTargetsDelegate = null;
 
         #endregion
 
@@ -482,6 +506,7 @@ namespace UnityEngineProxy
             }
             GL_CUSTOM_EndDelegate();
         }
+        public static D_70_delegateType GL_CUSTOM_EndDelegate = null;
         public static void GL_CUSTOM_LoadOrtho()
         {
             if (GL_CUSTOM_LoadOrthoDelegate == null)
@@ -494,6 +519,7 @@ namespace UnityEngineProxy
             }
             GL_CUSTOM_LoadOrthoDelegate();
         }
+        public static D_70_delegateType GL_CUSTOM_LoadOrthoDelegate = null;
         public static void GL_CUSTOM_LoadPixelMatrix()
         {
             if (GL_CUSTOM_LoadPixelMatrixDelegate == null)
@@ -506,6 +532,7 @@ namespace UnityEngineProxy
             }
             GL_CUSTOM_LoadPixelMatrixDelegate();
         }
+        public static D_70_delegateType GL_CUSTOM_LoadPixelMatrixDelegate = null;
         public static void GL_CUSTOM_LoadIdentity()
         {
             if (GL_CUSTOM_LoadIdentityDelegate == null)
@@ -518,6 +545,7 @@ namespace UnityEngineProxy
             }
             GL_CUSTOM_LoadIdentityDelegate();
         }
+        public static D_70_delegateType GL_CUSTOM_LoadIdentityDelegate = null;
         /// <summary>
         /// Nothing on the managed side tracks whether PushMatrix and PopMatrix calls balance; each
         /// call is forwarded on its own.
@@ -534,6 +562,7 @@ namespace UnityEngineProxy
             }
             GL_CUSTOM_PushMatrixDelegate();
         }
+        public static D_70_delegateType GL_CUSTOM_PushMatrixDelegate = null;
         public static void GL_CUSTOM_PopMatrix()
         {
             if (GL_CUSTOM_PopMatrixDelegate == null)
@@ -546,6 +575,7 @@ namespace UnityEngineProxy
             }
             GL_CUSTOM_PopMatrixDelegate();
         }
+        public static D_70_delegateType GL_CUSTOM_PopMatrixDelegate = null;
         public static void GL_CUSTOM_InvalidateState()
 
         {
@@ -559,6 +589,7 @@ namespace UnityEngineProxy
             }
             GL_CUSTOM_InvalidateStateDelegate();
         }
+        public static D_70_delegateType GL_CUSTOM_InvalidateStateDelegate = null;
         #endregion
 
         #region UnityEngine.GUI methods
@@ -575,6 +606,7 @@ namespace UnityEngineProxy
             }
             GUI_CUSTOM_InitializeGUIClipTextureDelegate();
         }
+        public static D_70_delegateType GUI_CUSTOM_InitializeGUIClipTextureDelegate = null;
         public static void GUI_CUSTOM_InternalRepaintEditorWindow()
 
         {
@@ -588,6 +620,7 @@ namespace UnityEngineProxy
             }
             GUI_CUSTOM_InternalRepaintEditorWindowDelegate();
         }
+        public static D_70_delegateType GUI_CUSTOM_InternalRepaintEditorWindowDelegate = null;
         public static void GUI_CUSTOM_UnfocusWindow()
 
         {
@@ -601,6 +634,7 @@ namespace UnityEngineProxy
             }
             GUI_CUSTOM_UnfocusWindowDelegate();
         }
+        public static D_70_delegateType GUI_CUSTOM_UnfocusWindowDelegate = null;
         public static void GUI_CUSTOM_Internal_BeginWindows()
 
         {
@@ -614,6 +648,7 @@ namespace UnityEngineProxy
             }
             GUI_CUSTOM_Internal_BeginWindowsDelegate();
         }
+        public static D_70_delegateType GUI_CUSTOM_Internal_BeginWindowsDelegate = null;
         public static void GUI_CUSTOM_Internal_EndWindows()
 
         {
@@ -627,6 +662,7 @@ namespace UnityEngineProxy
             }
             GUI_CUSTOM_Internal_EndWindowsDelegate();
         }
+        public static D_70_delegateType GUI_CUSTOM_Internal_EndWindowsDelegate = null;
 
         #endregion
 
@@ -645,6 +681,7 @@ namespace UnityEngineProxy
             }
             GUIUtility_CUSTOM_UpdateUndoNameDelegate();
         }
+        public static D_70_delegateType GUIUtility_CUSTOM_UpdateUndoNameDelegate = null;
         public static void GUIUtility_CUSTOM_Internal_ExitGUI()
 
         {
@@ -658,6 +695,7 @@ namespace UnityEngineProxy
             }
             GUIUtility_CUSTOM_Internal_ExitGUIDelegate();
         }
+        public static D_70_delegateType GUIUtility_CUSTOM_Internal_ExitGUIDelegate = null;
 
         #endregion
 
@@ -676,6 +714,7 @@ namespace UnityEngineProxy
             }
             GUIClip_CUSTOM_PopDelegate();
         }
+        public static D_70_delegateType GUIClip_CUSTOM_PopDelegate = null;
         public static void GUIClip_CUSTOM_Reapply()
 
         {
@@ -689,6 +728,7 @@ namespace UnityEngineProxy
             }
             GUIClip_CUSTOM_ReapplyDelegate();
         }
+        public static D_70_delegateType GUIClip_CUSTOM_ReapplyDelegate = null;
 
         #endregion
 
@@ -707,6 +747,7 @@ namespace UnityEngineProxy
             }
             ProceduralMaterial_CUSTOM_StopRebuildsDelegate();
         }
+        public static D_70_delegateType ProceduralMaterial_CUSTOM_StopRebuildsDelegate = null;
 
         #endregion
 
@@ -729,6 +770,7 @@ namespace UnityEngineProxy
             }
             Application_CUSTOM_QuitDelegate();
         }
+        public static D_70_delegateType Application_CUSTOM_QuitDelegate = null;
         public static void Application_CUSTOM_CancelQuit()
         {
             if (Application_CUSTOM_CancelQuitDelegate == null)
@@ -741,6 +783,7 @@ namespace UnityEngineProxy
             }
             Application_CUSTOM_CancelQuitDelegate();
         }
+        public static D_70_delegateType Application_CUSTOM_CancelQuitDelegate = null;
 
         #endregion
 
@@ -763,6 +806,7 @@ namespace UnityEngineProxy
             }
             Debug_CUSTOM_BreakDelegate();
         }
+        public static D_70_delegateType Debug_CUSTOM_BreakDelegate = null;
         public static void Debug_CUSTOM_DebugBreak()
 
         {
@@ -776,6 +820,7 @@ namespace UnityEngineProxy
             }
             Debug_CUSTOM_DebugBreakDelegate();
         }
+        public static D_70_delegateType Debug_CUSTOM_DebugBreakDelegate = null;
         public static void Debug_CUSTOM_ClearDeveloperConsole()
 
         {
@@ -789,6 +834,7 @@ namespace UnityEngineProxy
             }
             Debug_CUSTOM_ClearDeveloperConsoleDelegate();
         }
+        public static D_70_delegateType Debug_CUSTOM_ClearDeveloperConsoleDelegate = null;
         public static void Debug_CUSTOM_OpenConsoleFile()
 
         {
@@ -802,6 +848,7 @@ namespace UnityEngineProxy
             }
             Debug_CUSTOM_OpenConsoleFileDelegate();
         }
+        public static D_70_delegateType Debug_CUSTOM_OpenConsoleFileDelegate = null;
 
         #endregion
 
@@ -820,6 +867,7 @@ namespace UnityEngineProxy
             }
             Input_CUSTOM_ResetInputAxesDelegate();
         }
+        public static D_70_delegateType Input_CUSTOM_ResetInputAxesDelegate = null;
 
         #endregion
 
@@ -838,6 +886,7 @@ namespace UnityEngineProxy
             }
             NavMesh_CUSTOM_AddOffMeshLinksDelegate();
         }
+        public static D_70_delegateType NavMesh_CUSTOM_AddOffMeshLinksDelegate = null;
         public static void NavMesh_CUSTOM_RestoreNavMesh()
 
         {
@@ -851,6 +900,7 @@ namespace UnityEngineProxy
             }
             NavMesh_CUSTOM_RestoreNavMeshDelegate();
         }
+        public static D_70_delegateType NavMesh_CUSTOM_RestoreNavMeshDelegate = null;
 
         #endregion
 
@@ -873,6 +923,7 @@ namespace UnityEngineProxy
             }
             SerializedStateReader_CUSTOM_INTERNAL_AlignDelegate();
         }
+        public static D_70_delegateType SerializedStateReader_CUSTOM_INTERNAL_AlignDelegate = null;
 
         #endregion
 
@@ -892,6 +943,7 @@ namespace UnityEngineProxy
             }
             SerializedStateWriter_CUSTOM_INTERNAL_AlignDelegate();
         }
+        public static D_70_delegateType SerializedStateWriter_CUSTOM_INTERNAL_AlignDelegate = null;
 
         #endregion
     }

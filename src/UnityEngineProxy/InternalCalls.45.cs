@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using WinRTBridge;
 using UnityEngine;
-using UnityEngineInternal;
 using UnityEngineDelegates;
 using System.Runtime;
 
@@ -30,6 +29,7 @@ namespace UnityEngineProxy
             // before the native call happens.
             LightProbes_CUSTOM_INTERNAL_CALL_GetInterpolatedLightProbeDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, position, ((UnityEngine.Object)renderer)?.m_CachedPtr ?? 0, new ScriptingPinnedArray(coefficients));
         }
+        public static D_101_delegateType LightProbes_CUSTOM_INTERNAL_CALL_GetInterpolatedLightProbeDelegate = null;
 
         public static unsafe void Graphics_CUSTOM_SetupVertexLights(object lights)
         {
@@ -41,6 +41,7 @@ namespace UnityEngineProxy
             // the two share a signature.
             Graphics_CUSTOM_SetupVertexLightsDelegate(new ScriptingPinnedArray(lights));
         }
+        public static D_102_delegateType Graphics_CUSTOM_SetupVertexLightsDelegate = null;
 
         public static unsafe void LightmapSettings_Set_Custom_PropLightmaps(object paramValue)
         {
@@ -49,6 +50,7 @@ namespace UnityEngineProxy
 
             LightmapSettings_Set_Custom_PropLightmapsDelegate(new ScriptingPinnedArray(paramValue));
         }
+        public static D_102_delegateType LightmapSettings_Set_Custom_PropLightmapsDelegate = null;
 
         public static unsafe bool GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABB(object planes, int bounds)
         {
@@ -59,6 +61,7 @@ namespace UnityEngineProxy
             // unchanged.
             return GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABBDelegate(new ScriptingPinnedArray(planes), bounds);
         }
+        public static D_103_delegateType GeometryUtility_CUSTOM_INTERNAL_CALL_TestPlanesAABBDelegate = null;
 
         public static unsafe object Screen_Get_Custom_PropCurrentResolution()
         {
@@ -72,6 +75,7 @@ namespace UnityEngineProxy
             Screen_Get_Custom_PropCurrentResolutionDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType Screen_Get_Custom_PropCurrentResolutionDelegate = null;
 
         public static unsafe object GUILayoutUtility_CUSTOM_GetWindowsBounds()
         {
@@ -82,6 +86,7 @@ namespace UnityEngineProxy
             GUILayoutUtility_CUSTOM_GetWindowsBoundsDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType GUILayoutUtility_CUSTOM_GetWindowsBoundsDelegate = null;
 
         public static unsafe object GUIClip_CUSTOM_GetTopRect()
         {
@@ -92,6 +97,7 @@ namespace UnityEngineProxy
             GUIClip_CUSTOM_GetTopRectDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType GUIClip_CUSTOM_GetTopRectDelegate = null;
 
         public static unsafe object GUIClip_Get_Custom_PropTopmostRect()
         {
@@ -102,6 +108,7 @@ namespace UnityEngineProxy
             GUIClip_Get_Custom_PropTopmostRectDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType GUIClip_Get_Custom_PropTopmostRectDelegate = null;
 
         public static unsafe object GUIClip_CUSTOM_GetMatrix()
         {
@@ -112,6 +119,7 @@ namespace UnityEngineProxy
             GUIClip_CUSTOM_GetMatrixDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType GUIClip_CUSTOM_GetMatrixDelegate = null;
 
         public static unsafe object GUIClip_Get_Custom_PropVisibleRect()
         {
@@ -122,6 +130,7 @@ namespace UnityEngineProxy
             GUIClip_Get_Custom_PropVisibleRectDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType GUIClip_Get_Custom_PropVisibleRectDelegate = null;
 
         public static unsafe object Input_Get_Custom_PropMousePosition()
         {
@@ -132,6 +141,7 @@ namespace UnityEngineProxy
             Input_Get_Custom_PropMousePositionDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType Input_Get_Custom_PropMousePositionDelegate = null;
 
         public static unsafe object Input_Get_Custom_PropAcceleration()
         {
@@ -142,6 +152,7 @@ namespace UnityEngineProxy
             Input_Get_Custom_PropAccelerationDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType Input_Get_Custom_PropAccelerationDelegate = null;
 
         public static unsafe object Random_Get_Custom_PropInsideUnitSphere()
         {
@@ -152,6 +163,7 @@ namespace UnityEngineProxy
             Random_Get_Custom_PropInsideUnitSphereDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType Random_Get_Custom_PropInsideUnitSphereDelegate = null;
 
         public static unsafe object Random_Get_Custom_PropOnUnitSphere()
         {
@@ -162,6 +174,7 @@ namespace UnityEngineProxy
             Random_Get_Custom_PropOnUnitSphereDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType Random_Get_Custom_PropOnUnitSphereDelegate = null;
 
         public static unsafe object Random_Get_Custom_PropRotation()
         {
@@ -172,6 +185,7 @@ namespace UnityEngineProxy
             Random_Get_Custom_PropRotationDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType Random_Get_Custom_PropRotationDelegate = null;
 
         public static unsafe object Random_Get_Custom_PropRotationUniform()
         {
@@ -182,6 +196,7 @@ namespace UnityEngineProxy
             Random_Get_Custom_PropRotationUniformDelegate((int)&ret);
             return ret;
         }
+        public static D_104_delegateType Random_Get_Custom_PropRotationUniformDelegate = null;
 
         public static unsafe void Screen_CUSTOM_SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate)
         {
@@ -191,6 +206,7 @@ namespace UnityEngineProxy
             // All arguments pass by value, with no marshalling done here.
             Screen_CUSTOM_SetResolutionDelegate(width, height, fullscreen, preferredRefreshRate);
         }
+        public static D_105_delegateType Screen_CUSTOM_SetResolutionDelegate = null;
 
         public static unsafe object RenderTexture_CUSTOM_GetTemporary(int width, int height, int depthBuffer, int format, int readWrite, int antiAliasing)
         {
@@ -201,6 +217,7 @@ namespace UnityEngineProxy
             // conversion on it.
             return RenderTexture_CUSTOM_GetTemporaryDelegate(width, height, depthBuffer, format, readWrite, antiAliasing);
         }
+        public static D_106_delegateType RenderTexture_CUSTOM_GetTemporaryDelegate = null;
 
         public static unsafe void GL_CUSTOM_Vertex3(float x, float y, float z)
         {
@@ -211,6 +228,7 @@ namespace UnityEngineProxy
             // different table slot.
             GL_CUSTOM_Vertex3Delegate(x, y, z);
         }
+        public static D_107_delegateType GL_CUSTOM_Vertex3Delegate = null;
 
         public static unsafe void GL_CUSTOM_TexCoord3(float x, float y, float z)
         {
@@ -219,6 +237,7 @@ namespace UnityEngineProxy
 
             GL_CUSTOM_TexCoord3Delegate(x, y, z);
         }
+        public static D_107_delegateType GL_CUSTOM_TexCoord3Delegate = null;
 
         public static unsafe void GL_CUSTOM_TexCoord2(float x, float y)
         {
@@ -227,6 +246,7 @@ namespace UnityEngineProxy
 
             GL_CUSTOM_TexCoord2Delegate(x, y);
         }
+        public static D_108_delegateType GL_CUSTOM_TexCoord2Delegate = null;
 
         public static unsafe void GL_CUSTOM_MultiTexCoord3(int unit, float x, float y, float z)
         {
@@ -235,6 +255,7 @@ namespace UnityEngineProxy
 
             GL_CUSTOM_MultiTexCoord3Delegate(unit, x, y, z);
         }
+        public static D_109_delegateType GL_CUSTOM_MultiTexCoord3Delegate = null;
 
         public static unsafe void GL_CUSTOM_LoadPixelMatrixArgs(float left, float right, float bottom, float top)
         {
@@ -243,6 +264,7 @@ namespace UnityEngineProxy
 
             GL_CUSTOM_LoadPixelMatrixArgsDelegate(left, right, bottom, top);
         }
+        public static D_110_delegateType GL_CUSTOM_LoadPixelMatrixArgsDelegate = null;
 
         public static unsafe object GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrix(int proj, bool renderIntoTexture)
         {
@@ -255,6 +277,7 @@ namespace UnityEngineProxy
             GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrixDelegate((int)&ret, proj, renderIntoTexture);
             return ret;
         }
+        public static D_111_delegateType GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrixDelegate = null;
 
         public static unsafe void GL_CUSTOM_INTERNAL_CALL_Internal_Clear(bool clearDepth, bool clearColor, int backgroundColor, float depth)
         {
@@ -263,6 +286,7 @@ namespace UnityEngineProxy
 
             GL_CUSTOM_INTERNAL_CALL_Internal_ClearDelegate(clearDepth, clearColor, backgroundColor, depth);
         }
+        public static D_112_delegateType GL_CUSTOM_INTERNAL_CALL_Internal_ClearDelegate = null;
 
         public static unsafe void GL_CUSTOM_ClearWithSkybox(bool clearDepth, object camera)
         {
@@ -272,6 +296,7 @@ namespace UnityEngineProxy
             // A null camera is passed as 0.
             GL_CUSTOM_ClearWithSkyboxDelegate(clearDepth, ((UnityEngine.Object)camera)?.m_CachedPtr ?? 0);
         }
+        public static D_113_delegateType GL_CUSTOM_ClearWithSkyboxDelegate = null;
 
         public static unsafe bool Font_CUSTOM_HasCharacter(object self, char c)
         {
@@ -282,6 +307,7 @@ namespace UnityEngineProxy
             // exception on the managed side.
             return Font_CUSTOM_HasCharacterDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, c);
         }
+        public static D_114_delegateType Font_CUSTOM_HasCharacterDelegate = null;
 
         public static unsafe bool Font_CUSTOM_GetCharacterInfo(object self, char ch, int info, int size, int style)
         {
@@ -290,6 +316,7 @@ namespace UnityEngineProxy
 
             return Font_CUSTOM_GetCharacterInfoDelegate(((UnityEngine.Object)self)?.m_CachedPtr ?? 0, ch, info, size, style);
         }
+        public static D_115_delegateType Font_CUSTOM_GetCharacterInfoDelegate = null;
 
         public static unsafe object StaticBatchingUtility_CUSTOM_InternalCombineVertices(object meshes, string meshName)
         {
@@ -302,6 +329,7 @@ namespace UnityEngineProxy
             fixed (char* ptr_meshName = meshName)
             return StaticBatchingUtility_CUSTOM_InternalCombineVerticesDelegate(new ScriptingPinnedArray(meshes), (int)ptr_meshName);
         }
+        public static D_116_delegateType StaticBatchingUtility_CUSTOM_InternalCombineVerticesDelegate = null;
 
         public static unsafe void StaticBatchingUtility_CUSTOM_InternalCombineIndices(object submeshes, object combinedMesh)
         {
@@ -312,6 +340,7 @@ namespace UnityEngineProxy
             // cached native pointer.
             StaticBatchingUtility_CUSTOM_InternalCombineIndicesDelegate(new ScriptingPinnedArray(submeshes), combinedMesh);
         }
+        public static D_117_delegateType StaticBatchingUtility_CUSTOM_InternalCombineIndicesDelegate = null;
 
         public static unsafe object Gradient_CUSTOM_Evaluate(object self, float time)
         {
@@ -324,6 +353,7 @@ namespace UnityEngineProxy
             Gradient_CUSTOM_EvaluateDelegate((int)&ret, self, time);
             return ret;
         }
+        public static D_118_delegateType Gradient_CUSTOM_EvaluateDelegate = null;
 
         public static unsafe void Gradient_CUSTOM_SetKeys(object self, object colorKeys, object alphaKeys)
         {
@@ -334,6 +364,7 @@ namespace UnityEngineProxy
             // independently.
             Gradient_CUSTOM_SetKeysDelegate(self, new ScriptingPinnedArray(colorKeys), new ScriptingPinnedArray(alphaKeys));
         }
+        public static D_119_delegateType Gradient_CUSTOM_SetKeysDelegate = null;
 
         public static unsafe bool GUI_CUSTOM_INTERNAL_CALL_DoButton(int position, object content, int style)
         {
@@ -342,6 +373,7 @@ namespace UnityEngineProxy
 
             return GUI_CUSTOM_INTERNAL_CALL_DoButtonDelegate(position, content, style);
         }
+        public static D_120_delegateType GUI_CUSTOM_INTERNAL_CALL_DoButtonDelegate = null;
 
         public static unsafe bool GUI_CUSTOM_INTERNAL_CALL_DoToggle(int position, int id, bool paramValue, object content, int style)
         {
@@ -350,6 +382,7 @@ namespace UnityEngineProxy
 
             return GUI_CUSTOM_INTERNAL_CALL_DoToggleDelegate(position, id, paramValue, content, style);
         }
+        public static D_121_delegateType GUI_CUSTOM_INTERNAL_CALL_DoToggleDelegate = null;
 
         public static unsafe object GUI_CUSTOM_INTERNAL_CALL_DoModalWindow(int id, int clientRect, object func, object content, object style, object skin)
         {
@@ -362,6 +395,7 @@ namespace UnityEngineProxy
             GUI_CUSTOM_INTERNAL_CALL_DoModalWindowDelegate((int)&ret, id, clientRect, func, content, style, skin);
             return ret;
         }
+        public static D_122_delegateType GUI_CUSTOM_INTERNAL_CALL_DoModalWindowDelegate = null;
 
         public static unsafe object GUI_CUSTOM_INTERNAL_CALL_DoWindow(int id, int clientRect, object func, object title, object style, object skin, bool forceRectOnLayout)
         {
@@ -374,6 +408,7 @@ namespace UnityEngineProxy
             GUI_CUSTOM_INTERNAL_CALL_DoWindowDelegate((int)&ret, id, clientRect, func, title, style, skin, forceRectOnLayout);
             return ret;
         }
+        public static D_123_delegateType GUI_CUSTOM_INTERNAL_CALL_DoWindowDelegate = null;
 
         public static unsafe int GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(int hint, int focusType, int rect)
         {
@@ -382,6 +417,7 @@ namespace UnityEngineProxy
 
             return GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2Delegate(hint, focusType, rect);
         }
+        public static D_124_delegateType GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2Delegate = null;
 
         public static unsafe void GUIClip_CUSTOM_INTERNAL_CALL_Push(int screenRect, int scrollOffset, int renderOffset, bool resetOffset)
         {
@@ -390,6 +426,7 @@ namespace UnityEngineProxy
 
             GUIClip_CUSTOM_INTERNAL_CALL_PushDelegate(screenRect, scrollOffset, renderOffset, resetOffset);
         }
+        public static D_125_delegateType GUIClip_CUSTOM_INTERNAL_CALL_PushDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_InitCopy(object self, object other)
         {
@@ -400,6 +437,7 @@ namespace UnityEngineProxy
             // Debug_CUSTOM_Internal_LogException. Both arguments are passed as plain objects.
             GUIStyle_CUSTOM_InitCopyDelegate(self, other);
         }
+        public static D_126_delegateType GUIStyle_CUSTOM_InitCopyDelegate = null;
 
         public static unsafe void Event_CUSTOM_InitCopy(object self, object other)
         {
@@ -408,6 +446,7 @@ namespace UnityEngineProxy
 
             Event_CUSTOM_InitCopyDelegate(self, other);
         }
+        public static D_126_delegateType Event_CUSTOM_InitCopyDelegate = null;
 
         public static unsafe void Debug_CUSTOM_Internal_LogException(object exception, object obj)
         {
@@ -416,6 +455,7 @@ namespace UnityEngineProxy
 
             Debug_CUSTOM_Internal_LogExceptionDelegate(exception, obj);
         }
+        public static D_126_delegateType Debug_CUSTOM_Internal_LogExceptionDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2(int style, int position, object content, int controlID, bool on)
         {
@@ -424,6 +464,7 @@ namespace UnityEngineProxy
 
             GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2Delegate(style, position, content, controlID, on);
         }
+        public static D_127_delegateType GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2Delegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(int target, int position, object content, int pos, int cursorColor)
         {
@@ -432,6 +473,7 @@ namespace UnityEngineProxy
 
             GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursorDelegate(target, position, content, pos, cursorColor);
         }
+        public static D_128_delegateType GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursorDelegate = null;
 
         public static unsafe void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(int target, int position, object content, int cursorStringIndex, int ret)
         {
@@ -442,6 +484,7 @@ namespace UnityEngineProxy
             // native side, since this wrapper returns nothing.
             GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPositionDelegate(target, position, content, cursorStringIndex, ret);
         }
+        public static D_128_delegateType GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPositionDelegate = null;
 
         public static unsafe int GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(int target, int position, object content, int cursorPixelPosition)
         {
@@ -450,6 +493,7 @@ namespace UnityEngineProxy
 
             return GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndexDelegate(target, position, content, cursorPixelPosition);
         }
+        public static D_129_delegateType GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndexDelegate = null;
 
         public static unsafe int GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(int target, string text, float width)
         {
@@ -461,5 +505,6 @@ namespace UnityEngineProxy
             fixed (char* ptr_text = text)
             return GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidthDelegate(target, (int)ptr_text, width);
         }
+        public static D_130_delegateType GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidthDelegate = null;
     }
 }

@@ -30,6 +30,7 @@ namespace UnityEngineProxy
             // managed object.
             return GUIStyle_CUSTOM_Internal_CalcHeightDelegate(target, content, width);
         }
+        public static D_131_delegateType GUIStyle_CUSTOM_Internal_CalcHeightDelegate = null;
         public static unsafe void GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(Int32 target, object content, Int32 minWidth, Int32 maxWidth)
         {
             if (GUIStyle_CUSTOM_Internal_CalcMinMaxWidthDelegate == null)
@@ -41,6 +42,7 @@ namespace UnityEngineProxy
             // back through what they point to, since this method returns nothing.
             GUIStyle_CUSTOM_Internal_CalcMinMaxWidthDelegate(target, content, minWidth, maxWidth);
         }
+        public static D_132_delegateType GUIStyle_CUSTOM_Internal_CalcMinMaxWidthDelegate = null;
         public static unsafe Char Event_Get_Custom_PropCharacter(object self)
         {
             if (Event_Get_Custom_PropCharacterDelegate == null)
@@ -52,6 +54,7 @@ namespace UnityEngineProxy
             // a handle.
             return Event_Get_Custom_PropCharacterDelegate(self);
         }
+        public static D_133_delegateType Event_Get_Custom_PropCharacterDelegate = null;
         public static unsafe void Event_Set_Custom_PropCharacter(object self, Char paramValue)
         {
             if (Event_Set_Custom_PropCharacterDelegate == null)
@@ -61,6 +64,7 @@ namespace UnityEngineProxy
             }
             Event_Set_Custom_PropCharacterDelegate(self, paramValue);
         }
+        public static D_134_delegateType Event_Set_Custom_PropCharacterDelegate = null;
         public static unsafe void Gizmos_CUSTOM_INTERNAL_CALL_DrawGUITexture(Int32 screenRect, object texture, Int32 leftBorder, Int32 rightBorder, Int32 topBorder, Int32 bottomBorder, object mat)
         {
             if (Gizmos_CUSTOM_INTERNAL_CALL_DrawGUITextureDelegate == null)
@@ -73,6 +77,7 @@ namespace UnityEngineProxy
             // zero rather than a failed cast.
             Gizmos_CUSTOM_INTERNAL_CALL_DrawGUITextureDelegate(screenRect, texture != null ? ((UnityEngine.Object)texture).m_CachedPtr : 0, leftBorder, rightBorder, topBorder, bottomBorder, mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : 0);
         }
+        public static D_135_delegateType Gizmos_CUSTOM_INTERNAL_CALL_DrawGUITextureDelegate = null;
         public static unsafe void Gizmos_CUSTOM_INTERNAL_CALL_DrawFrustum(Int32 center, Single fov, Single maxRange, Single minRange, Single aspect)
         {
             if (Gizmos_CUSTOM_INTERNAL_CALL_DrawFrustumDelegate == null)
@@ -82,6 +87,7 @@ namespace UnityEngineProxy
             }
             Gizmos_CUSTOM_INTERNAL_CALL_DrawFrustumDelegate(center, fov, maxRange, minRange, aspect);
         }
+        public static D_136_delegateType Gizmos_CUSTOM_INTERNAL_CALL_DrawFrustumDelegate = null;
         /// <summary>
         /// Vector math helpers return their struct result boxed as object, and the callers unbox
         /// it.
@@ -102,6 +108,7 @@ namespace UnityEngineProxy
             // frame ends.
             return temp;
         }
+        public static D_137_delegateType Vector3_CUSTOM_INTERNAL_CALL_SlerpDelegate = null;
         public static unsafe object Quaternion_CUSTOM_INTERNAL_CALL_Slerp(Int32 from, Int32 to, Single t)
         {
             if (Quaternion_CUSTOM_INTERNAL_CALL_SlerpDelegate == null)
@@ -116,6 +123,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_SlerpDelegate((Int32)(&temp), from, to, t);
             return temp;
         }
+        public static D_137_delegateType Quaternion_CUSTOM_INTERNAL_CALL_SlerpDelegate = null;
         public static unsafe object Quaternion_CUSTOM_INTERNAL_CALL_Lerp(Int32 from, Int32 to, Single t)
         {
             if (Quaternion_CUSTOM_INTERNAL_CALL_LerpDelegate == null)
@@ -127,6 +135,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_LerpDelegate((Int32)(&temp), from, to, t);
             return temp;
         }
+        public static D_137_delegateType Quaternion_CUSTOM_INTERNAL_CALL_LerpDelegate = null;
         public static unsafe object Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerp(Int32 from, Int32 to, Single t)
         {
             if (Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerpDelegate == null)
@@ -138,6 +147,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerpDelegate((Int32)(&temp), from, to, t);
             return temp;
         }
+        public static D_137_delegateType Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerpDelegate = null;
         public static unsafe object Vector3_CUSTOM_INTERNAL_CALL_RotateTowards(Int32 current, Int32 target, Single maxRadiansDelta, Single maxMagnitudeDelta)
         {
             if (Vector3_CUSTOM_INTERNAL_CALL_RotateTowardsDelegate == null)
@@ -149,6 +159,7 @@ namespace UnityEngineProxy
             Vector3_CUSTOM_INTERNAL_CALL_RotateTowardsDelegate((Int32)(&temp), current, target, maxRadiansDelta, maxMagnitudeDelta);
             return temp;
         }
+        public static D_138_delegateType Vector3_CUSTOM_INTERNAL_CALL_RotateTowardsDelegate = null;
         public static unsafe object Quaternion_CUSTOM_INTERNAL_CALL_AngleAxis(Single angle, Int32 axis)
         {
             if (Quaternion_CUSTOM_INTERNAL_CALL_AngleAxisDelegate == null)
@@ -160,6 +171,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_AngleAxisDelegate((Int32)(&temp), angle, axis);
             return temp;
         }
+        public static D_139_delegateType Quaternion_CUSTOM_INTERNAL_CALL_AngleAxisDelegate = null;
         public static unsafe object Quaternion_CUSTOM_INTERNAL_CALL_AxisAngle(Int32 axis, Single angle)
         {
             if (Quaternion_CUSTOM_INTERNAL_CALL_AxisAngleDelegate == null)
@@ -174,6 +186,7 @@ namespace UnityEngineProxy
             Quaternion_CUSTOM_INTERNAL_CALL_AxisAngleDelegate((Int32)(&temp), axis, angle);
             return temp;
         }
+        public static D_140_delegateType Quaternion_CUSTOM_INTERNAL_CALL_AxisAngleDelegate = null;
         /// <summary>
         /// Builds an orthographic projection matrix natively. The 4x4 result is written into temp.
         /// </summary>
@@ -188,6 +201,7 @@ namespace UnityEngineProxy
             Matrix4x4_CUSTOM_OrthoDelegate((Int32)(&temp), left, right, bottom, top, zNear, zFar);
             return temp;
         }
+        public static D_141_delegateType Matrix4x4_CUSTOM_OrthoDelegate = null;
         public static unsafe object Matrix4x4_CUSTOM_Perspective(Single fov, Single aspect, Single zNear, Single zFar)
         {
             if (Matrix4x4_CUSTOM_PerspectiveDelegate == null)
@@ -199,6 +213,7 @@ namespace UnityEngineProxy
             Matrix4x4_CUSTOM_PerspectiveDelegate((Int32)(&temp), fov, aspect, zNear, zFar);
             return temp;
         }
+        public static D_142_delegateType Matrix4x4_CUSTOM_PerspectiveDelegate = null;
         public static unsafe Single Mathf_CUSTOM_GammaToLinearSpace(Single paramValue)
         {
             if (Mathf_CUSTOM_GammaToLinearSpaceDelegate == null)
@@ -210,6 +225,7 @@ namespace UnityEngineProxy
             }
             return Mathf_CUSTOM_GammaToLinearSpaceDelegate(paramValue);
         }
+        public static D_143_delegateType Mathf_CUSTOM_GammaToLinearSpaceDelegate = null;
         public static unsafe Single Mathf_CUSTOM_LinearToGammaSpace(Single paramValue)
         {
             if (Mathf_CUSTOM_LinearToGammaSpaceDelegate == null)
@@ -219,6 +235,7 @@ namespace UnityEngineProxy
             }
             return Mathf_CUSTOM_LinearToGammaSpaceDelegate(paramValue);
         }
+        public static D_143_delegateType Mathf_CUSTOM_LinearToGammaSpaceDelegate = null;
         public static unsafe Single Mathf_CUSTOM_PerlinNoise(Single x, Single y)
         {
             if (Mathf_CUSTOM_PerlinNoiseDelegate == null)
@@ -228,6 +245,7 @@ namespace UnityEngineProxy
             }
             return Mathf_CUSTOM_PerlinNoiseDelegate(x, y);
         }
+        public static D_144_delegateType Mathf_CUSTOM_PerlinNoiseDelegate = null;
         public static unsafe Single Random_CUSTOM_Range(Single min, Single max)
         {
             if (Random_CUSTOM_RangeDelegate == null)
@@ -239,6 +257,7 @@ namespace UnityEngineProxy
             }
             return Random_CUSTOM_RangeDelegate(min, max);
         }
+        public static D_144_delegateType Random_CUSTOM_RangeDelegate = null;
         public static unsafe bool Physics_CUSTOM_INTERNAL_CALL_Internal_Raycast(Int32 origin, Int32 direction, Int32 hitInfo, Single distance, Int32 layermask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastDelegate == null)
@@ -250,6 +269,7 @@ namespace UnityEngineProxy
             // true. The caller must keep that storage alive and fixed for the whole call.
             return Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastDelegate(origin, direction, hitInfo, distance, layermask);
         }
+        public static D_145_delegateType Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastDelegate = null;
         public static unsafe bool Physics_CUSTOM_INTERNAL_CALL_Internal_CapsuleCast(Int32 point1, Int32 point2, Single radius, Int32 direction, Int32 hitInfo, Single distance, Int32 layermask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_Internal_CapsuleCastDelegate == null)
@@ -259,6 +279,7 @@ namespace UnityEngineProxy
             }
             return Physics_CUSTOM_INTERNAL_CALL_Internal_CapsuleCastDelegate(point1, point2, radius, direction, hitInfo, distance, layermask);
         }
+        public static D_146_delegateType Physics_CUSTOM_INTERNAL_CALL_Internal_CapsuleCastDelegate = null;
         public static unsafe bool Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTest(Int32 origin, Int32 direction, Single distance, Int32 layermask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTestDelegate == null)
@@ -270,6 +291,7 @@ namespace UnityEngineProxy
             }
             return Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTestDelegate(origin, direction, distance, layermask);
         }
+        public static D_147_delegateType Physics_CUSTOM_INTERNAL_CALL_Internal_RaycastTestDelegate = null;
         public static unsafe bool Physics_CUSTOM_INTERNAL_CALL_CheckCapsule(Int32 start, Int32 end, Single radius, Int32 layermask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_CheckCapsuleDelegate == null)
@@ -279,6 +301,7 @@ namespace UnityEngineProxy
             }
             return Physics_CUSTOM_INTERNAL_CALL_CheckCapsuleDelegate(start, end, radius, layermask);
         }
+        public static D_147_delegateType Physics_CUSTOM_INTERNAL_CALL_CheckCapsuleDelegate = null;
         public static unsafe bool NavMeshAgent_CUSTOM_SamplePathPosition(object self, Int32 passableMask, Single maxDistance, Int32 hit)
         {
             if (NavMeshAgent_CUSTOM_SamplePathPositionDelegate == null)
@@ -290,6 +313,7 @@ namespace UnityEngineProxy
             // the cast throws before the native call is made.
             return NavMeshAgent_CUSTOM_SamplePathPositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, passableMask, maxDistance, hit);
         }
+        public static D_147_delegateType NavMeshAgent_CUSTOM_SamplePathPositionDelegate = null;
         public static unsafe bool NavMesh_CUSTOM_INTERNAL_CALL_SamplePosition(Int32 sourcePosition, Int32 hit, Single maxDistance, Int32 allowedMask)
         {
             if (NavMesh_CUSTOM_INTERNAL_CALL_SamplePositionDelegate == null)
@@ -299,6 +323,7 @@ namespace UnityEngineProxy
             }
             return NavMesh_CUSTOM_INTERNAL_CALL_SamplePositionDelegate(sourcePosition, hit, maxDistance, allowedMask);
         }
+        public static D_147_delegateType NavMesh_CUSTOM_INTERNAL_CALL_SamplePositionDelegate = null;
         public static unsafe object Physics_CUSTOM_INTERNAL_CALL_RaycastAll(Int32 origin, Int32 direction, Single distance, Int32 layermask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_RaycastAllDelegate == null)
@@ -310,6 +335,7 @@ namespace UnityEngineProxy
             // handed back to callers, so they see a plain managed array.
             return ((ScriptingPinnedArray)Physics_CUSTOM_INTERNAL_CALL_RaycastAllDelegate(origin, direction, distance, layermask)).ArrayObject;
         }
+        public static D_148_delegateType Physics_CUSTOM_INTERNAL_CALL_RaycastAllDelegate = null;
         public static unsafe object Physics_CUSTOM_INTERNAL_CALL_OverlapSphere(Int32 position, Single radius, Int32 layerMask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_OverlapSphereDelegate == null)
@@ -319,6 +345,7 @@ namespace UnityEngineProxy
             }
             return ((ScriptingPinnedArray)Physics_CUSTOM_INTERNAL_CALL_OverlapSphereDelegate(position, radius, layerMask)).ArrayObject;
         }
+        public static D_149_delegateType Physics_CUSTOM_INTERNAL_CALL_OverlapSphereDelegate = null;
         public static unsafe object Physics_CUSTOM_INTERNAL_CALL_CapsuleCastAll(Int32 point1, Int32 point2, Single radius, Int32 direction, Single distance, Int32 layermask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_CapsuleCastAllDelegate == null)
@@ -328,6 +355,7 @@ namespace UnityEngineProxy
             }
             return ((ScriptingPinnedArray)Physics_CUSTOM_INTERNAL_CALL_CapsuleCastAllDelegate(point1, point2, radius, direction, distance, layermask)).ArrayObject;
         }
+        public static D_150_delegateType Physics_CUSTOM_INTERNAL_CALL_CapsuleCastAllDelegate = null;
         public static unsafe bool Physics_CUSTOM_INTERNAL_CALL_CheckSphere(Int32 position, Single radius, Int32 layerMask)
         {
             if (Physics_CUSTOM_INTERNAL_CALL_CheckSphereDelegate == null)
@@ -337,6 +365,7 @@ namespace UnityEngineProxy
             }
             return Physics_CUSTOM_INTERNAL_CALL_CheckSphereDelegate(position, radius, layerMask);
         }
+        public static D_151_delegateType Physics_CUSTOM_INTERNAL_CALL_CheckSphereDelegate = null;
         public static unsafe void Physics_CUSTOM_IgnoreCollision(object collider1, object collider2, bool ignore)
         {
             if (Physics_CUSTOM_IgnoreCollisionDelegate == null)
@@ -348,6 +377,7 @@ namespace UnityEngineProxy
             // than as m_CachedPtr handles. The native signature for this slot expects objects.
             Physics_CUSTOM_IgnoreCollisionDelegate(collider1, collider2, ignore);
         }
+        public static D_152_delegateType Physics_CUSTOM_IgnoreCollisionDelegate = null;
         public static unsafe void Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForce(object self, Single explosionForce, Int32 explosionPosition, Single explosionRadius, Single upwardsModifier, Int32 mode)
         {
             if (Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForceDelegate == null)
@@ -359,6 +389,7 @@ namespace UnityEngineProxy
             // Int32 address of the vector, not the vector itself.
             Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForceDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, explosionForce, explosionPosition, explosionRadius, upwardsModifier, mode);
         }
+        public static D_153_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForceDelegate = null;
         public static unsafe bool Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest(object self, Int32 direction, Int32 hitInfo, Single distance)
         {
             if (Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestDelegate == null)
@@ -368,6 +399,7 @@ namespace UnityEngineProxy
             }
             return Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, direction, hitInfo, distance);
         }
+        public static D_154_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestDelegate = null;
         public static unsafe object Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(object self, Int32 direction, Single distance)
         {
             if (Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAllDelegate == null)
@@ -379,6 +411,7 @@ namespace UnityEngineProxy
             // callers get back.
             return ((ScriptingPinnedArray)Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAllDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, direction, distance)).ArrayObject;
         }
+        public static D_155_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAllDelegate = null;
         public static unsafe bool Collider_CUSTOM_INTERNAL_CALL_Internal_Raycast(object col, Int32 ray, Int32 hitInfo, Single distance)
         {
             if (Collider_CUSTOM_INTERNAL_CALL_Internal_RaycastDelegate == null)
@@ -391,6 +424,7 @@ namespace UnityEngineProxy
             // through hitInfo.
             return Collider_CUSTOM_INTERNAL_CALL_Internal_RaycastDelegate(col, ray, hitInfo, distance);
         }
+        public static D_156_delegateType Collider_CUSTOM_INTERNAL_CALL_Internal_RaycastDelegate = null;
         public static unsafe void RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoord(Int32 output, object col, Int32 uv, Int32 point, Int32 face, Int32 index)
         {
             if (RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoordDelegate == null)
@@ -402,6 +436,7 @@ namespace UnityEngineProxy
             // other Int32 arguments are forwarded unchanged.
             RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoordDelegate(output, col, uv, point, face, index);
         }
+        public static D_157_delegateType RaycastHit_CUSTOM_INTERNAL_CALL_CalculateRaycastTexCoordDelegate = null;
         public static unsafe void InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPosition(object self, Int32 force, Int32 position, Single radius, Int32 mode)
         {
             if (InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPositionDelegate == null)
@@ -411,6 +446,7 @@ namespace UnityEngineProxy
             }
             InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPositionDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, force, position, radius, mode);
         }
+        public static D_158_delegateType InteractiveCloth_CUSTOM_INTERNAL_CALL_AddForceAtPositionDelegate = null;
         public static unsafe void InteractiveCloth_CUSTOM_AttachToCollider(object self, object collider, bool tearable, bool twoWayInteraction)
         {
             if (InteractiveCloth_CUSTOM_AttachToColliderDelegate == null)
@@ -422,6 +458,7 @@ namespace UnityEngineProxy
             // call.
             InteractiveCloth_CUSTOM_AttachToColliderDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, collider, tearable, twoWayInteraction);
         }
+        public static D_159_delegateType InteractiveCloth_CUSTOM_AttachToColliderDelegate = null;
         public static unsafe void SkinnedCloth_CUSTOM_SetEnabledFading(object self, bool enabled, Single interpolationTime)
         {
             if (SkinnedCloth_CUSTOM_SetEnabledFadingDelegate == null)
@@ -431,6 +468,7 @@ namespace UnityEngineProxy
             }
             SkinnedCloth_CUSTOM_SetEnabledFadingDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, enabled, interpolationTime);
         }
+        public static D_160_delegateType SkinnedCloth_CUSTOM_SetEnabledFadingDelegate = null;
         public static unsafe UInt32 ParticleSystem_Get_Custom_PropRandomSeed(object self)
         {
             if (ParticleSystem_Get_Custom_PropRandomSeedDelegate == null)
@@ -442,6 +480,7 @@ namespace UnityEngineProxy
             // handle 0.
             return ParticleSystem_Get_Custom_PropRandomSeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
+        public static D_161_delegateType ParticleSystem_Get_Custom_PropRandomSeedDelegate = null;
         public static unsafe void ParticleSystem_Set_Custom_PropRandomSeed(object self, UInt32 paramValue)
         {
             if (ParticleSystem_Set_Custom_PropRandomSeedDelegate == null)
@@ -453,6 +492,7 @@ namespace UnityEngineProxy
             // delegate type because it adds the UInt32 argument.
             ParticleSystem_Set_Custom_PropRandomSeedDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, paramValue);
         }
+        public static D_162_delegateType ParticleSystem_Set_Custom_PropRandomSeedDelegate = null;
         public static unsafe Int32 ParticleSystem_CUSTOM_GetParticles(object self, object particles)
         {
             if (ParticleSystem_CUSTOM_GetParticlesDelegate == null)
@@ -465,6 +505,7 @@ namespace UnityEngineProxy
             // reports.
             return ParticleSystem_CUSTOM_GetParticlesDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, new ScriptingPinnedArray(particles));
         }
+        public static D_163_delegateType ParticleSystem_CUSTOM_GetParticlesDelegate = null;
         public static unsafe Int32 ParticleSystem_CUSTOM_GetCollisionEvents(object self, object go, object collisionEvents)
         {
             if (ParticleSystem_CUSTOM_GetCollisionEventsDelegate == null)
@@ -477,5 +518,6 @@ namespace UnityEngineProxy
             // in GetParticles.
             return ParticleSystem_CUSTOM_GetCollisionEventsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, go != null ? ((UnityEngine.Object)go).m_CachedPtr : 0, new ScriptingPinnedArray(collisionEvents));
         }
+        public static D_164_delegateType ParticleSystem_CUSTOM_GetCollisionEventsDelegate = null;
     }
 }

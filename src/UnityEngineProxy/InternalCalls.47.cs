@@ -18,6 +18,7 @@ namespace UnityEngineProxy
             // A null self becomes a native pointer of 0 instead of throwing on the cast to Object.
             ParticleSystem_CUSTOM_Internal_SimulateDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, t, restart);
         }
+        public static D_165_delegateType ParticleSystem_CUSTOM_Internal_SimulateDelegate = null;
 
         // TerrainRenderer
         public unsafe static void TerrainRenderer_CUSTOM_INTERNAL_CALL_TerrainRenderer(object self, int instanceID, object terrainData, int position, int lightmapIndex)
@@ -28,6 +29,7 @@ namespace UnityEngineProxy
             // m_CachedPtr. A null terrainData reaches native code as 0.
             TerrainRenderer_CUSTOM_INTERNAL_CALL_TerrainRendererDelegate(self, instanceID, (terrainData != null) ? ((Object)terrainData).m_CachedPtr : 0, position, lightmapIndex);
         }
+        public static D_166_delegateType TerrainRenderer_CUSTOM_INTERNAL_CALL_TerrainRendererDelegate = null;
 
         // WebCamTexture
         public unsafe static void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(object self, string device, int requestedWidth, int requestedHeight, int maxFramerate)
@@ -45,6 +47,7 @@ namespace UnityEngineProxy
                 WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate(self, (int)_device_utf16, requestedWidth, requestedHeight, maxFramerate);
             }
         }
+        public static D_166_delegateType WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate = null;
 
         // TerrainRenderer
         public unsafe static void TerrainRenderer_CUSTOM_Internal_RenderStep1(object self, object camera, int maxLodLevel, float tau, float splatDistance)
@@ -53,6 +56,7 @@ namespace UnityEngineProxy
                 TerrainRenderer_CUSTOM_Internal_RenderStep1Delegate = (D_167_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2383]), typeof(D_167_delegateType));
             TerrainRenderer_CUSTOM_Internal_RenderStep1Delegate(self, (camera != null) ? ((Object)camera).m_CachedPtr : 0, maxLodLevel, tau, splatDistance);
         }
+        public static D_167_delegateType TerrainRenderer_CUSTOM_Internal_RenderStep1Delegate = null;
 
         // TerrainRenderer
         public unsafe static void TerrainRenderer_CUSTOM_RenderStep3(object self, object camera, int layer, bool castShadows, object mat)
@@ -61,6 +65,7 @@ namespace UnityEngineProxy
                 TerrainRenderer_CUSTOM_RenderStep3Delegate = (D_168_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2384]), typeof(D_168_delegateType));
             TerrainRenderer_CUSTOM_RenderStep3Delegate(self, (camera != null) ? ((Object)camera).m_CachedPtr : 0, layer, castShadows, (mat != null) ? ((Object)mat).m_CachedPtr : 0);
         }
+        public static D_168_delegateType TerrainRenderer_CUSTOM_RenderStep3Delegate = null;
 
         // TerrainRenderer
         public unsafe static void TerrainRenderer_CUSTOM_SetNeighbors(object self, object left, object top, object right, object bottom)
@@ -71,6 +76,7 @@ namespace UnityEngineProxy
             // mapping happens here, so null references pass through as they are.
             TerrainRenderer_CUSTOM_SetNeighborsDelegate(self, left, top, right, bottom);
         }
+        public static D_169_delegateType TerrainRenderer_CUSTOM_SetNeighborsDelegate = null;
 
         // DetailRenderer
         public unsafe static void DetailRenderer_CUSTOM_INTERNAL_CALL_DetailRenderer(object self, object terrainData, int position, int lightmapIndex)
@@ -79,6 +85,7 @@ namespace UnityEngineProxy
                 DetailRenderer_CUSTOM_INTERNAL_CALL_DetailRendererDelegate = (D_170_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2386]), typeof(D_170_delegateType));
             DetailRenderer_CUSTOM_INTERNAL_CALL_DetailRendererDelegate(self, (terrainData != null) ? ((Object)terrainData).m_CachedPtr : 0, position, lightmapIndex);
         }
+        public static D_170_delegateType DetailRenderer_CUSTOM_INTERNAL_CALL_DetailRendererDelegate = null;
 
         // TreeRenderer
         public unsafe static void TreeRenderer_CUSTOM_INTERNAL_CALL_TreeRenderer(object self, object data, int position, int lightmapIndex)
@@ -87,6 +94,7 @@ namespace UnityEngineProxy
                 TreeRenderer_CUSTOM_INTERNAL_CALL_TreeRendererDelegate = (D_170_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2387]), typeof(D_170_delegateType));
             TreeRenderer_CUSTOM_INTERNAL_CALL_TreeRendererDelegate(self, (data != null) ? ((Object)data).m_CachedPtr : 0, position, lightmapIndex);
         }
+        public static D_170_delegateType TreeRenderer_CUSTOM_INTERNAL_CALL_TreeRendererDelegate = null;
 
         // ComputeBuffer
         public unsafe static void ComputeBuffer_CUSTOM_InitBuffer(object buf, int count, int stride, int type)
@@ -97,6 +105,7 @@ namespace UnityEngineProxy
             // unchanged and are not checked here.
             ComputeBuffer_CUSTOM_InitBufferDelegate(buf, count, stride, type);
         }
+        public static D_170_delegateType ComputeBuffer_CUSTOM_InitBufferDelegate = null;
 
         // DetailRenderer
         public unsafe static void DetailRenderer_CUSTOM_Render(object self, object camera, float viewDistance, int layer, float detailDensity)
@@ -105,6 +114,7 @@ namespace UnityEngineProxy
                 DetailRenderer_CUSTOM_RenderDelegate = (D_171_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2389]), typeof(D_171_delegateType));
             DetailRenderer_CUSTOM_RenderDelegate(self, (camera != null) ? ((Object)camera).m_CachedPtr : 0, viewDistance, layer, detailDensity);
         }
+        public static D_171_delegateType DetailRenderer_CUSTOM_RenderDelegate = null;
 
         // TerrainData
         public unsafe static float TerrainData_CUSTOM_GetHeight(object self, int x, int y)
@@ -115,6 +125,7 @@ namespace UnityEngineProxy
             // 0.
             return TerrainData_CUSTOM_GetHeightDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y);
         }
+        public static D_172_delegateType TerrainData_CUSTOM_GetHeightDelegate = null;
 
         // TerrainData
         public unsafe static float TerrainData_CUSTOM_GetInterpolatedHeight(object self, float x, float y)
@@ -123,6 +134,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_GetInterpolatedHeightDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2391]), typeof(D_173_delegateType));
             return TerrainData_CUSTOM_GetInterpolatedHeightDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y);
         }
+        public static D_173_delegateType TerrainData_CUSTOM_GetInterpolatedHeightDelegate = null;
 
         // TerrainData
         public unsafe static float TerrainData_CUSTOM_GetSteepness(object self, float x, float y)
@@ -131,6 +143,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_GetSteepnessDelegate = (D_173_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2392]), typeof(D_173_delegateType));
             return TerrainData_CUSTOM_GetSteepnessDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y);
         }
+        public static D_173_delegateType TerrainData_CUSTOM_GetSteepnessDelegate = null;
 
         // TerrainData
         public unsafe static object TerrainData_CUSTOM_GetHeights(object self, int xBase, int yBase, int width, int height)
@@ -139,24 +152,27 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_GetHeightsDelegate = (D_174_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2393]), typeof(D_174_delegateType));
             // The native result is a wrapper. ArrayObject unwraps it into the managed array handed
             // back to script code.
-            return TerrainData_CUSTOM_GetHeightsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, xBase, yBase, width, height).ArrayObject;
+            return ((ScriptingPinnedArray)TerrainData_CUSTOM_GetHeightsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, xBase, yBase, width, height)).ArrayObject;
         }
+        public static D_174_delegateType TerrainData_CUSTOM_GetHeightsDelegate = null;
 
         // TerrainData
         public unsafe static object TerrainData_CUSTOM_GetSupportedLayers(object self, int xBase, int yBase, int totalWidth, int totalHeight)
         {
             if (TerrainData_CUSTOM_GetSupportedLayersDelegate == null)
                 TerrainData_CUSTOM_GetSupportedLayersDelegate = (D_174_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2394]), typeof(D_174_delegateType));
-            return TerrainData_CUSTOM_GetSupportedLayersDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, xBase, yBase, totalWidth, totalHeight).ArrayObject;
+            return ((ScriptingPinnedArray)TerrainData_CUSTOM_GetSupportedLayersDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, xBase, yBase, totalWidth, totalHeight)).ArrayObject;
         }
+        public static D_174_delegateType TerrainData_CUSTOM_GetSupportedLayersDelegate = null;
 
         // TerrainData
         public unsafe static object TerrainData_CUSTOM_GetAlphamaps(object self, int x, int y, int width, int height)
         {
             if (TerrainData_CUSTOM_GetAlphamapsDelegate == null)
                 TerrainData_CUSTOM_GetAlphamapsDelegate = (D_174_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2395]), typeof(D_174_delegateType));
-            return TerrainData_CUSTOM_GetAlphamapsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y, width, height).ArrayObject;
+            return ((ScriptingPinnedArray)TerrainData_CUSTOM_GetAlphamapsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y, width, height)).ArrayObject;
         }
+        public static D_174_delegateType TerrainData_CUSTOM_GetAlphamapsDelegate = null;
 
         // WebCamTexture
         public unsafe static object WebCamTexture_CUSTOM_GetPixels(object self, int x, int y, int blockWidth, int blockHeight)
@@ -164,8 +180,9 @@ namespace UnityEngineProxy
             if (WebCamTexture_CUSTOM_GetPixelsDelegate == null)
                 WebCamTexture_CUSTOM_GetPixelsDelegate = (D_174_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2396]), typeof(D_174_delegateType));
             // The rectangle is given in pixels, and the unwrapped array is returned as object.
-            return WebCamTexture_CUSTOM_GetPixelsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y, blockWidth, blockHeight).ArrayObject;
+            return ((ScriptingPinnedArray)WebCamTexture_CUSTOM_GetPixelsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y, blockWidth, blockHeight)).ArrayObject;
         }
+        public static D_174_delegateType WebCamTexture_CUSTOM_GetPixelsDelegate = null;
 
         // TerrainData
         public unsafe static void TerrainData_CUSTOM_Internal_SetHeights(object self, int xBase, int yBase, int width, int height, object heights)
@@ -177,6 +194,7 @@ namespace UnityEngineProxy
             // here checks them.
             TerrainData_CUSTOM_Internal_SetHeightsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, xBase, yBase, width, height, new ScriptingPinnedArray(heights));
         }
+        public static D_175_delegateType TerrainData_CUSTOM_Internal_SetHeightsDelegate = null;
 
         // TerrainData
         public unsafe static void TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(object self, int xBase, int yBase, int width, int height, object heights)
@@ -185,6 +203,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_Internal_SetHeightsDelayLODDelegate = (D_175_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2398]), typeof(D_175_delegateType));
             TerrainData_CUSTOM_Internal_SetHeightsDelayLODDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, xBase, yBase, width, height, new ScriptingPinnedArray(heights));
         }
+        public static D_175_delegateType TerrainData_CUSTOM_Internal_SetHeightsDelayLODDelegate = null;
 
         // TerrainData
         public unsafe static void TerrainData_CUSTOM_Internal_SetAlphamaps(object self, int x, int y, int width, int height, object map)
@@ -193,6 +212,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_Internal_SetAlphamapsDelegate = (D_175_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2399]), typeof(D_175_delegateType));
             TerrainData_CUSTOM_Internal_SetAlphamapsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, x, y, width, height, new ScriptingPinnedArray(map));
         }
+        public static D_175_delegateType TerrainData_CUSTOM_Internal_SetAlphamapsDelegate = null;
 
         // TerrainData
         public unsafe static void TerrainData_CUSTOM_Internal_SetDetailLayer(object self, int xBase, int yBase, int totalWidth, int totalHeight, int detailIndex, object data)
@@ -201,6 +221,7 @@ namespace UnityEngineProxy
                 TerrainData_CUSTOM_Internal_SetDetailLayerDelegate = (D_176_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2400]), typeof(D_176_delegateType));
             TerrainData_CUSTOM_Internal_SetDetailLayerDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, xBase, yBase, totalWidth, totalHeight, detailIndex, new ScriptingPinnedArray(data));
         }
+        public static D_176_delegateType TerrainData_CUSTOM_Internal_SetDetailLayerDelegate = null;
 
         // TerrainData
         public unsafe static int TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(object self, int position, float radius, int prototypeIndex)
@@ -210,6 +231,7 @@ namespace UnityEngineProxy
             // The int count returned by native code is handed back unchanged.
             return TerrainData_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, position, radius, prototypeIndex);
         }
+        public static D_177_delegateType TerrainData_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate = null;
 
         // TreeRenderer
         public unsafe static void TreeRenderer_CUSTOM_Render(object self, object camera, object lights, int arguments)
@@ -220,6 +242,7 @@ namespace UnityEngineProxy
             // which is 0 when the camera is null.
             TreeRenderer_CUSTOM_RenderDelegate(self, (camera != null) ? ((Object)camera).m_CachedPtr : 0, new ScriptingPinnedArray(lights), arguments);
         }
+        public static D_178_delegateType TreeRenderer_CUSTOM_RenderDelegate = null;
 
         // TreeRenderer
         public unsafe static void TreeRenderer_CUSTOM_RenderShadowCasters(object self, object light, object camera, float meshTreeDistance, int maximumMeshTrees, int layer)
@@ -230,6 +253,7 @@ namespace UnityEngineProxy
             // null and becomes 0.
             TreeRenderer_CUSTOM_RenderShadowCastersDelegate(self, (light != null) ? ((Object)light).m_CachedPtr : 0, (camera != null) ? ((Object)camera).m_CachedPtr : 0, meshTreeDistance, maximumMeshTrees, layer);
         }
+        public static D_179_delegateType TreeRenderer_CUSTOM_RenderShadowCastersDelegate = null;
 
         // TreeRenderer
         public unsafe static void TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTrees(object self, int pos, float radius, int prototypeIndex)
@@ -240,6 +264,7 @@ namespace UnityEngineProxy
             // TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees passes m_CachedPtr instead.
             TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate(self, pos, radius, prototypeIndex);
         }
+        public static D_180_delegateType TreeRenderer_CUSTOM_INTERNAL_CALL_RemoveTreesDelegate = null;
 
         // Caching
         public unsafe static bool Caching_CUSTOM_Authorize(string name, string domain, long size, int expiration, string signature)
@@ -257,6 +282,7 @@ namespace UnityEngineProxy
                 return Caching_CUSTOM_AuthorizeDelegate((int)_name_utf16, (int)_domain_utf16, size, expiration, (int)_signature_utf16);
             }
         }
+        public static D_181_delegateType Caching_CUSTOM_AuthorizeDelegate = null;
 
         // Caching
         public unsafe static long  Caching_Get_Custom_PropSpaceFree()
@@ -266,6 +292,7 @@ namespace UnityEngineProxy
             // This slot takes no arguments and returns a long straight from native code.
             return Caching_Get_Custom_PropSpaceFreeDelegate();
         }
+        public static D_182_delegateType Caching_Get_Custom_PropSpaceFreeDelegate = null;
 
         // Caching
         public unsafe static long  Caching_Get_Custom_PropMaximumAvailableDiskSpace()
@@ -274,6 +301,7 @@ namespace UnityEngineProxy
                 Caching_Get_Custom_PropMaximumAvailableDiskSpaceDelegate = (D_182_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2407]), typeof(D_182_delegateType));
             return Caching_Get_Custom_PropMaximumAvailableDiskSpaceDelegate();
         }
+        public static D_182_delegateType Caching_Get_Custom_PropMaximumAvailableDiskSpaceDelegate = null;
 
         // Caching
         public unsafe static long  Caching_Get_Custom_PropSpaceOccupied()
@@ -282,6 +310,7 @@ namespace UnityEngineProxy
                 Caching_Get_Custom_PropSpaceOccupiedDelegate = (D_182_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2408]), typeof(D_182_delegateType));
             return Caching_Get_Custom_PropSpaceOccupiedDelegate();
         }
+        public static D_182_delegateType Caching_Get_Custom_PropSpaceOccupiedDelegate = null;
 
         // Caching
         public unsafe static void Caching_Set_Custom_PropMaximumAvailableDiskSpace(long paramValue)
@@ -292,6 +321,7 @@ namespace UnityEngineProxy
             // The long is passed through unchanged, with no range check on the managed side.
             Caching_Set_Custom_PropMaximumAvailableDiskSpaceDelegate(paramValue);
         }
+        public static D_183_delegateType Caching_Set_Custom_PropMaximumAvailableDiskSpaceDelegate = null;
 
         // Application
         public unsafe static object Application_CUSTOM_LoadLevelAsync(String monoLevelName, int index, bool additive, bool mustCompleteNextFrame)
@@ -308,6 +338,7 @@ namespace UnityEngineProxy
                 return Application_CUSTOM_LoadLevelAsyncDelegate((int)_monoLevelName_utf16, index, additive, mustCompleteNextFrame);
             }
         }
+        public static D_184_delegateType Application_CUSTOM_LoadLevelAsyncDelegate = null;
 
         // Application
         public unsafe static void Application_CUSTOM_SetLogCallbackDefined(bool defined, bool threaded)
@@ -319,6 +350,7 @@ namespace UnityEngineProxy
 
             Application_CUSTOM_SetLogCallbackDefinedDelegate(defined, threaded);
         }
+        public static D_185_delegateType Application_CUSTOM_SetLogCallbackDefinedDelegate = null;
 
         // Application
         public unsafe static void Application_CUSTOM_ReplyToUserAuthorizationRequest(bool reply, bool remember)
@@ -328,6 +360,7 @@ namespace UnityEngineProxy
 
             Application_CUSTOM_ReplyToUserAuthorizationRequestDelegate(reply, remember);
         }
+        public static D_185_delegateType Application_CUSTOM_ReplyToUserAuthorizationRequestDelegate = null;
 
         // ComputeShader
         public unsafe static void ComputeShader_CUSTOM_Internal_SetFloats(object self, string name, object values)
@@ -344,6 +377,7 @@ namespace UnityEngineProxy
                 ComputeShader_CUSTOM_Internal_SetFloatsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, (int)_name_utf16, new ScriptingPinnedArray(values));
             }
         }
+        public static D_186_delegateType ComputeShader_CUSTOM_Internal_SetFloatsDelegate = null;
 
         // ComputeShader
         public unsafe static void ComputeShader_CUSTOM_Internal_SetInts(object self, string name, object values)
@@ -358,6 +392,7 @@ namespace UnityEngineProxy
                 ComputeShader_CUSTOM_Internal_SetIntsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, (int)_name_utf16, new ScriptingPinnedArray(values));
             }
         }
+        public static D_186_delegateType ComputeShader_CUSTOM_Internal_SetIntsDelegate = null;
 
         // ComputeShader
         public unsafe static void ComputeShader_CUSTOM_SetBuffer(object self, int kernelIndex, string name, object buffer)
@@ -373,6 +408,7 @@ namespace UnityEngineProxy
                 ComputeShader_CUSTOM_SetBufferDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, kernelIndex, (int)_name_utf16, buffer);
             }
         }
+        public static D_187_delegateType ComputeShader_CUSTOM_SetBufferDelegate = null;
 
         // ComputeBuffer
         public unsafe static void ComputeBuffer_CUSTOM_InternalSetData(object self, object data, int elemSize)
@@ -383,6 +419,7 @@ namespace UnityEngineProxy
             // worked out is left to the native side.
             ComputeBuffer_CUSTOM_InternalSetDataDelegate(self, data, elemSize);
         }
+        public static D_188_delegateType ComputeBuffer_CUSTOM_InternalSetDataDelegate = null;
 
         // ComputeBuffer
         public unsafe static void ComputeBuffer_CUSTOM_InternalGetData(object self, object data, int elemSize)
@@ -391,6 +428,7 @@ namespace UnityEngineProxy
                 ComputeBuffer_CUSTOM_InternalGetDataDelegate = (D_188_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2417]), typeof(D_188_delegateType));
             ComputeBuffer_CUSTOM_InternalGetDataDelegate(self, data, elemSize);
         }
+        public static D_188_delegateType ComputeBuffer_CUSTOM_InternalGetDataDelegate = null;
 
         // ComputeBuffer
         public unsafe static void ComputeBuffer_CUSTOM_CopyCount(object src, object dst, int dstOffset)
@@ -401,6 +439,7 @@ namespace UnityEngineProxy
             // in the data copies.
             ComputeBuffer_CUSTOM_CopyCountDelegate(src, dst, dstOffset);
         }
+        public static D_188_delegateType ComputeBuffer_CUSTOM_CopyCountDelegate = null;
 
         // Debug
         public unsafe static void Debug_CUSTOM_INTERNAL_CALL_DrawLine(int start, int end, int color, float duration, bool depthTest)
@@ -411,6 +450,7 @@ namespace UnityEngineProxy
             // unchanged.
             Debug_CUSTOM_INTERNAL_CALL_DrawLineDelegate(start, end, color, duration, depthTest);
         }
+        public static D_189_delegateType Debug_CUSTOM_INTERNAL_CALL_DrawLineDelegate = null;
 
 
 
@@ -432,6 +472,7 @@ namespace UnityEngineProxy
             // every field, because the local is never initialised here.
             return _returnvalue__;
         }
+        public static D_190_delegateType LocationService_Get_Custom_PropLastDataDelegate = null;
 
 
         // Compass
@@ -450,6 +491,7 @@ namespace UnityEngineProxy
             // The Vector3 is boxed into the object return value.
             return _returnvalue__;
         }
+        public static D_190_delegateType Compass_Get_Custom_PropRawVectorDelegate = null;
 
 
         // LocationService
@@ -461,6 +503,7 @@ namespace UnityEngineProxy
             // unchanged.
             LocationService_CUSTOM_StartDelegate(self, desiredAccuracyInMeters, updateDistanceInMeters);
         }
+        public static D_191_delegateType LocationService_CUSTOM_StartDelegate = null;
 
     }
 }

@@ -16,7 +16,7 @@ namespace UnityEngineProxy.Tests
         }
 
         // The runs of slots whose files are in the build.
-        static readonly (int First, int Last)[] Runs = { (0, 440), (442, 778), (780, 2110), (2423, 2440) };
+        static readonly (int First, int Last)[] Runs = { (0, 440), (442, 778), (780, 2249), (2292, 2440) };
 
         [Fact]
         public void EveryWrapperReachesTheEngineAtItsOwnSlot()
