@@ -41,8 +41,11 @@ namespace UnityEngineDelegates
             if (value is string text) return "\"" + text + "\"";
             if (value is WinRTBridge.ScriptingPinnedArray pinned) return "pinned " + Show(pinned.ArrayObject);
             if (value is Array array) return "[" + string.Join(", ", array.Cast<object>().Select(Show)) + "]";
-            FieldInfo handle = value.GetType().GetField("m_CachedPtr");
-            if (handle != null) return value.GetType().Name + "(handle " + handle.GetValue(value) + ")";
+            Type type = value.GetType();
+            FieldInfo handle = type.GetField("m_CachedPtr");
+            if (handle != null) return type.Name + "(handle " + handle.GetValue(value) + ")";
+            if (type.IsValueType && !type.IsPrimitive && !type.IsEnum)
+                return type.Name + "{" + string.Join(", ", type.GetFields().Select(field => field.Name + "=" + Show(field.GetValue(value)))) + "}";
             return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
         }
     }

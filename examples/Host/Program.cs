@@ -30,6 +30,18 @@ static class Program
         Show("WWW_Get_Custom_PropUrl", InternalCalls.WWW_Get_Custom_PropUrl(www));
 
         Show("AnimationState_Get_Custom_PropName", InternalCalls.AnimationState_Get_Custom_PropName(www));
+
+        // The API classes, as a script uses them.
+        var mesh = new UnityEngine.Mesh { m_CachedPtr = 4 };
+        mesh.uv = new[] { new UnityEngine.Vector2 { x = 0, y = 1 }, new UnityEngine.Vector2 { x = 1, y = 1 } };
+        Show("mesh.uv = ...", null);
+
+        var material = new UnityEngine.Material { m_CachedPtr = 5 };
+        FunctionDefsDictionary.QueueAnswer((int)FunctionDefs.kMaterial_CUSTOM_GetTagFunc, "Opaque");
+        Show("material.GetTag(\"RenderType\", true)", material.GetTag("RenderType", true));
+
+        UnityEngine.GUILayout.Label(new UnityEngine.GUIContent(), new UnityEngine.GUIStyle(), new UnityEngine.LayoutOption[0]);
+        Show("GUILayout.Label(...)", null);
     }
 
     static void Show(string script, object returned)

@@ -4,6 +4,8 @@ using WinRTBridge;
 
 namespace UnityEngine
 {
+    using UnityEngineProxy;
+
     public sealed partial class GL
     {
         ///<param name="x"></param>

@@ -6,6 +6,8 @@ using WinRTBridge;
 
 namespace UnityEngine
 {
+    using UnityEngineProxy;
+
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class GUI

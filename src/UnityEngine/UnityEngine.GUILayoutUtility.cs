@@ -4,6 +4,8 @@ using WinRTBridge;
 
 namespace UnityEngine
 {
+    using UnityEngineProxy;
+
     public sealed partial class GUILayoutUtility
     {
         ///<param name="content"></param>

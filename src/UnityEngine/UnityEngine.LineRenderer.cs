@@ -5,6 +5,8 @@ using WinRTBridge;
 
 namespace UnityEngine
 {
+    using UnityEngineProxy;
+
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     public partial class LineRenderer : Renderer

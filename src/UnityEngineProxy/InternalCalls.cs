@@ -16,13 +16,13 @@ namespace UnityEngineProxy
             public static void SetupDelegates()
             {
 
-                // The table must hold exactly 2441 entries. Every wrapper below reads a fixed
+                // The table must hold exactly 2447 entries. Every wrapper below reads a fixed
                 // slot, so a table from a different engine build would shift every slot and send
                 // calls to the wrong native function. Failing here at start-up is better than
-                // failing inside some later call. With 8-byte slots, the last valid offset is 2440
-                // * 8 = 19520.
+                // failing inside some later call. With 8-byte slots, the last valid offset is 2446
+                // * 8 = 19568.
                 int count = UnityEngineDelegates.FunctionDefsDictionary.GetPointersCount();
-                if (count != 2441)
+                if (count != 2447)
                 {
                     throw new Exception("Function pointer mismatch !!!!");
                 }

@@ -2741,15 +2741,21 @@ public enum FunctionDefs
             kNavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternalFunc,
             /// <summary>
             /// SerializedStateReader byte read (2438) and writer byte and double writes (2439,
-            /// 2440) are the last real calls. Appending new calls here, just before the count,
-            /// keeps every earlier index unchanged.
+            /// 2440) were the last real calls; six appended calls follow them. Appending new calls
+            /// here, just before the count, keeps every earlier index unchanged.
             /// </summary>
             kSerializedStateReader_CUSTOM_INTERNAL_ReadByteFunc,
             kSerializedStateWriter_CUSTOM_INTERNAL_WriteByteFunc,
             kSerializedStateWriter_CUSTOM_INTERNAL_WriteDoubleFunc,
+            kMaterialPropertyBlock_CUSTOM_INTERNAL_CALL_ScaleColorFunc,
+            kGUI_CUSTOM_SendWindowMessageToTypeFunc,
+            kGUI_CUSTOM_SendWindowMessageToMonoBehaviourTypeFunc,
+            kGUIStyle_CUSTOM_SetCustomDragThresholdsFunc,
+            kGUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsFunc,
+            kGUILayoutUtility_CUSTOM_Internal_GetNextRectFunc,
             /// <summary>
-            /// Not a callable function. Its value is the number of members before it, 2441 here
-            /// (indices 0 to 2440), so it can size a table with one slot per call or bound a valid
+            /// Not a callable function. Its value is the number of members before it, 2447 here
+            /// (indices 0 to 2446), so it can size a table with one slot per call or bound a valid
             /// index check. Any member added above raises it by one.
             /// </summary>
             kFuncDefCount

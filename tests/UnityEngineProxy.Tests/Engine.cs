@@ -1,6 +1,7 @@
 using System.Linq;
 using UnityEngineDelegates;
 using UnityEngineProxy;
+using WinRTBridge;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,6 +11,9 @@ namespace UnityEngineProxy.Tests
     /// <summary>Starts the proxy over the stand-in engine's table and reads what it received.</summary>
     static class Engine
     {
+        /// <summary>Stands for the address of a struct that the engine receives.</summary>
+        public static readonly object AnAddress = new object();
+
         public static void Start()
         {
             InternalCalls.SetupDelegates();
@@ -28,6 +32,29 @@ namespace UnityEngineProxy.Tests
         public static UnityEngine.Object Object(int handle)
         {
             return new UnityEngine.Object { m_CachedPtr = handle };
+        }
+
+        /// <summary>The address of a string's characters, as a wrapper hands it to the engine.</summary>
+        public static unsafe int Characters(string text)
+        {
+            fixed (char* characters = text) return (int)characters;
+        }
+
+        /// <summary>
+        /// Checks the engine's last call: its slot is the wrapper's own, and each argument is the
+        /// one given, an array inside its pinned wrapper.
+        /// </summary>
+        public static void Received(string wrapper, params object[] arguments)
+        {
+            EngineCall call = Last;
+            Assert.Equal(Slot(wrapper), call.Slot);
+            Assert.Equal(arguments.Length, call.Arguments.Length);
+            for (int i = 0; i < arguments.Length; i++)
+            {
+                if (arguments[i] == AnAddress) Assert.IsType<int>(call.Arguments[i]);
+                else if (arguments[i] is System.Array) Assert.Same(arguments[i], Assert.IsType<ScriptingPinnedArray>(call.Arguments[i]).ArrayObject);
+                else Assert.Equal(arguments[i], call.Arguments[i]);
+            }
         }
     }
 }

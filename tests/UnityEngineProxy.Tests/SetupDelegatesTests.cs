@@ -16,7 +16,7 @@ namespace UnityEngineProxy.Tests
         }
 
         // The runs of slots whose files are in the build.
-        static readonly (int First, int Last)[] Runs = { (0, 440), (442, 778), (780, 2249), (2292, 2440) };
+        static readonly (int First, int Last)[] Runs = { (0, 440), (442, 778), (780, 2446) };
 
         [Fact]
         public void EveryWrapperReachesTheEngineAtItsOwnSlot()
@@ -64,15 +64,16 @@ namespace UnityEngineProxy.Tests
         [Fact]
         public void SetupDelegatesRefusesATableOfAnotherSize()
         {
+            int count = (int)InternalCalls.FunctionDefs.kFuncDefCount;
             try
             {
-                FunctionDefsDictionary.ServeTableOfSize(2440);
+                FunctionDefsDictionary.ServeTableOfSize(count - 1);
                 var refusal = Assert.Throws<Exception>(() => InternalCalls.SetupDelegates());
                 Assert.Equal("Function pointer mismatch !!!!", refusal.Message);
             }
             finally
             {
-                FunctionDefsDictionary.ServeTableOfSize(2441);
+                FunctionDefsDictionary.ServeTableOfSize(count);
                 InternalCalls.SetupDelegates();
             }
         }

@@ -1,0 +1,9 @@
+namespace UnityEngine
+{
+    /// <summary>
+    ///   <para>Offsets for the sides of a rectangle.</para>
+    /// </summary>
+    public class RectOffset
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace UnityEngine
+{
+    /// <summary>
+    ///   <para>A texture of two dimensions.</para>
+    /// </summary>
+    public class Texture2D : Texture
+    {
+    }
+}
