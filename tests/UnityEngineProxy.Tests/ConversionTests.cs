@@ -29,11 +29,10 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public unsafe void AStringGoesToTheEngineAsItsPinnedCharactersAndComesBackAsGiven()
+        public void AStringGoesToTheEngineAsItsPinnedCharactersAndComesBackAsGiven()
         {
             const string name = "Main Camera";
-            int characters;
-            fixed (char* pinned = name) characters = (int)pinned;
+            int characters = Engine.Characters(name);
 
             InternalCalls.Object_Set_Custom_PropName(Engine.Object(4), name);
             Assert.Equal(new object[] { 4, characters }, Engine.Last.Arguments);

@@ -15,7 +15,7 @@ namespace UnityEngineProxy.Tests
             Engine.Start();
         }
 
-        // The runs of slots whose files are in the build.
+        // The slots that have wrappers: all but 441 and 779, which nothing calls.
         static readonly (int First, int Last)[] Runs = { (0, 440), (442, 778), (780, 2446) };
 
         [Fact]
@@ -57,7 +57,6 @@ namespace UnityEngineProxy.Tests
             if (type == typeof(object)) return Engine.Object(41);
             if (type == typeof(string)) return "text";
             if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 1);
-            if (type.IsValueType) return Activator.CreateInstance(type);
             return Activator.CreateInstance(type);
         }
 
