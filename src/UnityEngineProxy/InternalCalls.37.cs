@@ -49,7 +49,7 @@ namespace UnityEngineProxy
             {
                 Component_CUSTOM_GetComponentsWithCorrectReturnTypeDelegate = (D_51_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)funcPointers + 14808)))), typeof(D_51_delegateType));
             }
-            // Null self becomes a zero pointer, matching GetComponents.
+            // Null self becomes handle 0, matching GetComponents.
             var __result = Component_CUSTOM_GetComponentsWithCorrectReturnTypeDelegate(self == null ? 0 :((UnityEngine.Object)self).m_CachedPtr, type);
             // The pinned wrapper is unwrapped here, as in GetComponents.
             return((ScriptingPinnedArray)__result).ArrayObject;
