@@ -3,7 +3,9 @@
 // pointer of a managed delegate of the exact type that the member's wrapper binds, so that
 // Marshal.GetDelegateForFunctionPointer hands that same delegate back and nothing is marshalled.
 // Each delegate records the call it gets and answers what a caller queued for its slot, else the
-// default of its return type. Table and delegates live as long as the process.
+// default of its return type; a queued Func<object[], object> is the engine's work on the call's
+// arguments (writing a result through an address it got, say), and its result is the answer.
+// Table and delegates live as long as the process.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -74,7 +76,10 @@ namespace UnityEngineDelegates
             lock (sync) { Load(); return pointers; }
         }
 
-        /// <summary>The next call at this slot returns the answer, in the order queued.</summary>
+        /// <summary>
+        /// The next call at this slot returns the answer, in the order queued; a Func&lt;object[], object&gt;
+        /// is first called with that call's arguments.
+        /// </summary>
         public static void QueueAnswer(int slot, object answer)
         {
             lock (sync)
@@ -143,7 +148,11 @@ namespace UnityEngineDelegates
             lock (sync)
             {
                 Calls.Add(new EngineCall(slot, names[slot], arguments));
-                if (answers.TryGetValue(slot, out var queue) && queue.Count > 0) return (T)queue.Dequeue();
+                if (answers.TryGetValue(slot, out var queue) && queue.Count > 0)
+                {
+                    object answer = queue.Dequeue();
+                    return (T)(answer is Func<object[], object> work ? work(arguments) : answer);
+                }
                 return default(T);
             }
         }

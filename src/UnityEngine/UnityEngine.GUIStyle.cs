@@ -19,7 +19,7 @@ namespace UnityEngine
         public void AssignRectOffset(int idx, int srcRectOffset) { InternalCalls.GUIStyle_CUSTOM_AssignRectOffset(this, idx, srcRectOffset); }
         ///<param name="target"></param>
         ///<param name="content"></param>
-        public Vector2 CalcSizeWithConstraints(int target, GUIContent content, Vector2 ret) { InternalCalls.GUIStyle_CUSTOM_Internal_CalcSizeWithConstraints(this, target, content, ret); return ret; }
+        public Vector2 CalcSizeWithConstraints(int target, GUIContent content, Vector2 ret) { return InternalCalls.GUIStyle_CUSTOM_Internal_CalcSizeWithConstraints(this, target, content, ret); }
         ///<param name="image"></param>
         ///<param name="borders"></param>
         public int SetCustomDragThresholds(Texture2D image, RectOffset borders) { return InternalCalls.GUIStyle_CUSTOM_SetCustomDragThresholds(this, image, borders); }

@@ -96,7 +96,7 @@ namespace UnityEngineProxy
         public unsafe static void Microphone_CUSTOM_End (string deviceName)
         {
             if(Microphone_CUSTOM_EndDelegate == null)
-                Microphone_CUSTOM_EndDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kMicrophone_CUSTOM_EndFunc], typeof(D_15_delegateType)) as D_15_delegateType;
+                Microphone_CUSTOM_EndDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kMicrophone_CUSTOM_EndFunc], typeof(D_210_delegateType)) as D_210_delegateType;
             
             // fixed pins the string so the garbage collector cannot move it while native code
             // reads it. The pointer is valid only inside this block, and the native function must
@@ -105,12 +105,12 @@ namespace UnityEngineProxy
             fixed (char *deviceName_native = deviceName)
             {
                 // The characters stay UTF-16 and are not converted to another encoding. The
-                // pointer is cast to Int32 to fit the single argument that D_15_delegateType
+                // pointer goes whole, as the single IntPtr argument that D_210_delegateType
                 // carries for every call here.
-                Microphone_CUSTOM_EndDelegate ((Int32)deviceName_native);
+                Microphone_CUSTOM_EndDelegate ((IntPtr)deviceName_native);
             }
         }
-        public static D_15_delegateType Microphone_CUSTOM_EndDelegate = null;
+        public static D_210_delegateType Microphone_CUSTOM_EndDelegate = null;
 
         public unsafe static void AudioSource_CUSTOM_Stop (object self)
         {
@@ -133,18 +133,18 @@ namespace UnityEngineProxy
         public unsafe static void PlayerPrefs_CUSTOM_DeleteKey (string key)
         {
             if(PlayerPrefs_CUSTOM_DeleteKeyDelegate == null)
-                PlayerPrefs_CUSTOM_DeleteKeyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kPlayerPrefs_CUSTOM_DeleteKeyFunc], typeof(D_15_delegateType)) as D_15_delegateType;
+                PlayerPrefs_CUSTOM_DeleteKeyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kPlayerPrefs_CUSTOM_DeleteKeyFunc], typeof(D_210_delegateType)) as D_210_delegateType;
             
             // The key is pinned only for the duration of the call. A null key arrives as 0, and
             // the native function must not hold the pointer after returning.
             fixed (char *key_native = key)
             {
-                // The key is sent as UTF-16 characters, with the pointer narrowed to Int32 as in
+                // The key is sent as UTF-16 characters, with the pointer passed whole as in
                 // every string call here.
-                PlayerPrefs_CUSTOM_DeleteKeyDelegate ((Int32)key_native);
+                PlayerPrefs_CUSTOM_DeleteKeyDelegate ((IntPtr)key_native);
             }
         }
-        public static D_15_delegateType PlayerPrefs_CUSTOM_DeleteKeyDelegate = null;
+        public static D_210_delegateType PlayerPrefs_CUSTOM_DeleteKeyDelegate = null;
 
         public unsafe static void Resources_CUSTOM_UnloadAsset (object assetToUnload)
         {
@@ -160,44 +160,44 @@ namespace UnityEngineProxy
         public unsafe static void Profiler_Set_Custom_PropLogFile (string paramValue)
         {
             if(Profiler_Set_Custom_PropLogFileDelegate == null)
-                Profiler_Set_Custom_PropLogFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_Set_Custom_PropLogFileFunc], typeof(D_15_delegateType)) as D_15_delegateType;
+                Profiler_Set_Custom_PropLogFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_Set_Custom_PropLogFileFunc], typeof(D_210_delegateType)) as D_210_delegateType;
             
             // The log file path is pinned only while the native setter runs. A null path arrives
             // as a null pointer.
             fixed (char *paramValue_native = paramValue)
             {
-                Profiler_Set_Custom_PropLogFileDelegate ((Int32)paramValue_native);
+                Profiler_Set_Custom_PropLogFileDelegate ((IntPtr)paramValue_native);
             }
         }
-        public static D_15_delegateType Profiler_Set_Custom_PropLogFileDelegate = null;
+        public static D_210_delegateType Profiler_Set_Custom_PropLogFileDelegate = null;
 
         public unsafe static void Profiler_CUSTOM_AddFramesFromFile (string file)
         {
             if(Profiler_CUSTOM_AddFramesFromFileDelegate == null)
-                Profiler_CUSTOM_AddFramesFromFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_CUSTOM_AddFramesFromFileFunc], typeof(D_15_delegateType)) as D_15_delegateType;
+                Profiler_CUSTOM_AddFramesFromFileDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_CUSTOM_AddFramesFromFileFunc], typeof(D_210_delegateType)) as D_210_delegateType;
             
             // The file name is pinned for the call alone. The native function must read it before
             // returning, because the string may move afterwards.
             fixed (char *file_native = file)
             {
-                Profiler_CUSTOM_AddFramesFromFileDelegate ((Int32)file_native);
+                Profiler_CUSTOM_AddFramesFromFileDelegate ((IntPtr)file_native);
             }
         }
-        public static D_15_delegateType Profiler_CUSTOM_AddFramesFromFileDelegate = null;
+        public static D_210_delegateType Profiler_CUSTOM_AddFramesFromFileDelegate = null;
 
         public unsafe static void Profiler_CUSTOM_BeginSampleOnly (string name)
         {
             if(Profiler_CUSTOM_BeginSampleOnlyDelegate == null)
-                Profiler_CUSTOM_BeginSampleOnlyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_CUSTOM_BeginSampleOnlyFunc], typeof(D_15_delegateType)) as D_15_delegateType;
+                Profiler_CUSTOM_BeginSampleOnlyDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kProfiler_CUSTOM_BeginSampleOnlyFunc], typeof(D_210_delegateType)) as D_210_delegateType;
             
             // The sample name stays pinned only during this call. Each call repins and passes the
             // pointer afresh, so no pointer is cached between calls.
             fixed (char *name_native = name)
             {
-                Profiler_CUSTOM_BeginSampleOnlyDelegate ((Int32)name_native);
+                Profiler_CUSTOM_BeginSampleOnlyDelegate ((IntPtr)name_native);
             }
         }
-        public static D_15_delegateType Profiler_CUSTOM_BeginSampleOnlyDelegate = null;
+        public static D_210_delegateType Profiler_CUSTOM_BeginSampleOnlyDelegate = null;
 
         public unsafe static void RenderSettings_Set_Custom_PropFogMode (int paramValue)
         {
@@ -385,29 +385,29 @@ namespace UnityEngineProxy
         public unsafe static void Shader_CUSTOM_EnableKeyword (string keyword)
         {
             if(Shader_CUSTOM_EnableKeywordDelegate == null)
-                Shader_CUSTOM_EnableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kShader_CUSTOM_EnableKeywordFunc], typeof(D_15_delegateType)) as D_15_delegateType;
+                Shader_CUSTOM_EnableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kShader_CUSTOM_EnableKeywordFunc], typeof(D_210_delegateType)) as D_210_delegateType;
             
             // The keyword is pinned only inside this block. A null keyword arrives as 0.
             fixed (char *keyword_native = keyword)
             {
-                Shader_CUSTOM_EnableKeywordDelegate ((Int32)keyword_native);
+                Shader_CUSTOM_EnableKeywordDelegate ((IntPtr)keyword_native);
             }
         }
-        public static D_15_delegateType Shader_CUSTOM_EnableKeywordDelegate = null;
+        public static D_210_delegateType Shader_CUSTOM_EnableKeywordDelegate = null;
 
         public unsafe static void Shader_CUSTOM_DisableKeyword (string keyword)
         {
             if(Shader_CUSTOM_DisableKeywordDelegate == null)
-                Shader_CUSTOM_DisableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kShader_CUSTOM_DisableKeywordFunc], typeof(D_15_delegateType)) as D_15_delegateType;
+                Shader_CUSTOM_DisableKeywordDelegate = Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers) [(int)FunctionDefs.kShader_CUSTOM_DisableKeywordFunc], typeof(D_210_delegateType)) as D_210_delegateType;
             
             // Same pinning rule as EnableKeyword. The two calls use separate slots and cached
             // fields.
             fixed (char *keyword_native = keyword)
             {
-                Shader_CUSTOM_DisableKeywordDelegate ((Int32)keyword_native);
+                Shader_CUSTOM_DisableKeywordDelegate ((IntPtr)keyword_native);
             }
         }
-        public static D_15_delegateType Shader_CUSTOM_DisableKeywordDelegate = null;
+        public static D_210_delegateType Shader_CUSTOM_DisableKeywordDelegate = null;
 
         public unsafe static void Shader_Set_Custom_PropGlobalMaximumLOD (int paramValue)
         {

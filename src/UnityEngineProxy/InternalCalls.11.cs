@@ -276,8 +276,8 @@ namespace UnityEngineProxy
             {
                 if (Application_CUSTOM_OpenURLDelegate == null)
                 {
-                    Application_CUSTOM_OpenURLDelegate = (D_15_delegateType)Marshal.GetDelegateForFunctionPointer(
-                        new IntPtr(((long*)funcPointers)[560]), typeof(D_15_delegateType));
+                    Application_CUSTOM_OpenURLDelegate = (D_210_delegateType)Marshal.GetDelegateForFunctionPointer(
+                        new IntPtr(((long*)funcPointers)[560]), typeof(D_210_delegateType));
                 }
                 // fixed pins the string so the garbage collector cannot move it while native code
                 // reads it. The address is only valid inside this block, so the native side must
@@ -285,13 +285,13 @@ namespace UnityEngineProxy
                 // The characters are UTF-16.
                 fixed (char* url_ptr = url)
                 {
-                    // The pinned address is narrowed to int to match the one-int signature that
-                    // every method in this class shares.
-                    Application_CUSTOM_OpenURLDelegate((int)url_ptr);
+                    // The pinned address is passed whole, as the one IntPtr argument of
+                    // D_210_delegateType.
+                    Application_CUSTOM_OpenURLDelegate((IntPtr)url_ptr);
                 }
             }
         }
-        public static D_15_delegateType Application_CUSTOM_OpenURLDelegate = null;
+        public static D_210_delegateType Application_CUSTOM_OpenURLDelegate = null;
 
         /// <summary>
         /// mode is forwarded unchecked. Any range rule lives on the native side.

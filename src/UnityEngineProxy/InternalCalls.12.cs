@@ -27,7 +27,7 @@ namespace UnityEngineProxy
                 // Marshal.GetDelegateForFunctionPointer throws ArgumentNullException if the slot
                 // holds zero.
                 SerializedStateWriter_CUSTOM_INTERNAL_WriteStringDelegate =
-                    (D_15_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4736)), typeof(D_15_delegateType));
+                    (D_210_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4736)), typeof(D_210_delegateType));
             }
             // fixed pins the string in place so the garbage collector cannot move it while native
             // code reads the characters; no copy of the text is made. The pointer is valid only
@@ -35,10 +35,10 @@ namespace UnityEngineProxy
             // paramValue yields a null pointer, which reaches native code as 0.
             fixed (char* tmp_paramValue = paramValue)
             {
-                SerializedStateWriter_CUSTOM_INTERNAL_WriteStringDelegate((int)tmp_paramValue);
+                SerializedStateWriter_CUSTOM_INTERNAL_WriteStringDelegate((IntPtr)tmp_paramValue);
             }
         }
-        public static D_15_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteStringDelegate = null;
+        public static D_210_delegateType SerializedStateWriter_CUSTOM_INTERNAL_WriteStringDelegate = null;
 
         public static void SerializedStateWriter_CUSTOM_INTERNAL_WriteUnityEngineObject(int paramValue)
         {
@@ -154,18 +154,18 @@ namespace UnityEngineProxy
             if (Animator_CUSTOM_StringToHashDelegate == null)
             {
                 Animator_CUSTOM_StringToHashDelegate =
-                    (D_16_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4808)), typeof(D_16_delegateType));
+                    (D_211_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4808)), typeof(D_211_delegateType));
             }
             fixed (char* tmp_name = name)
             {
                 // The native call runs inside the fixed block, so the name stays pinned for the
                 // whole call. The result is returned from within the block, and leaving the block
                 // ends the pinning.
-                int __temp_ret = Animator_CUSTOM_StringToHashDelegate((int)tmp_name);
+                int __temp_ret = Animator_CUSTOM_StringToHashDelegate((IntPtr)tmp_name);
                 return __temp_ret;
             }
         }
-        public static D_16_delegateType Animator_CUSTOM_StringToHashDelegate = null;
+        public static D_211_delegateType Animator_CUSTOM_StringToHashDelegate = null;
 
         public static int HumanTrait_CUSTOM_BoneFromMuscle(int i)
         {
@@ -185,17 +185,17 @@ namespace UnityEngineProxy
             if (LayerMask_CUSTOM_NameToLayerDelegate == null)
             {
                 LayerMask_CUSTOM_NameToLayerDelegate =
-                    (D_16_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4824)), typeof(D_16_delegateType));
+                    (D_211_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4824)), typeof(D_211_delegateType));
             }
             // Same pinning rule as the other text-taking methods. A null layerName reaches native
             // code as pointer 0, and the native entry decides what layer number that maps to.
             fixed (char* tmp_layerName = layerName)
             {
-                int __temp_ret = LayerMask_CUSTOM_NameToLayerDelegate((int)tmp_layerName);
+                int __temp_ret = LayerMask_CUSTOM_NameToLayerDelegate((IntPtr)tmp_layerName);
                 return __temp_ret;
             }
         }
-        public static D_16_delegateType LayerMask_CUSTOM_NameToLayerDelegate = null;
+        public static D_211_delegateType LayerMask_CUSTOM_NameToLayerDelegate = null;
 
         /// <summary>
         /// The three AudioClip getters use consecutive slots 604, 605 and 606 (4832, 4840, 4848
@@ -250,17 +250,17 @@ namespace UnityEngineProxy
             if (Microphone_CUSTOM_GetPositionDelegate == null)
             {
                 Microphone_CUSTOM_GetPositionDelegate =
-                    (D_16_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4864)), typeof(D_16_delegateType));
+                    (D_211_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4864)), typeof(D_211_delegateType));
             }
             // deviceName is pinned only for this call. A null deviceName reaches native code as
             // pointer 0, which the native entry may treat differently from a named device.
             fixed (char* tmp_deviceName = deviceName)
             {
-                int __temp_ret = Microphone_CUSTOM_GetPositionDelegate((int)tmp_deviceName);
+                int __temp_ret = Microphone_CUSTOM_GetPositionDelegate((IntPtr)tmp_deviceName);
                 return __temp_ret;
             }
         }
-        public static D_16_delegateType Microphone_CUSTOM_GetPositionDelegate = null;
+        public static D_211_delegateType Microphone_CUSTOM_GetPositionDelegate = null;
 
         public static int AudioSource_Get_Custom_PropTimeSamples(object self)
         {
@@ -427,17 +427,17 @@ namespace UnityEngineProxy
             if (Shader_CUSTOM_PropertyToIDDelegate == null)
             {
                 Shader_CUSTOM_PropertyToIDDelegate =
-                    (D_16_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4984)), typeof(D_16_delegateType));
+                    (D_211_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 4984)), typeof(D_211_delegateType));
             }
             // The property ID comes from the native entry for the pinned name. Nothing is cached
             // on this side, so callers that need the ID often must keep it themselves.
             fixed (char* tmp_name = name)
             {
-                int __temp_ret = Shader_CUSTOM_PropertyToIDDelegate((int)tmp_name);
+                int __temp_ret = Shader_CUSTOM_PropertyToIDDelegate((IntPtr)tmp_name);
                 return __temp_ret;
             }
         }
-        public static D_16_delegateType Shader_CUSTOM_PropertyToIDDelegate = null;
+        public static D_211_delegateType Shader_CUSTOM_PropertyToIDDelegate = null;
 
         public static int Texture_CUSTOM_Internal_GetWidth(object mono)
         {

@@ -154,7 +154,7 @@ namespace UnityEngineProxy
         public static unsafe Int32 Caching_CUSTOM_GetVersionFromCache(string url)
         {
             if (Caching_CUSTOM_GetVersionFromCacheDelegate == null)
-                Caching_CUSTOM_GetVersionFromCacheDelegate = (D_16_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[701]), typeof(D_16_delegateType));
+                Caching_CUSTOM_GetVersionFromCacheDelegate = (D_211_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[701]), typeof(D_211_delegateType));
 
             // fixed pins the string so the garbage collector cannot move it while native code
             // reads it. The pointer is valid only inside this block, so the native function must
@@ -163,26 +163,26 @@ namespace UnityEngineProxy
             fixed (char* urlPtr = url)
             {
                 // The return sits inside the fixed block, so the string stays pinned for the whole
-                // native call. The pointer is narrowed to Int32 in the same way as the object
-                // handles.
-                return Caching_CUSTOM_GetVersionFromCacheDelegate((Int32)urlPtr);
+                // native call. The pointer is passed whole, as an IntPtr, not
+                // narrowed like the Int32 object handles.
+                return Caching_CUSTOM_GetVersionFromCacheDelegate((IntPtr)urlPtr);
             }
         }
-        public static D_16_delegateType Caching_CUSTOM_GetVersionFromCacheDelegate = null;
+        public static D_211_delegateType Caching_CUSTOM_GetVersionFromCacheDelegate = null;
 
         public static unsafe Int32 Application_CUSTOM_GetNumericUnityVersion(string version)
         {
             if (Application_CUSTOM_GetNumericUnityVersionDelegate == null)
-                Application_CUSTOM_GetNumericUnityVersionDelegate = (D_16_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[702]), typeof(D_16_delegateType));
+                Application_CUSTOM_GetNumericUnityVersionDelegate = (D_211_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[702]), typeof(D_211_delegateType));
 
             // Same pinning rule as the url call. The pointer is valid only for the duration of the
             // native call in slot 702, and a null version is passed as 0.
             fixed (char* versionPtr = version)
             {
-                return Application_CUSTOM_GetNumericUnityVersionDelegate((Int32)versionPtr);
+                return Application_CUSTOM_GetNumericUnityVersionDelegate((IntPtr)versionPtr);
             }
         }
-        public static D_16_delegateType Application_CUSTOM_GetNumericUnityVersionDelegate = null;
+        public static D_211_delegateType Application_CUSTOM_GetNumericUnityVersionDelegate = null;
 
         public static unsafe Int32 Camera_Get_Custom_PropRenderingPath(object self)
         {
@@ -419,15 +419,15 @@ namespace UnityEngineProxy
         public static unsafe Int32 NavMesh_CUSTOM_GetNavMeshLayerFromName(string layerName)
         {
             if (NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate == null)
-                NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate = (D_16_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[727]), typeof(D_16_delegateType));
+                NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate = (D_211_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[727]), typeof(D_211_delegateType));
 
             // Same pinning rule as the url call. A null layerName reaches slot 727 as pointer 0.
             fixed (char* layerNamePtr = layerName)
             {
-                return NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate((Int32)layerNamePtr);
+                return NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate((IntPtr)layerNamePtr);
             }
         }
-        public static D_16_delegateType NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate = null;
+        public static D_211_delegateType NavMesh_CUSTOM_GetNavMeshLayerFromNameDelegate = null;
 
         /// <summary>
         /// Setters use D_17_delegateType: the object handle first, then the value. paramValue is
@@ -495,18 +495,18 @@ namespace UnityEngineProxy
         public static unsafe void Animation_CUSTOM_Internal_StopByName(object self, string name)
         {
             if (Animation_CUSTOM_Internal_StopByNameDelegate == null)
-                Animation_CUSTOM_Internal_StopByNameDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[733]), typeof(D_17_delegateType));
+                Animation_CUSTOM_Internal_StopByNameDelegate = (D_212_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[733]), typeof(D_212_delegateType));
 
             // name is pinned before the handle is computed, so both values reach the native call
             // while the string cannot move. A null name is passed as pointer 0.
             fixed (char* namePtr = name)
             {
                 // Argument order is handle first, then string pointer, which matches the other
-                // D_17_delegateType calls where the handle leads.
-                Animation_CUSTOM_Internal_StopByNameDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (Int32)namePtr);
+                // D_212_delegateType calls where the handle leads.
+                Animation_CUSTOM_Internal_StopByNameDelegate((Int32)((self != null) ? (((UnityEngine.Object)self).m_CachedPtr) : 0), (IntPtr)namePtr);
             }
         }
-        public static D_17_delegateType Animation_CUSTOM_Internal_StopByNameDelegate = null;
+        public static D_212_delegateType Animation_CUSTOM_Internal_StopByNameDelegate = null;
 
     } // end of class InternalCalls
 } // end of UnityEngineProxy

@@ -17,7 +17,7 @@ namespace UnityEngineProxy
             // 8-byte value. Offset 5872 is slot 734 (5872 / 8), and each method below moves on by
             // one slot, ending at offset 6216 (slot 777). Two methods given the same offset would
             // call the same native function.
-            if (Animation_CUSTOM_Internal_RewindByNameDelegate == null) Animation_CUSTOM_Internal_RewindByNameDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 5872L)), typeof(D_17_delegateType));
+            if (Animation_CUSTOM_Internal_RewindByNameDelegate == null) Animation_CUSTOM_Internal_RewindByNameDelegate = (D_212_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 5872L)), typeof(D_212_delegateType));
             // fixed pins the string so the garbage collector cannot move it while native code
             // reads it. The pointer is valid only inside this block. A null name yields a null
             // pointer, so 0 is passed instead of an exception being thrown.
@@ -25,10 +25,10 @@ namespace UnityEngineProxy
             {
                 // The native call has to stay inside the fixed block. Outside it, the address
                 // could point at a string the collector has already moved.
-                Animation_CUSTOM_Internal_RewindByNameDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)_nameStrPointer);
+                Animation_CUSTOM_Internal_RewindByNameDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (IntPtr)_nameStrPointer);
             }
         }
-        public static D_17_delegateType Animation_CUSTOM_Internal_RewindByNameDelegate = null;
+        public static D_212_delegateType Animation_CUSTOM_Internal_RewindByNameDelegate = null;
 
         /// <summary>
         /// Both arguments are object handles, and each one maps to 0 on its own when null. A call
@@ -50,13 +50,13 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static void Animation_CUSTOM_RemoveClip2(object self, String clipName)
         {
-            if (Animation_CUSTOM_RemoveClip2Delegate == null) Animation_CUSTOM_RemoveClip2Delegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 5888L)), typeof(D_17_delegateType));
+            if (Animation_CUSTOM_RemoveClip2Delegate == null) Animation_CUSTOM_RemoveClip2Delegate = (D_212_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 5888L)), typeof(D_212_delegateType));
             fixed (char* _clipNameStrPointer = clipName)
             {
-                Animation_CUSTOM_RemoveClip2Delegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)_clipNameStrPointer);
+                Animation_CUSTOM_RemoveClip2Delegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (IntPtr)_clipNameStrPointer);
             }
         }
-        public static D_17_delegateType Animation_CUSTOM_RemoveClip2Delegate = null;
+        public static D_212_delegateType Animation_CUSTOM_RemoveClip2Delegate = null;
 
         /// <summary>
         /// The layer index is passed unchanged, with no range check on this side.
@@ -337,14 +337,14 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static void Profiler_CUSTOM_BeginSample(String name, object targetObject)
         {
-            if (Profiler_CUSTOM_BeginSampleDelegate == null) Profiler_CUSTOM_BeginSampleDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6152L)), typeof(D_17_delegateType));
+            if (Profiler_CUSTOM_BeginSampleDelegate == null) Profiler_CUSTOM_BeginSampleDelegate = (D_213_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6152L)), typeof(D_213_delegateType));
             // The name stays pinned only for the call inside this block.
             fixed (char* _nameStrPointer = name)
             {
-                Profiler_CUSTOM_BeginSampleDelegate((int)_nameStrPointer, targetObject != null ? ((UnityEngine.Object)targetObject).m_CachedPtr : 0);
+                Profiler_CUSTOM_BeginSampleDelegate((IntPtr)_nameStrPointer, targetObject != null ? ((UnityEngine.Object)targetObject).m_CachedPtr : 0);
             }
         }
-        public static D_17_delegateType Profiler_CUSTOM_BeginSampleDelegate = null;
+        public static D_213_delegateType Profiler_CUSTOM_BeginSampleDelegate = null;
         /// <summary>
         /// The occlusion area accessors use slots 6160 to 6184, with each get directly before its
         /// set.
@@ -393,14 +393,14 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static void Shader_CUSTOM_INTERNAL_CALL_SetGlobalColor(String propertyName, int color)
         {
-            if (Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate == null) Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6200L)), typeof(D_17_delegateType));
+            if (Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate == null) Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate = (D_213_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6200L)), typeof(D_213_delegateType));
             // A null propertyName passes 0. The pointer must not be kept after this block ends.
             fixed (char* _propertyNameStrPointer = propertyName)
             {
-                Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate((int)_propertyNameStrPointer, color);
+                Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate((IntPtr)_propertyNameStrPointer, color);
             }
         }
-        public static D_17_delegateType Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate = null;
+        public static D_213_delegateType Shader_CUSTOM_INTERNAL_CALL_SetGlobalColorDelegate = null;
 
         /// <summary>
         /// The texture goes over as its native handle. A null tex sends 0, and a
@@ -408,13 +408,13 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static void Shader_CUSTOM_SetGlobalTexture(String propertyName, object tex)
         {
-            if (Shader_CUSTOM_SetGlobalTextureDelegate == null) Shader_CUSTOM_SetGlobalTextureDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6208L)), typeof(D_17_delegateType));
+            if (Shader_CUSTOM_SetGlobalTextureDelegate == null) Shader_CUSTOM_SetGlobalTextureDelegate = (D_213_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6208L)), typeof(D_213_delegateType));
             fixed (char* _propertyNameStrPointer = propertyName)
             {
-                Shader_CUSTOM_SetGlobalTextureDelegate((int)_propertyNameStrPointer, tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : 0);
+                Shader_CUSTOM_SetGlobalTextureDelegate((IntPtr)_propertyNameStrPointer, tex != null ? ((UnityEngine.Object)tex).m_CachedPtr : 0);
             }
         }
-        public static D_17_delegateType Shader_CUSTOM_SetGlobalTextureDelegate = null;
+        public static D_213_delegateType Shader_CUSTOM_SetGlobalTextureDelegate = null;
 
         /// <summary>
         /// Same shape as SetGlobalColor, with the matrix value in second position, on the last slot
@@ -422,12 +422,12 @@ namespace UnityEngineProxy
         /// </summary>
         public unsafe static void Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(String propertyName, int mat)
         {
-            if (Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate == null) Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6216L)), typeof(D_17_delegateType));
+            if (Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate == null) Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate = (D_213_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 6216L)), typeof(D_213_delegateType));
             fixed (char* _propertyNameStrPointer = propertyName)
             {
-                Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate((int)_propertyNameStrPointer, mat);
+                Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate((IntPtr)_propertyNameStrPointer, mat);
             }
         }
-        public static D_17_delegateType Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate = null;
+        public static D_213_delegateType Shader_CUSTOM_INTERNAL_CALL_SetGlobalMatrixDelegate = null;
     }
 }

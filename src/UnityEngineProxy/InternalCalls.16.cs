@@ -21,17 +21,17 @@ namespace UnityEngineProxy
                 // The offset is in bytes and each entry is read as an 8-byte value, so the slot
                 // index is offset / 8. For example, 0x1850 / 8 = 778. funcPointers must already be
                 // set before the first call to any of these methods.
-                Shader_CUSTOM_SetGlobalTexGenModeDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 0x1850)), typeof(D_17_delegateType));
+                Shader_CUSTOM_SetGlobalTexGenModeDelegate = (D_213_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 0x1850)), typeof(D_213_delegateType));
             }
             // fixed pins the string so the garbage collector cannot move it while native code
             // holds its address. The pointer is valid only inside this block. A null string gives
             // a null pointer, so native code receives 0.
             fixed (char* propertyNameP = propertyName)
             {
-                Shader_CUSTOM_SetGlobalTexGenModeDelegate((int)propertyNameP, mode);
+                Shader_CUSTOM_SetGlobalTexGenModeDelegate((IntPtr)propertyNameP, mode);
             }
         }
-        public static D_17_delegateType Shader_CUSTOM_SetGlobalTexGenModeDelegate = null;
+        public static D_213_delegateType Shader_CUSTOM_SetGlobalTexGenModeDelegate = null;
 
         /// <summary>
         /// Both ints go straight through with no handle lookup. Neither value is range-checked
@@ -462,7 +462,7 @@ namespace UnityEngineProxy
         {
             if (TextMesh_Set_Custom_PropTextDelegate == null)
             {
-                TextMesh_Set_Custom_PropTextDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 0x1988)), typeof(D_17_delegateType));
+                TextMesh_Set_Custom_PropTextDelegate = (D_212_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 0x1988)), typeof(D_212_delegateType));
             }
             // The handle for self is computed inside the fixed block, so the cast to
             // UnityEngine.Object can throw after the string is pinned. Leaving the block releases
@@ -471,10 +471,10 @@ namespace UnityEngineProxy
             {
                 // The string pointer goes in the second position, after the handle, which is the
                 // reverse of the first method where the string pointer comes first.
-                TextMesh_Set_Custom_PropTextDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValueP);
+                TextMesh_Set_Custom_PropTextDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)paramValueP);
             }
         }
-        public static D_17_delegateType TextMesh_Set_Custom_PropTextDelegate = null;
+        public static D_212_delegateType TextMesh_Set_Custom_PropTextDelegate = null;
 
         /// <summary>
         /// The font is converted like any other object argument. A null font is sent as handle 0.

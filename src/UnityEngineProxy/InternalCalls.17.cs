@@ -465,7 +465,7 @@ namespace UnityEngineProxy
 		{
 			if (RenderTexture_CUSTOM_SetGlobalShaderPropertyDelegate == null)
 			{
-				RenderTexture_CUSTOM_SetGlobalShaderPropertyDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(((Int64*)InternalCalls.funcPointers)[856]), typeof(D_17_delegateType));
+				RenderTexture_CUSTOM_SetGlobalShaderPropertyDelegate = (D_212_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(((Int64*)InternalCalls.funcPointers)[856]), typeof(D_212_delegateType));
 			}
 			
 			// fixed pins propertyName so the garbage collector cannot move it while native code
@@ -474,10 +474,10 @@ namespace UnityEngineProxy
 			// arrives as 0.
 			fixed (char* a = propertyName)
 			{
-				RenderTexture_CUSTOM_SetGlobalShaderPropertyDelegate((int)(self!=null?((UnityEngine.Object)self).m_CachedPtr:0),(int)a);
+				RenderTexture_CUSTOM_SetGlobalShaderPropertyDelegate((int)(self!=null?((UnityEngine.Object)self).m_CachedPtr:0),(IntPtr)a);
 			}
 		}
-		public static D_17_delegateType RenderTexture_CUSTOM_SetGlobalShaderPropertyDelegate = null; //signature: System.Void │UnityEngineDelegates│ ::│UnityEngine│ .│RenderTexture│+│_│CUSTOM_SetGlobalShaderProperty│(System.Int32, System.Int32)
+		public static D_212_delegateType RenderTexture_CUSTOM_SetGlobalShaderPropertyDelegate = null; //signature: System.Void │UnityEngineDelegates│ ::│UnityEngine│ .│RenderTexture│+│_│CUSTOM_SetGlobalShaderProperty│(System.Int32, System.IntPtr)
 		/// <summary>
 		/// Slot 857. tex is converted to its native pointer or 0, and output is forwarded
 		/// unchanged.
@@ -578,17 +578,17 @@ namespace UnityEngineProxy
 		{
 			if (GUIText_Set_Custom_PropTextDelegate == null)
 			{
-				GUIText_Set_Custom_PropTextDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(((Int64*)InternalCalls.funcPointers)[864]), typeof(D_17_delegateType));
+				GUIText_Set_Custom_PropTextDelegate = (D_212_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(((Int64*)InternalCalls.funcPointers)[864]), typeof(D_212_delegateType));
 			}
 			
 			// The string stays pinned only for this call, and the native side must not hold the
 			// pointer afterwards. A null paramValue arrives as 0.
 			fixed (char* a = paramValue)
 			{
-				GUIText_Set_Custom_PropTextDelegate((int)(self!=null?((UnityEngine.Object)self).m_CachedPtr:0),(int)a);
+				GUIText_Set_Custom_PropTextDelegate((int)(self!=null?((UnityEngine.Object)self).m_CachedPtr:0),(IntPtr)a);
 			}
 		}
-		public static D_17_delegateType GUIText_Set_Custom_PropTextDelegate = null; //signature: System.Void │UnityEngineDelegates│ ::│UnityEngine│ .│GUIText│+│_│Set_Custom_PropText│(System.Int32, System.Int32)
+		public static D_212_delegateType GUIText_Set_Custom_PropTextDelegate = null; //signature: System.Void │UnityEngineDelegates│ ::│UnityEngine│ .│GUIText│+│_│Set_Custom_PropText│(System.Int32, System.IntPtr)
 		/// <summary>
 		/// Slot 865. self and paramValue are each converted to a native pointer or 0. A non-null
 		/// value that is not a UnityEngine.Object throws InvalidCastException before the call.

@@ -340,9 +340,9 @@ namespace UnityEngineProxy
         {
             if (WWW_CUSTOM_LoadImageIntoTextureDelegate == null)
             {
-                // Slots 79 to 102 are all bound as D_8_delegateType, which is an object plus one
-                // int-sized argument. Strings, objects and ints are all narrowed into that one
-                // argument.
+                // Slots 79 to 102 are bound as D_8_delegateType, which is an object plus one
+                // int-sized argument that objects and ints are narrowed into. The string setters
+                // use D_208_delegateType, whose argument carries the string's whole address.
                 WWW_CUSTOM_LoadImageIntoTextureDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 79)), typeof(D_8_delegateType));
             }
             // The texture reaches native code as its cached engine pointer, not as the managed
@@ -357,9 +357,9 @@ namespace UnityEngineProxy
         {
             if (AnimationEvent_Set_Custom_PropDataDelegate == null)
             {
-                // This uses the same D_8 binding. The string argument is converted to a pinned
+                // This uses the D_208 binding. The string argument is converted to a pinned
                 // pointer below instead of being marshalled.
-                AnimationEvent_Set_Custom_PropDataDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 80)), typeof(D_8_delegateType));
+                AnimationEvent_Set_Custom_PropDataDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 80)), typeof(D_208_delegateType));
             }
             // The string is pinned before the pointer is taken, and the call stays inside the
             // block. If the call were moved out of the block, the native routine could read
@@ -370,26 +370,26 @@ namespace UnityEngineProxy
                 // routine runs, and the pointer is only valid inside this block. If paramValue is
                 // null, C# sets paramValue_ptr to a null pointer, so the native side receives zero
                 // rather than an empty string.
-                AnimationEvent_Set_Custom_PropDataDelegate(self, (System.Int32)paramValue_ptr);
+                AnimationEvent_Set_Custom_PropDataDelegate(self, (System.IntPtr)paramValue_ptr);
             }
         }
-        public static D_8_delegateType AnimationEvent_Set_Custom_PropDataDelegate = null;
+        public static D_208_delegateType AnimationEvent_Set_Custom_PropDataDelegate = null;
 
         // UnityEngine.AnimationEvent::set_stringParameter(System.String)
         public static unsafe void AnimationEvent_Set_Custom_PropStringParameter(System.Object self, System.String paramValue)
         {
             if (AnimationEvent_Set_Custom_PropStringParameterDelegate == null)
             {
-                AnimationEvent_Set_Custom_PropStringParameterDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 81)), typeof(D_8_delegateType));
+                AnimationEvent_Set_Custom_PropStringParameterDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 81)), typeof(D_208_delegateType));
             }
             fixed (char* paramValue_ptr = paramValue)
             {
                 // This uses the same pinning rule as set_data. The pointer is passed only while
                 // paramValue is pinned, and a null string arrives as zero.
-                AnimationEvent_Set_Custom_PropStringParameterDelegate(self, (System.Int32)paramValue_ptr);
+                AnimationEvent_Set_Custom_PropStringParameterDelegate(self, (System.IntPtr)paramValue_ptr);
             }
         }
-        public static D_8_delegateType AnimationEvent_Set_Custom_PropStringParameterDelegate = null;
+        public static D_208_delegateType AnimationEvent_Set_Custom_PropStringParameterDelegate = null;
 
         // UnityEngine.AnimationEvent::set_intParameter(System.Int32)
         public static unsafe void AnimationEvent_Set_Custom_PropIntParameter(System.Object self, System.Int32 paramValue)
@@ -422,16 +422,16 @@ namespace UnityEngineProxy
         {
             if (AnimationEvent_Set_Custom_PropFunctionNameDelegate == null)
             {
-                AnimationEvent_Set_Custom_PropFunctionNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 84)), typeof(D_8_delegateType));
+                AnimationEvent_Set_Custom_PropFunctionNameDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 84)), typeof(D_208_delegateType));
             }
             fixed (char* paramValue_ptr = paramValue)
             {
                 // The function name reaches native code as a pinned character pointer. Do not keep
                 // the pointer or pass it along after this block ends.
-                AnimationEvent_Set_Custom_PropFunctionNameDelegate(self, (System.Int32)paramValue_ptr);
+                AnimationEvent_Set_Custom_PropFunctionNameDelegate(self, (System.IntPtr)paramValue_ptr);
             }
         }
-        public static D_8_delegateType AnimationEvent_Set_Custom_PropFunctionNameDelegate = null;
+        public static D_208_delegateType AnimationEvent_Set_Custom_PropFunctionNameDelegate = null;
 
         // UnityEngine.AnimationEvent::set_messageOptions(System.Int32)
         public static unsafe void AnimationEvent_Set_Custom_PropMessageOptions(System.Object self, System.Int32 paramValue)
@@ -524,16 +524,16 @@ namespace UnityEngineProxy
         {
             if (AnimationState_Set_Custom_PropNameDelegate == null)
             {
-                AnimationState_Set_Custom_PropNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 92)), typeof(D_8_delegateType));
+                AnimationState_Set_Custom_PropNameDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 92)), typeof(D_208_delegateType));
             }
             fixed (char* paramValue_ptr = paramValue)
             {
                 // The pinned pointer to the state name is valid only for this call. A null name is
                 // passed as zero.
-                AnimationState_Set_Custom_PropNameDelegate(self, (System.Int32)paramValue_ptr);
+                AnimationState_Set_Custom_PropNameDelegate(self, (System.IntPtr)paramValue_ptr);
             }
         }
-        public static D_8_delegateType AnimationState_Set_Custom_PropNameDelegate = null;
+        public static D_208_delegateType AnimationState_Set_Custom_PropNameDelegate = null;
 
         // UnityEngine.AnimationState::set_blendMode(UnityEngine.AnimationBlendMode)
         public static unsafe void AnimationState_Set_Custom_PropBlendMode(System.Object self, System.Int32 paramValue)
@@ -555,16 +555,16 @@ namespace UnityEngineProxy
             {
                 // Slots 94, 95 and 96 are the three Material creation routines. Each one fills
                 // mono instead of returning a new object.
-                Material_CUSTOM_Internal_CreateWithStringDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 94)), typeof(D_8_delegateType));
+                Material_CUSTOM_Internal_CreateWithStringDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 94)), typeof(D_208_delegateType));
             }
             fixed (char* contents_ptr = contents)
             {
                 // The shader source text is pinned only for the length of the native call.
                 // contents may be null, and then zero is passed.
-                Material_CUSTOM_Internal_CreateWithStringDelegate(mono, (System.Int32)contents_ptr);
+                Material_CUSTOM_Internal_CreateWithStringDelegate(mono, (System.IntPtr)contents_ptr);
             }
         }
-        public static D_8_delegateType Material_CUSTOM_Internal_CreateWithStringDelegate = null;
+        public static D_208_delegateType Material_CUSTOM_Internal_CreateWithStringDelegate = null;
 
         // UnityEngine.Material::CUSTOM_Internal_CreateWithShader(UnityEngine.Material,UnityEngine.Shader)
         public static unsafe void Material_CUSTOM_Internal_CreateWithShader(System.Object mono, System.Object shader)
@@ -599,16 +599,16 @@ namespace UnityEngineProxy
             {
                 // _font is the object the native routine initialises, and name is passed pinned
                 // below.
-                Font_CUSTOM_Internal_CreateFontDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 97)), typeof(D_8_delegateType));
+                Font_CUSTOM_Internal_CreateFontDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new System.IntPtr(*((long*)funcPointers + 97)), typeof(D_208_delegateType));
             }
             fixed (char* name_ptr = name)
             {
                 // The font name is pinned while the native routine runs. A null name becomes a
                 // zero argument.
-                Font_CUSTOM_Internal_CreateFontDelegate(_font, (System.Int32)name_ptr);
+                Font_CUSTOM_Internal_CreateFontDelegate(_font, (System.IntPtr)name_ptr);
             }
         }
-        public static D_8_delegateType Font_CUSTOM_Internal_CreateFontDelegate = null;
+        public static D_208_delegateType Font_CUSTOM_Internal_CreateFontDelegate = null;
 
         // UnityEngine.GUIStyleState::CUSTOM_SetBackgroundInternal(UnityEngine.Texture2D)
         public static unsafe void GUIStyleState_CUSTOM_SetBackgroundInternal(System.Object self, System.Object paramValue)

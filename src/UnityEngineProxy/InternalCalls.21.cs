@@ -466,19 +466,19 @@ namespace UnityEngineProxy
         {
             if (Application_CUSTOM_CaptureScreenshotDelegate == null)
             {
-                Application_CUSTOM_CaptureScreenshotDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1034]), typeof(D_17_delegateType));
+                Application_CUSTOM_CaptureScreenshotDelegate = (D_213_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1034]), typeof(D_213_delegateType));
             }
             // fixed keeps the garbage collector from moving the string while native code reads it.
             // The pointer is valid only inside this block, so native code must not keep it after
             // returning. A null filename yields a null pointer, which reaches native code as 0.
             fixed (char* filename_native = filename)
             {
-                // The pinned address is narrowed to int to fit the shared delegate signature.
+                // The pinned address is passed whole, as an IntPtr.
                 // superSize is forwarded unchanged.
-                Application_CUSTOM_CaptureScreenshotDelegate((int)filename_native, superSize);
+                Application_CUSTOM_CaptureScreenshotDelegate((IntPtr)filename_native, superSize);
             }
         }
-        public static D_17_delegateType Application_CUSTOM_CaptureScreenshotDelegate = null;
+        public static D_213_delegateType Application_CUSTOM_CaptureScreenshotDelegate = null;
         /// <summary>
         /// Same shape as the other setters; slot 1035. The rendering path enum crosses as its raw
         /// int value.

@@ -220,13 +220,13 @@ namespace UnityEngineProxy
 		public static unsafe void MonoBehaviour_CUSTOM_CancelInvoke(System.Object self, System.String methodName)
 		{
 			if (MonoBehaviour_CUSTOM_CancelInvokeDelegate == null)
-				MonoBehaviour_CUSTOM_CancelInvokeDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8440)), typeof(D_17_delegateType));
+				MonoBehaviour_CUSTOM_CancelInvokeDelegate = (D_212_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8440)), typeof(D_212_delegateType));
 			// The pin lasts only until the call returns, so the native side must not keep the
 			// pointer after that. A null methodName gives a null pointer, which is sent as 0.
 			fixed (char* methodName2 = methodName)
-				MonoBehaviour_CUSTOM_CancelInvokeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName2);
+				MonoBehaviour_CUSTOM_CancelInvokeDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)methodName2);
 		}
-		public static D_17_delegateType MonoBehaviour_CUSTOM_CancelInvokeDelegate = null;
+		public static D_212_delegateType MonoBehaviour_CUSTOM_CancelInvokeDelegate = null;
 		/// <summary>
 		/// Entry 1056 (8448 / 8). This stops a coroutine by method name only, using the same string
 		/// passing as CancelInvoke.
@@ -234,12 +234,12 @@ namespace UnityEngineProxy
 		public static unsafe void MonoBehaviour_CUSTOM_StopCoroutine(System.Object self, System.String methodName)
 		{
 			if (MonoBehaviour_CUSTOM_StopCoroutineDelegate == null)
-				MonoBehaviour_CUSTOM_StopCoroutineDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8448)), typeof(D_17_delegateType));
+				MonoBehaviour_CUSTOM_StopCoroutineDelegate = (D_212_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8448)), typeof(D_212_delegateType));
 			// The pin ends when the call returns. A null name is sent as 0.
 			fixed (char* methodName2 = methodName)
-				MonoBehaviour_CUSTOM_StopCoroutineDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)methodName2);
+				MonoBehaviour_CUSTOM_StopCoroutineDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)methodName2);
 		}
-		public static D_17_delegateType MonoBehaviour_CUSTOM_StopCoroutineDelegate = null;
+		public static D_212_delegateType MonoBehaviour_CUSTOM_StopCoroutineDelegate = null;
 		/// <summary>
 		/// Entry 1057 (8456 / 8). This is defined on Object, so it applies to any engine object
 		/// handle.
@@ -247,13 +247,13 @@ namespace UnityEngineProxy
 		public static unsafe void Object_Set_Custom_PropName(System.Object self, System.String paramValue)
 		{
 			if (Object_Set_Custom_PropNameDelegate == null)
-				Object_Set_Custom_PropNameDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8456)), typeof(D_17_delegateType));
+				Object_Set_Custom_PropNameDelegate = (D_212_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8456)), typeof(D_212_delegateType));
 			// The characters are pinned only for the duration of the native call. A null name is
 			// sent as a null pointer.
 			fixed (char* paramValue2 = paramValue)
-				Object_Set_Custom_PropNameDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValue2);
+				Object_Set_Custom_PropNameDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)paramValue2);
 		}
-		public static D_17_delegateType Object_Set_Custom_PropNameDelegate = null;
+		public static D_212_delegateType Object_Set_Custom_PropNameDelegate = null;
 		/// <summary>
 		/// Entry 1058 (8464 / 8).
 		/// </summary>
@@ -271,12 +271,12 @@ namespace UnityEngineProxy
 		public static unsafe void Component_Set_Custom_PropTag(System.Object self, System.String paramValue)
 		{
 			if (Component_Set_Custom_PropTagDelegate == null)
-				Component_Set_Custom_PropTagDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8472)), typeof(D_17_delegateType));
+				Component_Set_Custom_PropTagDelegate = (D_212_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8472)), typeof(D_212_delegateType));
 			// The pin ends when the call returns. A null tag is sent as 0.
 			fixed (char* paramValue2 = paramValue)
-				Component_Set_Custom_PropTagDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValue2);
+				Component_Set_Custom_PropTagDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)paramValue2);
 		}
-		public static D_17_delegateType Component_Set_Custom_PropTagDelegate = null;
+		public static D_212_delegateType Component_Set_Custom_PropTagDelegate = null;
 		/// <summary>
 		/// Entry 1060 (8480 / 8).
 		/// </summary>
@@ -375,12 +375,12 @@ namespace UnityEngineProxy
 		public static unsafe void GameObject_Set_Custom_PropTag(System.Object self, System.String paramValue)
 		{
 			if (GameObject_Set_Custom_PropTagDelegate == null)
-				GameObject_Set_Custom_PropTagDelegate = (D_17_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8552)), typeof(D_17_delegateType));
+				GameObject_Set_Custom_PropTagDelegate = (D_212_delegateType)(System.Object)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + 8552)), typeof(D_212_delegateType));
 			// The pin ends when the call returns. A null tag is sent as a null pointer.
 			fixed (char* paramValue2 = paramValue)
-				GameObject_Set_Custom_PropTagDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramValue2);
+				GameObject_Set_Custom_PropTagDelegate(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)paramValue2);
 		}
-		public static D_17_delegateType GameObject_Set_Custom_PropTagDelegate = null;
+		public static D_212_delegateType GameObject_Set_Custom_PropTagDelegate = null;
 		/// <summary>
 		/// Entry 1070 (8560 / 8). Both the object and the animation become handles, and a null
 		/// animation is sent as 0.

@@ -82,20 +82,20 @@ namespace UnityEngineProxy {
 
         public static void WebCamTexture_Set_Custom_PropDeviceName(object self, String paramValue) {
             if(WebCamTexture_Set_Custom_PropDeviceNameDelegate == null) {
-                WebCamTexture_Set_Custom_PropDeviceNameDelegate = (D_17_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(unchecked((long)((ulong)funcPointers[1087]))), typeof(D_17_delegateType));
+                WebCamTexture_Set_Custom_PropDeviceNameDelegate = (D_212_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(unchecked((long)((ulong)funcPointers[1087]))), typeof(D_212_delegateType));
             }
             unsafe {
                 // fixed pins the string so the garbage collector cannot move its characters while
                 // native code reads them. The pointer is only valid inside this block. A null
                 // string yields a null pointer instead of throwing.
                 fixed (char* ptr_paramValue = paramValue) {
-                    // The pinned character address is passed as an int, the same way as object
-                    // handles, so D_17_delegateType can serve both string and integer setters.
-                    WebCamTexture_Set_Custom_PropDeviceNameDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)ptr_paramValue);
+                    // The pinned character address is passed whole, as an IntPtr, so this setter
+                    // uses D_212_delegateType rather than the integer setters' D_17_delegateType.
+                    WebCamTexture_Set_Custom_PropDeviceNameDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (IntPtr)ptr_paramValue);
                 }
             }
         }
-        public static D_17_delegateType WebCamTexture_Set_Custom_PropDeviceNameDelegate = null;
+        public static D_212_delegateType WebCamTexture_Set_Custom_PropDeviceNameDelegate = null;
 
         public static void WebCamTexture_Set_Custom_PropRequestedWidth(object self, int paramValue) {
             if(WebCamTexture_Set_Custom_PropRequestedWidthDelegate == null) {
@@ -265,7 +265,7 @@ namespace UnityEngineProxy {
 
         public static void Shader_CUSTOM_SetGlobalBuffer(String propertyName, object buffer) {
             if(Shader_CUSTOM_SetGlobalBufferDelegate == null) {
-                Shader_CUSTOM_SetGlobalBufferDelegate = (D_18_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(unchecked((long)((ulong)funcPointers[1107]))), typeof(D_18_delegateType));
+                Shader_CUSTOM_SetGlobalBufferDelegate = (D_214_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(unchecked((long)((ulong)funcPointers[1107]))), typeof(D_214_delegateType));
             }
             unsafe {
                 // The property name is pinned only for the length of the call. The native side
@@ -274,11 +274,11 @@ namespace UnityEngineProxy {
                 fixed (char* ptr_propertyName = propertyName) {
                     // Only the name is pinned. The buffer is passed on as a plain object, with no
                     // handle conversion.
-                    Shader_CUSTOM_SetGlobalBufferDelegate((int)ptr_propertyName, buffer);
+                    Shader_CUSTOM_SetGlobalBufferDelegate((IntPtr)ptr_propertyName, buffer);
                 }
             }
         }
-        public static D_18_delegateType Shader_CUSTOM_SetGlobalBufferDelegate = null;
+        public static D_214_delegateType Shader_CUSTOM_SetGlobalBufferDelegate = null;
 
         public static void Renderer_CUSTOM_SetPropertyBlock(object self, object properties) {
             if(Renderer_CUSTOM_SetPropertyBlockDelegate == null) {
@@ -456,7 +456,7 @@ namespace UnityEngineProxy {
             // Unlike the other wrappers, the output address goes first, ahead of self and the
             // index. The argument order has to match D_24_delegateType exactly, or the native side
             // reads the wrong values.
-            AnimationCurve_CUSTOM_GetKey_InternalDelegate((int)(&tt), self, index);
+            AnimationCurve_CUSTOM_GetKey_InternalDelegate((IntPtr)(&tt), self, index);
             // Returning tt boxes a copy of the filled Keyframe, so the caller never holds a
             // reference into this stack frame.
             return tt;

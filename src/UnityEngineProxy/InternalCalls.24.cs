@@ -376,7 +376,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object GameObject_CUSTOM_FindGameObjectWithTag(string tag)
         {
-            if (GameObject_CUSTOM_FindGameObjectWithTagDelegate == null) GameObject_CUSTOM_FindGameObjectWithTagDelegate = (D_26_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers)[1212], typeof(D_26_delegateType));
+            if (GameObject_CUSTOM_FindGameObjectWithTagDelegate == null) GameObject_CUSTOM_FindGameObjectWithTagDelegate = (D_215_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers)[1212], typeof(D_215_delegateType));
             // fixed pins the string, so the garbage collector cannot move its characters while
             // native code reads them. A null tag yields a null pointer, which arrives as 0.
             fixed (char* charPtr_tag = tag)
@@ -384,11 +384,11 @@ namespace UnityEngineProxy
                 // The call and the return both sit inside the fixed block. This keeps the pointer
                 // valid for the whole native call, and moving the call outside the block would let
                 // the characters move underneath it.
-                object retVal = GameObject_CUSTOM_FindGameObjectWithTagDelegate((int)charPtr_tag);
+                object retVal = GameObject_CUSTOM_FindGameObjectWithTagDelegate((IntPtr)charPtr_tag);
                 return retVal;
             }
         }
-        public static D_26_delegateType GameObject_CUSTOM_FindGameObjectWithTagDelegate = null;
+        public static D_215_delegateType GameObject_CUSTOM_FindGameObjectWithTagDelegate = null;
 
         /// <summary>
         /// The name lookup through slot 1213 uses the same pinning pattern as the tag lookup. The
@@ -396,14 +396,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object GameObject_CUSTOM_Find(string name)
         {
-            if (GameObject_CUSTOM_FindDelegate == null) GameObject_CUSTOM_FindDelegate = (D_26_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers)[1213], typeof(D_26_delegateType));
+            if (GameObject_CUSTOM_FindDelegate == null) GameObject_CUSTOM_FindDelegate = (D_215_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)((long*)funcPointers)[1213], typeof(D_215_delegateType));
             fixed (char* charPtr_name = name)
             {
-                object retVal = GameObject_CUSTOM_FindDelegate((int)charPtr_name);
+                object retVal = GameObject_CUSTOM_FindDelegate((IntPtr)charPtr_name);
                 return retVal;
             }
         }
-        public static D_26_delegateType GameObject_CUSTOM_FindDelegate = null;
+        public static D_215_delegateType GameObject_CUSTOM_FindDelegate = null;
 
         /// <summary>
         /// The parent and root getters at slots 1214 and 1215 take a transform handle. The parent

@@ -160,15 +160,15 @@ namespace UnityEngineProxy
         public static unsafe bool Microphone_CUSTOM_IsRecording(string deviceName)
         {
             if (Microphone_CUSTOM_IsRecordingDelegate == null)
-                Microphone_CUSTOM_IsRecordingDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long*)funcPointers[1235]), typeof(D_27_delegateType));
+                Microphone_CUSTOM_IsRecordingDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long*)funcPointers[1235]), typeof(D_216_delegateType));
 
             // fixed pins the string so the garbage collector cannot move it while native code
             // reads it. The pointer is valid only inside this statement, so native code must not
             // keep it after the call returns.
             fixed (char* deviceName_ptr = deviceName)
-                return Microphone_CUSTOM_IsRecordingDelegate((int)deviceName_ptr);
+                return Microphone_CUSTOM_IsRecordingDelegate((IntPtr)deviceName_ptr);
         }
-        public static D_27_delegateType Microphone_CUSTOM_IsRecordingDelegate = null;
+        public static D_216_delegateType Microphone_CUSTOM_IsRecordingDelegate = null;
 
         public static unsafe bool AudioSource_Get_Custom_PropIsPlaying(object self)
         {
@@ -267,14 +267,14 @@ namespace UnityEngineProxy
         public static unsafe bool PlayerPrefs_CUSTOM_HasKey(string key)
         {
             if (PlayerPrefs_CUSTOM_HasKeyDelegate == null)
-                PlayerPrefs_CUSTOM_HasKeyDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long*)funcPointers[1245]), typeof(D_27_delegateType));
+                PlayerPrefs_CUSTOM_HasKeyDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long*)funcPointers[1245]), typeof(D_216_delegateType));
 
             // The call must stay inside the fixed statement. Moving it after the statement would
             // hand native code the address of a string that is no longer pinned.
             fixed (char* key_ptr = key)
-                return PlayerPrefs_CUSTOM_HasKeyDelegate((int)key_ptr);
+                return PlayerPrefs_CUSTOM_HasKeyDelegate((IntPtr)key_ptr);
         }
-        public static D_27_delegateType PlayerPrefs_CUSTOM_HasKeyDelegate = null;
+        public static D_216_delegateType PlayerPrefs_CUSTOM_HasKeyDelegate = null;
 
         /// <summary>
         /// format is forwarded as a raw integer, so any int value reaches native code. No check
@@ -297,14 +297,14 @@ namespace UnityEngineProxy
         public static unsafe bool CrashReport_CUSTOM_RemoveReport(string id)
         {
             if (CrashReport_CUSTOM_RemoveReportDelegate == null)
-                CrashReport_CUSTOM_RemoveReportDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long*)funcPointers[1247]), typeof(D_27_delegateType));
+                CrashReport_CUSTOM_RemoveReportDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long*)funcPointers[1247]), typeof(D_216_delegateType));
 
             // As with the other text arguments, a null id becomes a null pointer and reaches
             // native code as 0.
             fixed (char* id_ptr = id)
-                return CrashReport_CUSTOM_RemoveReportDelegate((int)id_ptr);
+                return CrashReport_CUSTOM_RemoveReportDelegate((IntPtr)id_ptr);
         }
-        public static D_27_delegateType CrashReport_CUSTOM_RemoveReportDelegate = null;
+        public static D_216_delegateType CrashReport_CUSTOM_RemoveReportDelegate = null;
 
         public static unsafe bool OcclusionPortal_Get_Custom_PropOpen(object self)
         {

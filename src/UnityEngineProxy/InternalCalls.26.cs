@@ -314,36 +314,36 @@ public static D_27_delegateType TerrainData_CUSTOM_HasTreeInstancesDelegate = nu
 /// </summary>
 public unsafe static bool Caching_CUSTOM_CleanNamedCache(string name) {
 if (Caching_CUSTOM_CleanNamedCacheDelegate == null) {
-  Caching_CUSTOM_CleanNamedCacheDelegate = (InternalCalls.D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(Int64*)((byte*)funcPointers + 10512)), typeof(InternalCalls.D_27_delegateType));}
+  Caching_CUSTOM_CleanNamedCacheDelegate = (InternalCalls.D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(Int64*)((byte*)funcPointers + 10512)), typeof(InternalCalls.D_216_delegateType));}
  // fixed pins the string so the garbage collector cannot move it while native code reads it; the
  // pointer is valid only inside this block. A null name yields a null pointer, so the native side
  // receives 0.
  fixed ( char* name_native = name)  {
   // The native call has to stay inside the fixed block. Outside it, native code could be handed
   // the address of a string the collector is free to relocate.
-  bool returnValue = Caching_CUSTOM_CleanNamedCacheDelegate((int)name_native);
+  bool returnValue = Caching_CUSTOM_CleanNamedCacheDelegate((IntPtr)name_native);
   return returnValue;}
 }
-public static D_27_delegateType Caching_CUSTOM_CleanNamedCacheDelegate = null;
+public static D_216_delegateType Caching_CUSTOM_CleanNamedCacheDelegate = null;
 public unsafe static bool Caching_CUSTOM_DeleteFromCache(string url) {
 if (Caching_CUSTOM_DeleteFromCacheDelegate == null) {
-  Caching_CUSTOM_DeleteFromCacheDelegate = (InternalCalls.D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(Int64*)((byte*)funcPointers + 10520)), typeof(InternalCalls.D_27_delegateType));}
+  Caching_CUSTOM_DeleteFromCacheDelegate = (InternalCalls.D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(Int64*)((byte*)funcPointers + 10520)), typeof(InternalCalls.D_216_delegateType));}
  // Same pinning rule as CleanNamedCache: a null url arrives as 0, and the pointer is valid only
  // for the duration of this call.
  fixed ( char* url_native = url)  {
-  bool returnValue = Caching_CUSTOM_DeleteFromCacheDelegate((int)url_native);
+  bool returnValue = Caching_CUSTOM_DeleteFromCacheDelegate((IntPtr)url_native);
   return returnValue;}
 }
-public static D_27_delegateType Caching_CUSTOM_DeleteFromCacheDelegate = null;
+public static D_216_delegateType Caching_CUSTOM_DeleteFromCacheDelegate = null;
 public unsafe static bool Application_CUSTOM_CanStreamedLevelBeLoadedByName(string levelName) {
 if (Application_CUSTOM_CanStreamedLevelBeLoadedByNameDelegate == null) {
-  Application_CUSTOM_CanStreamedLevelBeLoadedByNameDelegate = (InternalCalls.D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(Int64*)((byte*)funcPointers + 10528)), typeof(InternalCalls.D_27_delegateType));}
+  Application_CUSTOM_CanStreamedLevelBeLoadedByNameDelegate = (InternalCalls.D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(Int64*)((byte*)funcPointers + 10528)), typeof(InternalCalls.D_216_delegateType));}
  // Same pinning rule again. A null levelName arrives as 0, and the result is taken before the
  // block ends and the string is unpinned.
  fixed ( char* levelName_native = levelName)  {
-  bool returnValue = Application_CUSTOM_CanStreamedLevelBeLoadedByNameDelegate((int)levelName_native);
+  bool returnValue = Application_CUSTOM_CanStreamedLevelBeLoadedByNameDelegate((IntPtr)levelName_native);
   return returnValue;}
 }
-public static D_27_delegateType Application_CUSTOM_CanStreamedLevelBeLoadedByNameDelegate = null;
+public static D_216_delegateType Application_CUSTOM_CanStreamedLevelBeLoadedByNameDelegate = null;
     }
 }

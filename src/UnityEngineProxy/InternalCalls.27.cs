@@ -133,17 +133,17 @@ namespace UnityEngineProxy {
     /// </summary>
     public static unsafe bool Input_CUSTOM_GetKeyString(string name) {
       if (Input_CUSTOM_GetKeyStringDelegate == null) {
-        Input_CUSTOM_GetKeyStringDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10632)), typeof(D_27_delegateType));
+        Input_CUSTOM_GetKeyStringDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10632)), typeof(D_216_delegateType));
       }
       // fixed pins the string so the collector cannot move its characters while native code reads
       // them. The pointer is valid only inside this block, so the call has to stay inside it. A
       // null name yields a null pointer, which reaches the native side as 0.
       fixed (char* _name = name) {
-        // The pointer is cast to int to fit the single int parameter of D_27_delegateType.
-        return Input_CUSTOM_GetKeyStringDelegate((int)_name);
+        // The pointer is passed whole, as the single IntPtr parameter of D_216_delegateType.
+        return Input_CUSTOM_GetKeyStringDelegate((IntPtr)_name);
       }
     }
-    public static D_27_delegateType Input_CUSTOM_GetKeyStringDelegate = null;
+    public static D_216_delegateType Input_CUSTOM_GetKeyStringDelegate = null;
     /// <summary>
     /// Up, Down and plain key queries each have their own slot. Swapping two offsets would silently
     /// return another query's answer, because all of them share one delegate type.
@@ -157,13 +157,13 @@ namespace UnityEngineProxy {
     public static D_27_delegateType Input_CUSTOM_GetKeyUpIntDelegate = null;
     public static unsafe bool Input_CUSTOM_GetKeyUpString(string name) {
       if (Input_CUSTOM_GetKeyUpStringDelegate == null) {
-        Input_CUSTOM_GetKeyUpStringDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10648)), typeof(D_27_delegateType));
+        Input_CUSTOM_GetKeyUpStringDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10648)), typeof(D_216_delegateType));
       }
       fixed (char* _name = name) {
-        return Input_CUSTOM_GetKeyUpStringDelegate((int)_name);
+        return Input_CUSTOM_GetKeyUpStringDelegate((IntPtr)_name);
       }
     }
-    public static D_27_delegateType Input_CUSTOM_GetKeyUpStringDelegate = null;
+    public static D_216_delegateType Input_CUSTOM_GetKeyUpStringDelegate = null;
     public static unsafe bool Input_CUSTOM_GetKeyDownInt(int key) {
       if (Input_CUSTOM_GetKeyDownIntDelegate == null) {
         Input_CUSTOM_GetKeyDownIntDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10656)), typeof(D_27_delegateType));
@@ -173,45 +173,45 @@ namespace UnityEngineProxy {
     public static D_27_delegateType Input_CUSTOM_GetKeyDownIntDelegate = null;
     public static unsafe bool Input_CUSTOM_GetKeyDownString(string name) {
       if (Input_CUSTOM_GetKeyDownStringDelegate == null) {
-        Input_CUSTOM_GetKeyDownStringDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10664)), typeof(D_27_delegateType));
+        Input_CUSTOM_GetKeyDownStringDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10664)), typeof(D_216_delegateType));
       }
       fixed (char* _name = name) {
-        return Input_CUSTOM_GetKeyDownStringDelegate((int)_name);
+        return Input_CUSTOM_GetKeyDownStringDelegate((IntPtr)_name);
       }
     }
-    public static D_27_delegateType Input_CUSTOM_GetKeyDownStringDelegate = null;
+    public static D_216_delegateType Input_CUSTOM_GetKeyDownStringDelegate = null;
     /// <summary>
     /// Button queries take a name only and pin it the same way as the key-name overloads.
     /// </summary>
     public static unsafe bool Input_CUSTOM_GetButton(string buttonName) {
       if (Input_CUSTOM_GetButtonDelegate == null) {
-        Input_CUSTOM_GetButtonDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10672)), typeof(D_27_delegateType));
+        Input_CUSTOM_GetButtonDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10672)), typeof(D_216_delegateType));
       }
       // The return happens inside the fixed block, so the string stays pinned until the native
       // call has finished.
       fixed (char* _buttonName = buttonName) {
-        return Input_CUSTOM_GetButtonDelegate((int)_buttonName);
+        return Input_CUSTOM_GetButtonDelegate((IntPtr)_buttonName);
       }
     }
-    public static D_27_delegateType Input_CUSTOM_GetButtonDelegate = null;
+    public static D_216_delegateType Input_CUSTOM_GetButtonDelegate = null;
     public static unsafe bool Input_CUSTOM_GetButtonDown(string buttonName) {
       if (Input_CUSTOM_GetButtonDownDelegate == null) {
-        Input_CUSTOM_GetButtonDownDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10680)), typeof(D_27_delegateType));
+        Input_CUSTOM_GetButtonDownDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10680)), typeof(D_216_delegateType));
       }
       fixed (char* _buttonName = buttonName) {
-        return Input_CUSTOM_GetButtonDownDelegate((int)_buttonName);
+        return Input_CUSTOM_GetButtonDownDelegate((IntPtr)_buttonName);
       }
     }
-    public static D_27_delegateType Input_CUSTOM_GetButtonDownDelegate = null;
+    public static D_216_delegateType Input_CUSTOM_GetButtonDownDelegate = null;
     public static unsafe bool Input_CUSTOM_GetButtonUp(string buttonName) {
       if (Input_CUSTOM_GetButtonUpDelegate == null) {
-        Input_CUSTOM_GetButtonUpDelegate = (D_27_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10688)), typeof(D_27_delegateType));
+        Input_CUSTOM_GetButtonUpDelegate = (D_216_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((IntPtr)(void*)funcPointers + 10688)), typeof(D_216_delegateType));
       }
       fixed (char* _buttonName = buttonName) {
-        return Input_CUSTOM_GetButtonUpDelegate((int)_buttonName);
+        return Input_CUSTOM_GetButtonUpDelegate((IntPtr)_buttonName);
       }
     }
-    public static D_27_delegateType Input_CUSTOM_GetButtonUpDelegate = null;
+    public static D_216_delegateType Input_CUSTOM_GetButtonUpDelegate = null;
     /// <summary>
     /// The mouse button index is passed through with no bounds check on this side.
     /// </summary>

@@ -663,7 +663,7 @@ namespace UnityEngineProxy
 		public static D_28_delegateType OffMeshLink_Set_Custom_PropActivatedDelegate = null;
 
 		/// <summary>
-		/// The only entry here that returns a value and uses D_29_delegateType instead of
+		/// The only entry here that returns a value and uses D_217_delegateType instead of
 		/// D_28_delegateType. It reads slot 1454 (11632 / 8), the slot after OffMeshLink's.
 		/// </summary>
 		public static unsafe Boolean Animation_CUSTOM_IsPlaying(object self, String name)
@@ -671,19 +671,19 @@ namespace UnityEngineProxy
 			if (Animation_CUSTOM_IsPlayingDelegate == null)
 			{
 				Animation_CUSTOM_IsPlayingDelegate =
-					(D_29_delegateType)Marshal.GetDelegateForFunctionPointer(
+					(D_217_delegateType)Marshal.GetDelegateForFunctionPointer(
 						new IntPtr(*(long*)((nint)(nuint)funcPointers + 11632)),
-						typeof(D_29_delegateType));
+						typeof(D_217_delegateType));
 			}
 			// Pinning keeps the string from being moved while native code reads it. A null name
 			// yields a null pointer, which reaches native code as 0.
 			fixed (char* name_native = name)
 			{
-				// The pinned address is passed as an int. Native code may read the characters only
+				// The pinned address is passed as an IntPtr. Native code may read the characters only
 				// during this call, because the pin ends when the block exits.
-				return Animation_CUSTOM_IsPlayingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), (int)name_native);
+				return Animation_CUSTOM_IsPlayingDelegate((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : (0), (IntPtr)name_native);
 			}
 		}
-		public static D_29_delegateType Animation_CUSTOM_IsPlayingDelegate = null;
+		public static D_217_delegateType Animation_CUSTOM_IsPlayingDelegate = null;
 	}
 }

@@ -56,7 +56,7 @@ namespace UnityEngineProxy
         {
             if (GUIStyle_Set_Custom_PropNameDelegate == null)
             {
-                GUIStyle_Set_Custom_PropNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[105]), typeof(D_8_delegateType));
+                GUIStyle_Set_Custom_PropNameDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[105]), typeof(D_208_delegateType));
             }
             // The char pointer may only be taken while the string is pinned. The native side must
             // read the text before this block ends, and must not keep the pointer afterwards.
@@ -67,14 +67,13 @@ namespace UnityEngineProxy
                 // terminating zero char, so native code sees zero-length text rather than null.
                 fixed (char* paramValue1 = paramValue)
                 {
-                    // The pinned address is narrowed to int because D_8 takes an int as its second
-                    // argument. The same delegate type as the numeric setters is reused for this
-                    // text setter.
-                    GUIStyle_Set_Custom_PropNameDelegate.Invoke(self, (int)paramValue1);
+                    // The pinned address is passed whole because D_208 takes an IntPtr as its
+                    // second argument, where the numeric setters' D_8 takes an int.
+                    GUIStyle_Set_Custom_PropNameDelegate.Invoke(self, (IntPtr)paramValue1);
                 }
             }
         }
-        public static D_8_delegateType GUIStyle_Set_Custom_PropNameDelegate = null;
+        public static D_208_delegateType GUIStyle_Set_Custom_PropNameDelegate = null;
 
         /// <summary>
         /// The remaining setters down to SetFontInternal follow the same shape. Each binds its own
@@ -371,7 +370,7 @@ namespace UnityEngineProxy
         {
             if (Event_Set_Custom_PropCommandNameDelegate == null)
             {
-                Event_Set_Custom_PropCommandNameDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[127]), typeof(D_8_delegateType));
+                Event_Set_Custom_PropCommandNameDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[127]), typeof(D_208_delegateType));
             }
             unsafe
             {
@@ -379,11 +378,11 @@ namespace UnityEngineProxy
                 // finish using it before the block ends.
                 fixed (char* paramValue1 = paramValue)
                 {
-                    Event_Set_Custom_PropCommandNameDelegate.Invoke(self, (int)paramValue1);
+                    Event_Set_Custom_PropCommandNameDelegate.Invoke(self, (IntPtr)paramValue1);
                 }
             }
         }
-        public static D_8_delegateType Event_Set_Custom_PropCommandNameDelegate = null;
+        public static D_208_delegateType Event_Set_Custom_PropCommandNameDelegate = null;
 
         public static unsafe void Event_Set_Custom_PropKeyCode(
             object self,
@@ -450,7 +449,7 @@ namespace UnityEngineProxy
         {
             if (PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate == null)
             {
-                PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[132]), typeof(D_8_delegateType));
+                PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[132]), typeof(D_208_delegateType));
             }
             unsafe
             {
@@ -458,11 +457,11 @@ namespace UnityEngineProxy
                 // arrives as a null pointer.
                 fixed (char* name1 = name)
                 {
-                    PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate.Invoke(mat, (int)name1);
+                    PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate.Invoke(mat, (IntPtr)name1);
                 }
             }
         }
-        public static D_8_delegateType PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = null;
+        public static D_208_delegateType PhysicMaterial_CUSTOM_Internal_CreateDynamicsMaterialDelegate = null;
 
         /// <summary>
         /// Terrain data follows the same null-to-0 handle rule as the collider materials.
@@ -569,7 +568,7 @@ namespace UnityEngineProxy
         {
             if (GameObject_CUSTOM_Internal_CreateGameObjectDelegate == null)
             {
-                GameObject_CUSTOM_Internal_CreateGameObjectDelegate = (D_8_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[140]), typeof(D_8_delegateType));
+                GameObject_CUSTOM_Internal_CreateGameObjectDelegate = (D_208_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((long)InternalCalls.funcPointers[140]), typeof(D_208_delegateType));
             }
             unsafe
             {
@@ -577,11 +576,11 @@ namespace UnityEngineProxy
                 // gives a null pointer, and an empty name gives a pointer to a single zero char.
                 fixed (char* name1 = name)
                 {
-                    GameObject_CUSTOM_Internal_CreateGameObjectDelegate.Invoke(mono, (int)name1);
+                    GameObject_CUSTOM_Internal_CreateGameObjectDelegate.Invoke(mono, (IntPtr)name1);
                 }
             }
         }
-        public static D_8_delegateType GameObject_CUSTOM_Internal_CreateGameObjectDelegate = null;
+        public static D_208_delegateType GameObject_CUSTOM_Internal_CreateGameObjectDelegate = null;
 
         /// <summary>
         /// Boolean getters use D_9, which takes only the object and returns bool, so they cannot

@@ -65,7 +65,7 @@ namespace UnityEngineProxy
 		public static unsafe bool Animator_CUSTOM_GetBoolString(object self, string name)
 		{
             if (Animator_CUSTOM_GetBoolStringDelegate == null)
-                Animator_CUSTOM_GetBoolStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11664)), typeof(D_29_delegateType));
+                Animator_CUSTOM_GetBoolStringDelegate = (D_217_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11664)), typeof(D_217_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             // The string stays pinned only until this block closes, so the native function must
             // not keep the pointer after it returns. A null name yields a null pointer rather than
@@ -73,10 +73,10 @@ namespace UnityEngineProxy
             fixed (char* origName = name)
             {
             // The return sits inside the fixed block, so the pin lasts for the whole native call.
-            return Animator_CUSTOM_GetBoolStringDelegate(selfIntPtr, (int)origName);
+            return Animator_CUSTOM_GetBoolStringDelegate(selfIntPtr, (IntPtr)origName);
             }
 		}
-		public static D_29_delegateType Animator_CUSTOM_GetBoolStringDelegate = null;
+		public static D_217_delegateType Animator_CUSTOM_GetBoolStringDelegate = null;
 
 
 		/// <summary>
@@ -98,14 +98,14 @@ namespace UnityEngineProxy
 		public static unsafe bool Animator_CUSTOM_IsParameterControlledByCurveString(object self, string name)
 		{
             if (Animator_CUSTOM_IsParameterControlledByCurveStringDelegate == null)
-                Animator_CUSTOM_IsParameterControlledByCurveStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11680)), typeof(D_29_delegateType));
+                Animator_CUSTOM_IsParameterControlledByCurveStringDelegate = (D_217_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11680)), typeof(D_217_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origName = name)
             {
-            return Animator_CUSTOM_IsParameterControlledByCurveStringDelegate(selfIntPtr, (int)origName);
+            return Animator_CUSTOM_IsParameterControlledByCurveStringDelegate(selfIntPtr, (IntPtr)origName);
             }
 		}
-		public static D_29_delegateType Animator_CUSTOM_IsParameterControlledByCurveStringDelegate = null;
+		public static D_217_delegateType Animator_CUSTOM_IsParameterControlledByCurveStringDelegate = null;
 
 
 		/// <summary>
@@ -128,14 +128,14 @@ namespace UnityEngineProxy
 		public static unsafe bool AssetBundle_CUSTOM_Contains(object self, string name)
 		{
             if (AssetBundle_CUSTOM_ContainsDelegate == null)
-                AssetBundle_CUSTOM_ContainsDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11696)), typeof(D_29_delegateType));
+                AssetBundle_CUSTOM_ContainsDelegate = (D_217_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11696)), typeof(D_217_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origName = name)
             {
-            return AssetBundle_CUSTOM_ContainsDelegate(selfIntPtr, (int)origName);
+            return AssetBundle_CUSTOM_ContainsDelegate(selfIntPtr, (IntPtr)origName);
             }
 		}
-		public static D_29_delegateType AssetBundle_CUSTOM_ContainsDelegate = null;
+		public static D_217_delegateType AssetBundle_CUSTOM_ContainsDelegate = null;
 
 
 		/// <summary>
@@ -157,13 +157,13 @@ namespace UnityEngineProxy
 		public static unsafe bool @PlayerPrefs_CUSTOM_TrySetInt( string @key,  int @paramValue)
 		{
             if (PlayerPrefs_CUSTOM_TrySetIntDelegate == null)
-                PlayerPrefs_CUSTOM_TrySetIntDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11712)), typeof(D_29_delegateType));
+                PlayerPrefs_CUSTOM_TrySetIntDelegate = (D_218_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11712)), typeof(D_218_delegateType));
             fixed (char* origKey = key)
             {
-            return PlayerPrefs_CUSTOM_TrySetIntDelegate((int)origKey, paramValue);
+            return PlayerPrefs_CUSTOM_TrySetIntDelegate((IntPtr)origKey, paramValue);
             }
 		}
-		public static D_29_delegateType PlayerPrefs_CUSTOM_TrySetIntDelegate = null;
+		public static D_218_delegateType PlayerPrefs_CUSTOM_TrySetIntDelegate = null;
 
 
 		/// <summary>
@@ -172,28 +172,28 @@ namespace UnityEngineProxy
 		public static unsafe bool PlayerPrefs_CUSTOM_TrySetSetString(string key, string paramValue)
 		{
             if (PlayerPrefs_CUSTOM_TrySetSetStringDelegate == null)
-                PlayerPrefs_CUSTOM_TrySetSetStringDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11720)), typeof(D_29_delegateType));
+                PlayerPrefs_CUSTOM_TrySetSetStringDelegate = (D_219_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11720)), typeof(D_219_delegateType));
             // Both strings are pinned by one statement and released together when the block ends.
             // Either one may be null, and it then passes a null pointer.
             fixed (char* origKey = key, origParamValue = paramValue)
             {
-            return PlayerPrefs_CUSTOM_TrySetSetStringDelegate((int)origKey, (int)origParamValue);
+            return PlayerPrefs_CUSTOM_TrySetSetStringDelegate((IntPtr)origKey, (IntPtr)origParamValue);
             }
 		}
-		public static D_29_delegateType PlayerPrefs_CUSTOM_TrySetSetStringDelegate = null;
+		public static D_219_delegateType PlayerPrefs_CUSTOM_TrySetSetStringDelegate = null;
 
 
 		public static unsafe bool Material_CUSTOM_HasProperty(object self, string propertyName)
 		{
             if (Material_CUSTOM_HasPropertyDelegate == null)
-                Material_CUSTOM_HasPropertyDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11728)), typeof(D_29_delegateType));
+                Material_CUSTOM_HasPropertyDelegate = (D_217_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11728)), typeof(D_217_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origPropertyName = propertyName)
             {
-            return Material_CUSTOM_HasPropertyDelegate(selfIntPtr, (int)origPropertyName);
+            return Material_CUSTOM_HasPropertyDelegate(selfIntPtr, (IntPtr)origPropertyName);
             }
 		}
-		public static D_29_delegateType Material_CUSTOM_HasPropertyDelegate = null;
+		public static D_217_delegateType Material_CUSTOM_HasPropertyDelegate = null;
 
 
 		/// <summary>
@@ -292,13 +292,13 @@ namespace UnityEngineProxy
 		public static unsafe bool Caching_CUSTOM_IsVersionCached( string url,  int version)
 		{
             if (Caching_CUSTOM_IsVersionCachedDelegate == null)
-                Caching_CUSTOM_IsVersionCachedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11792)), typeof(D_29_delegateType));
+                Caching_CUSTOM_IsVersionCachedDelegate = (D_218_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11792)), typeof(D_218_delegateType));
             fixed (char* origUrl = url)
             {
-            return Caching_CUSTOM_IsVersionCachedDelegate((int)origUrl, version);
+            return Caching_CUSTOM_IsVersionCachedDelegate((IntPtr)origUrl, version);
             }
 		}
-		public static D_29_delegateType Caching_CUSTOM_IsVersionCachedDelegate = null;
+		public static D_218_delegateType Caching_CUSTOM_IsVersionCachedDelegate = null;
 
 
 		/// <summary>
@@ -308,13 +308,13 @@ namespace UnityEngineProxy
 		public static unsafe bool Caching_CUSTOM_MarkAsUsed( string url,  int version)
 		{
             if (Caching_CUSTOM_MarkAsUsedDelegate == null)
-                Caching_CUSTOM_MarkAsUsedDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11800)), typeof(D_29_delegateType));
+                Caching_CUSTOM_MarkAsUsedDelegate = (D_218_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11800)), typeof(D_218_delegateType));
             fixed (char* origUrl = url)
             {
-            return Caching_CUSTOM_MarkAsUsedDelegate((int)origUrl, version);
+            return Caching_CUSTOM_MarkAsUsedDelegate((IntPtr)origUrl, version);
             }
 		}
-		public static D_29_delegateType Caching_CUSTOM_MarkAsUsedDelegate = null;
+		public static D_218_delegateType Caching_CUSTOM_MarkAsUsedDelegate = null;
 
 
 		/// <summary>
@@ -337,14 +337,14 @@ namespace UnityEngineProxy
 		public static unsafe bool @MonoBehaviour_CUSTOM_IsInvoking(object @self,  string @methodName)
 		{
             if (MonoBehaviour_CUSTOM_IsInvokingDelegate == null)
-                MonoBehaviour_CUSTOM_IsInvokingDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11816)), typeof(D_29_delegateType));
+                MonoBehaviour_CUSTOM_IsInvokingDelegate = (D_217_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11816)), typeof(D_217_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origMethodName = methodName)
             {
-            return MonoBehaviour_CUSTOM_IsInvokingDelegate(selfIntPtr, (int)origMethodName);
+            return MonoBehaviour_CUSTOM_IsInvokingDelegate(selfIntPtr, (IntPtr)origMethodName);
             }
 		}
-		public static D_29_delegateType MonoBehaviour_CUSTOM_IsInvokingDelegate = null;
+		public static D_217_delegateType MonoBehaviour_CUSTOM_IsInvokingDelegate = null;
 
 
 		/// <summary>
@@ -353,14 +353,14 @@ namespace UnityEngineProxy
 		public static unsafe bool @Component_CUSTOM_CompareTag(object @self,  string @tag)
 		{
             if (Component_CUSTOM_CompareTagDelegate == null)
-                Component_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11824)), typeof(D_29_delegateType));
+                Component_CUSTOM_CompareTagDelegate = (D_217_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11824)), typeof(D_217_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origTag = tag)
             {
-            return Component_CUSTOM_CompareTagDelegate(selfIntPtr, (int)origTag);
+            return Component_CUSTOM_CompareTagDelegate(selfIntPtr, (IntPtr)origTag);
             }
 		}
-		public static D_29_delegateType Component_CUSTOM_CompareTagDelegate = null;
+		public static D_217_delegateType Component_CUSTOM_CompareTagDelegate = null;
 
 
 		/// <summary>
@@ -369,14 +369,14 @@ namespace UnityEngineProxy
 		public static unsafe bool @GameObject_CUSTOM_CompareTag(object @self,  string @tag)
 		{
             if (GameObject_CUSTOM_CompareTagDelegate == null)
-                GameObject_CUSTOM_CompareTagDelegate = (D_29_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11832)), typeof(D_29_delegateType));
+                GameObject_CUSTOM_CompareTagDelegate = (D_217_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11832)), typeof(D_217_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origTag = tag)
             {
-            return GameObject_CUSTOM_CompareTagDelegate(selfIntPtr, (int)origTag);
+            return GameObject_CUSTOM_CompareTagDelegate(selfIntPtr, (IntPtr)origTag);
             }
 		}
-		public static D_29_delegateType GameObject_CUSTOM_CompareTagDelegate = null;
+		public static D_217_delegateType GameObject_CUSTOM_CompareTagDelegate = null;
 
 
 		/// <summary>
@@ -439,14 +439,14 @@ namespace UnityEngineProxy
 		public static unsafe bool Animation_CUSTOM_Play(object self, string animation, int mode)
 		{
             if (Animation_CUSTOM_PlayDelegate == null)
-                Animation_CUSTOM_PlayDelegate = (D_30_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11872)), typeof(D_30_delegateType));
+                Animation_CUSTOM_PlayDelegate = (D_220_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11872)), typeof(D_220_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
-            return Animation_CUSTOM_PlayDelegate(selfIntPtr, (int)origAnimation, mode);
+            return Animation_CUSTOM_PlayDelegate(selfIntPtr, (IntPtr)origAnimation, mode);
             }
 		}
-		public static D_30_delegateType Animation_CUSTOM_PlayDelegate = null;
+		public static D_220_delegateType Animation_CUSTOM_PlayDelegate = null;
 
 
 		/// <summary>
@@ -552,7 +552,7 @@ namespace UnityEngineProxy
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
-            Animation_CUSTOM_CrossFadeDelegate(selfIntPtr, (int)origAnimation, fadeLength, mode);
+            Animation_CUSTOM_CrossFadeDelegate(selfIntPtr, (IntPtr)origAnimation, fadeLength, mode);
             }
 		}
 		public static D_31_delegateType Animation_CUSTOM_CrossFadeDelegate = null;
@@ -564,14 +564,14 @@ namespace UnityEngineProxy
 		public static unsafe void Animation_CUSTOM_Blend(object self, string animation, float targetWeight, float fadeLength)
 		{
             if (Animation_CUSTOM_BlendDelegate == null)
-                Animation_CUSTOM_BlendDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11944)), typeof(D_32_delegateType));
+                Animation_CUSTOM_BlendDelegate = (D_221_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11944)), typeof(D_221_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
-            Animation_CUSTOM_BlendDelegate(selfIntPtr, (int)origAnimation, targetWeight, fadeLength);
+            Animation_CUSTOM_BlendDelegate(selfIntPtr, (IntPtr)origAnimation, targetWeight, fadeLength);
             }
 		}
-		public static D_32_delegateType Animation_CUSTOM_BlendDelegate = null;
+		public static D_221_delegateType Animation_CUSTOM_BlendDelegate = null;
 
 
 		/// <summary>
@@ -594,14 +594,14 @@ namespace UnityEngineProxy
 		public static unsafe void MonoBehaviour_CUSTOM_InvokeRepeating(object self, string methodName, float time, float repeatRate)
 		{
             if (MonoBehaviour_CUSTOM_InvokeRepeatingDelegate == null)
-                MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = (D_32_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11960)), typeof(D_32_delegateType));
+                MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = (D_221_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)funcPointers + 11960)), typeof(D_221_delegateType));
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origMethodName = methodName)
             {
-            MonoBehaviour_CUSTOM_InvokeRepeatingDelegate(selfIntPtr, (int)origMethodName, time, repeatRate);
+            MonoBehaviour_CUSTOM_InvokeRepeatingDelegate(selfIntPtr, (IntPtr)origMethodName, time, repeatRate);
             }
 		}
-		public static D_32_delegateType MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = null;
+		public static D_221_delegateType MonoBehaviour_CUSTOM_InvokeRepeatingDelegate = null;
 
 
 		/// <summary>
@@ -615,7 +615,7 @@ namespace UnityEngineProxy
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
-            return Animation_CUSTOM_CrossFadeQueuedDelegate(selfIntPtr, (int)origAnimation, fadeLength, queue, mode);
+            return Animation_CUSTOM_CrossFadeQueuedDelegate(selfIntPtr, (IntPtr)origAnimation, fadeLength, queue, mode);
             }
 		}
 		public static D_33_delegateType Animation_CUSTOM_CrossFadeQueuedDelegate = null;
@@ -632,7 +632,7 @@ namespace UnityEngineProxy
             var selfIntPtr = self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0;
             fixed (char* origAnimation = animation)
             {
-            return Animation_CUSTOM_PlayQueuedDelegate(selfIntPtr, (int)origAnimation, queue, mode);
+            return Animation_CUSTOM_PlayQueuedDelegate(selfIntPtr, (IntPtr)origAnimation, queue, mode);
             }
 		}
 		public static D_34_delegateType Animation_CUSTOM_PlayQueuedDelegate = null;

@@ -29,9 +29,9 @@ namespace UnityEngineProxy
                 // gets 0.
                 fixed(char *ptr4 = newName)
                 {
-                    // A null self or clip is sent as handle 0 rather than throwing. The int slot
-                    // carries the pinned string's address, so that address must fit in 32 bits.
-                    Animation_CUSTOM_AddClipDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (((clip == null)) ? 0 : ((UnityEngine.Object)clip).m_CachedPtr), (int)ptr4, firstFrame, lastFrame, addLoopFrame);
+                    // A null self or clip is sent as handle 0 rather than throwing. The IntPtr slot
+                    // carries the pinned string's address whole.
+                    Animation_CUSTOM_AddClipDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (((clip == null)) ? 0 : ((UnityEngine.Object)clip).m_CachedPtr), (IntPtr)ptr4, firstFrame, lastFrame, addLoopFrame);
                 }
             }
         }
@@ -45,7 +45,7 @@ namespace UnityEngineProxy
         {
             if (InternalCalls.Animation_CUSTOM_GetStateDelegate == null)
             {
-                InternalCalls.Animation_CUSTOM_GetStateDelegate = (InternalCalls.D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1499]), typeof(InternalCalls.D_36_delegateType));
+                InternalCalls.Animation_CUSTOM_GetStateDelegate = (InternalCalls.D_222_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1499]), typeof(InternalCalls.D_222_delegateType));
             }
             unsafe
             {
@@ -53,16 +53,16 @@ namespace UnityEngineProxy
                 // pinned until the native call has finished.
                 fixed(char *ptr4 = name)
                 {
-                    object result5 = Animation_CUSTOM_GetStateDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)ptr4);
+                    object result5 = Animation_CUSTOM_GetStateDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)ptr4);
                     return result5;
                 }
             }
         }
-        public static D_36_delegateType Animation_CUSTOM_GetStateDelegate = null;
+        public static D_222_delegateType Animation_CUSTOM_GetStateDelegate = null;
         
         /// <summary>
-        /// Uses the same D_36 signature as the name lookup, but the second slot holds an index
-        /// instead of a string address.
+        /// Uses D_36, the name lookup's shape, but the second slot holds an index instead of a
+        /// string address.
         /// </summary>
         public static unsafe object Animation_CUSTOM_GetStateAtIndex(object self, int index)
         {
@@ -135,18 +135,18 @@ namespace UnityEngineProxy
         {
             if (InternalCalls.AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate == null)
             {
-                InternalCalls.AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate = (InternalCalls.D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1504]), typeof(InternalCalls.D_36_delegateType));
+                InternalCalls.AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate = (InternalCalls.D_222_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1504]), typeof(InternalCalls.D_222_delegateType));
             }
             unsafe
             {
                 fixed(char *ptr4 = rootMotionTransformName)
                 {
-                    object result5 = AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate((((go == null)) ? 0 : ((UnityEngine.Object)go).m_CachedPtr), (int)ptr4);
+                    object result5 = AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate((((go == null)) ? 0 : ((UnityEngine.Object)go).m_CachedPtr), (IntPtr)ptr4);
                     return result5;
                 }
             }
         }
-        public static D_36_delegateType AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate = null;
+        public static D_222_delegateType AvatarBuilder_CUSTOM_BuildGenericAvatarDelegate = null;
         
         /// <summary>
         /// Reads a stored string by key. Both strings are pinned together for the length of the
@@ -156,7 +156,7 @@ namespace UnityEngineProxy
         {
             if (InternalCalls.PlayerPrefs_CUSTOM_GetStringDelegate == null)
             {
-                InternalCalls.PlayerPrefs_CUSTOM_GetStringDelegate = (InternalCalls.D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1505]), typeof(InternalCalls.D_36_delegateType));
+                InternalCalls.PlayerPrefs_CUSTOM_GetStringDelegate = (InternalCalls.D_223_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1505]), typeof(InternalCalls.D_223_delegateType));
             }
             unsafe
             {
@@ -164,14 +164,14 @@ namespace UnityEngineProxy
                 // covers the whole native call.
                 fixed(char *ptr6 = key, ptr7 = defaultValue)
                 {
-                    object result8 = PlayerPrefs_CUSTOM_GetStringDelegate((int)ptr6, (int)ptr7);
+                    object result8 = PlayerPrefs_CUSTOM_GetStringDelegate((IntPtr)ptr6, (IntPtr)ptr7);
                     // A null result becomes an empty string. The stored value, not defaultValue,
                     // decides what comes back when the key exists.
                     return result8 == null ? "" : result8;
                 }
             }
         }
-        public static D_36_delegateType PlayerPrefs_CUSTOM_GetStringDelegate = null;
+        public static D_223_delegateType PlayerPrefs_CUSTOM_GetStringDelegate = null;
 
         /// <summary>
         /// self is already an int here, so it is passed through without the handle lookup that
@@ -195,18 +195,18 @@ namespace UnityEngineProxy
         {
             if (InternalCalls.Material_CUSTOM_GetTextureDelegate == null)
             {
-                InternalCalls.Material_CUSTOM_GetTextureDelegate = (InternalCalls.D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1507]), typeof(InternalCalls.D_36_delegateType));
+                InternalCalls.Material_CUSTOM_GetTextureDelegate = (InternalCalls.D_222_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1507]), typeof(InternalCalls.D_222_delegateType));
             }
             unsafe
             {
                 fixed(char *ptr4 = propertyName)
                 {
-                    object result5 = Material_CUSTOM_GetTextureDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)ptr4);
+                    object result5 = Material_CUSTOM_GetTextureDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)ptr4);
                     return result5;
                 }
             }
         }
-        public static D_36_delegateType Material_CUSTOM_GetTextureDelegate = null;
+        public static D_222_delegateType Material_CUSTOM_GetTextureDelegate = null;
 
         /// <summary>
         /// screenPosition is an int and is forwarded unchanged to the native hit test.
@@ -241,18 +241,18 @@ namespace UnityEngineProxy
         {
             if (InternalCalls.GameObject_CUSTOM_GetComponentByNameDelegate == null)
             {
-                InternalCalls.GameObject_CUSTOM_GetComponentByNameDelegate = (InternalCalls.D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1510]), typeof(InternalCalls.D_36_delegateType));
+                InternalCalls.GameObject_CUSTOM_GetComponentByNameDelegate = (InternalCalls.D_222_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1510]), typeof(InternalCalls.D_222_delegateType));
             }
             unsafe
             {
                 fixed(char *ptr4 = type)
                 {
-                    object result5 = GameObject_CUSTOM_GetComponentByNameDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)ptr4);
+                    object result5 = GameObject_CUSTOM_GetComponentByNameDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)ptr4);
                     return result5;
                 }
             }
         }
-        public static D_36_delegateType GameObject_CUSTOM_GetComponentByNameDelegate = null;
+        public static D_222_delegateType GameObject_CUSTOM_GetComponentByNameDelegate = null;
 
         /// <summary>
         /// Adds a component by class name and returns whatever object native code produces.
@@ -261,18 +261,18 @@ namespace UnityEngineProxy
         {
             if (InternalCalls.GameObject_CUSTOM_AddComponentDelegate == null)
             {
-                InternalCalls.GameObject_CUSTOM_AddComponentDelegate = (InternalCalls.D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1511]), typeof(InternalCalls.D_36_delegateType));
+                InternalCalls.GameObject_CUSTOM_AddComponentDelegate = (InternalCalls.D_222_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1511]), typeof(InternalCalls.D_222_delegateType));
             }
             unsafe
             {
                 fixed(char *ptr4 = className)
                 {
-                    object result5 = GameObject_CUSTOM_AddComponentDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)ptr4);
+                    object result5 = GameObject_CUSTOM_AddComponentDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)ptr4);
                     return result5;
                 }
             }
         }
-        public static D_36_delegateType GameObject_CUSTOM_AddComponentDelegate = null;
+        public static D_222_delegateType GameObject_CUSTOM_AddComponentDelegate = null;
 
         /// <summary>
         /// Finds a child transform by name. Whatever the native side returns, null included, is
@@ -282,18 +282,18 @@ namespace UnityEngineProxy
         {
             if (InternalCalls.Transform_CUSTOM_FindDelegate == null)
             {
-                InternalCalls.Transform_CUSTOM_FindDelegate = (InternalCalls.D_36_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1512]), typeof(InternalCalls.D_36_delegateType));
+                InternalCalls.Transform_CUSTOM_FindDelegate = (InternalCalls.D_222_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1512]), typeof(InternalCalls.D_222_delegateType));
             }
             unsafe
             {
                 fixed(char *ptr4 = name)
                 {
-                    object result5 = Transform_CUSTOM_FindDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)ptr4);
+                    object result5 = Transform_CUSTOM_FindDelegate((((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)ptr4);
                     return result5;
                 }
             }
         }
-        public static D_36_delegateType Transform_CUSTOM_FindDelegate = null;
+        public static D_222_delegateType Transform_CUSTOM_FindDelegate = null;
 
         /// <summary>
         /// index is forwarded without any bounds check on this side.
@@ -353,7 +353,7 @@ namespace UnityEngineProxy
             Vector3 result;
             // The result address comes before the handle. D_38 expects this order, and swapping
             // the two would make native code write through the handle value.
-            Animator_Get_Custom_PropDeltaPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            Animator_Get_Custom_PropDeltaPositionDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType Animator_Get_Custom_PropDeltaPositionDelegate = null;
@@ -368,7 +368,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_Get_Custom_PropDeltaRotationDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1517]), typeof(InternalCalls.D_38_delegateType));
             }
             Quaternion result;
-            Animator_Get_Custom_PropDeltaRotationDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            Animator_Get_Custom_PropDeltaRotationDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType Animator_Get_Custom_PropDeltaRotationDelegate = null;
@@ -383,7 +383,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_Get_Custom_PropPivotPositionDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1518]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            Animator_Get_Custom_PropPivotPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            Animator_Get_Custom_PropPivotPositionDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType Animator_Get_Custom_PropPivotPositionDelegate = null;
@@ -398,7 +398,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_Get_Custom_PropTargetPositionDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1519]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            Animator_Get_Custom_PropTargetPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            Animator_Get_Custom_PropTargetPositionDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType Animator_Get_Custom_PropTargetPositionDelegate = null;
@@ -413,7 +413,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_Get_Custom_PropTargetRotationDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1520]), typeof(InternalCalls.D_38_delegateType));
             }
             Quaternion result;
-            Animator_Get_Custom_PropTargetRotationDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            Animator_Get_Custom_PropTargetRotationDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType Animator_Get_Custom_PropTargetRotationDelegate = null;
@@ -428,7 +428,7 @@ namespace UnityEngineProxy
                 InternalCalls.Renderer_Get_Custom_PropBoundsDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1521]), typeof(InternalCalls.D_38_delegateType));
             }
             Bounds result;
-            Renderer_Get_Custom_PropBoundsDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            Renderer_Get_Custom_PropBoundsDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType Renderer_Get_Custom_PropBoundsDelegate = null;
@@ -444,7 +444,7 @@ namespace UnityEngineProxy
                 InternalCalls.GUILayoutUtility_CUSTOM_Internal_GetWindowRectDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1522]), typeof(InternalCalls.D_38_delegateType));
             }
             Rect result;
-            GUILayoutUtility_CUSTOM_Internal_GetWindowRectDelegate((int)(&result), windowID);
+            GUILayoutUtility_CUSTOM_Internal_GetWindowRectDelegate((IntPtr)(&result), windowID);
             return result;
         }
         public static D_38_delegateType GUILayoutUtility_CUSTOM_Internal_GetWindowRectDelegate = null;
@@ -459,7 +459,7 @@ namespace UnityEngineProxy
                 InternalCalls.Quaternion_CUSTOM_INTERNAL_CALL_InverseDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1523]), typeof(InternalCalls.D_38_delegateType));
             }
             Quaternion result;
-            Quaternion_CUSTOM_INTERNAL_CALL_InverseDelegate((int)(&result), rotation);
+            Quaternion_CUSTOM_INTERNAL_CALL_InverseDelegate((IntPtr)(&result), rotation);
             return result;
         }
         public static D_38_delegateType Quaternion_CUSTOM_INTERNAL_CALL_InverseDelegate = null;
@@ -474,7 +474,7 @@ namespace UnityEngineProxy
                 InternalCalls.Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToEulerRadDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1524]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToEulerRadDelegate((int)(&result), rotation);
+            Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToEulerRadDelegate((IntPtr)(&result), rotation);
             return result;
         }
         public static D_38_delegateType Quaternion_CUSTOM_INTERNAL_CALL_Internal_ToEulerRadDelegate = null;
@@ -489,7 +489,7 @@ namespace UnityEngineProxy
                 InternalCalls.Quaternion_CUSTOM_INTERNAL_CALL_Internal_FromEulerRadDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1525]), typeof(InternalCalls.D_38_delegateType));
             }
             Quaternion result;
-            Quaternion_CUSTOM_INTERNAL_CALL_Internal_FromEulerRadDelegate((int)(&result), euler);
+            Quaternion_CUSTOM_INTERNAL_CALL_Internal_FromEulerRadDelegate((IntPtr)(&result), euler);
             return result;
         }
         public static D_38_delegateType Quaternion_CUSTOM_INTERNAL_CALL_Internal_FromEulerRadDelegate = null;
@@ -505,7 +505,7 @@ namespace UnityEngineProxy
                 InternalCalls.Matrix4x4_CUSTOM_INTERNAL_CALL_InverseDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1526]), typeof(InternalCalls.D_38_delegateType));
             }
             Matrix4x4 result;
-            Matrix4x4_CUSTOM_INTERNAL_CALL_InverseDelegate((int)(&result), m);
+            Matrix4x4_CUSTOM_INTERNAL_CALL_InverseDelegate((IntPtr)(&result), m);
             return result;
         }
         public static D_38_delegateType Matrix4x4_CUSTOM_INTERNAL_CALL_InverseDelegate = null;
@@ -520,7 +520,7 @@ namespace UnityEngineProxy
                 InternalCalls.Matrix4x4_CUSTOM_INTERNAL_CALL_TransposeDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1527]), typeof(InternalCalls.D_38_delegateType));
             }
             Matrix4x4 result;
-            Matrix4x4_CUSTOM_INTERNAL_CALL_TransposeDelegate((int)(&result), m);
+            Matrix4x4_CUSTOM_INTERNAL_CALL_TransposeDelegate((IntPtr)(&result), m);
             return result;
         }
         public static D_38_delegateType Matrix4x4_CUSTOM_INTERNAL_CALL_TransposeDelegate = null;
@@ -536,7 +536,7 @@ namespace UnityEngineProxy
                 InternalCalls.TerrainData_Get_Custom_PropHeightmapScaleDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1528]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            TerrainData_Get_Custom_PropHeightmapScaleDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            TerrainData_Get_Custom_PropHeightmapScaleDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType TerrainData_Get_Custom_PropHeightmapScaleDelegate = null;
@@ -552,7 +552,7 @@ namespace UnityEngineProxy
                 InternalCalls.Gyroscope_CUSTOM_rotationRate_InternalDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1529]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            Gyroscope_CUSTOM_rotationRate_InternalDelegate((int)(&result), idx);
+            Gyroscope_CUSTOM_rotationRate_InternalDelegate((IntPtr)(&result), idx);
             return result;
         }
         public static D_38_delegateType Gyroscope_CUSTOM_rotationRate_InternalDelegate = null;
@@ -567,7 +567,7 @@ namespace UnityEngineProxy
                 InternalCalls.Gyroscope_CUSTOM_rotationRateUnbiased_InternalDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1530]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            Gyroscope_CUSTOM_rotationRateUnbiased_InternalDelegate((int)(&result), idx);
+            Gyroscope_CUSTOM_rotationRateUnbiased_InternalDelegate((IntPtr)(&result), idx);
             return result;
         }
         public static D_38_delegateType Gyroscope_CUSTOM_rotationRateUnbiased_InternalDelegate = null;
@@ -582,7 +582,7 @@ namespace UnityEngineProxy
                 InternalCalls.Gyroscope_CUSTOM_gravity_InternalDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1531]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            Gyroscope_CUSTOM_gravity_InternalDelegate((int)(&result), idx);
+            Gyroscope_CUSTOM_gravity_InternalDelegate((IntPtr)(&result), idx);
             return result;
         }
         public static D_38_delegateType Gyroscope_CUSTOM_gravity_InternalDelegate = null;
@@ -597,7 +597,7 @@ namespace UnityEngineProxy
                 InternalCalls.Gyroscope_CUSTOM_userAcceleration_InternalDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1532]), typeof(InternalCalls.D_38_delegateType));
             }
             Vector3 result;
-            Gyroscope_CUSTOM_userAcceleration_InternalDelegate((int)(&result), idx);
+            Gyroscope_CUSTOM_userAcceleration_InternalDelegate((IntPtr)(&result), idx);
             return result;
         }
         public static D_38_delegateType Gyroscope_CUSTOM_userAcceleration_InternalDelegate = null;
@@ -612,7 +612,7 @@ namespace UnityEngineProxy
                 InternalCalls.Gyroscope_CUSTOM_attitude_InternalDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1533]), typeof(InternalCalls.D_38_delegateType));
             }
             Quaternion result;
-            Gyroscope_CUSTOM_attitude_InternalDelegate((int)(&result), idx);
+            Gyroscope_CUSTOM_attitude_InternalDelegate((IntPtr)(&result), idx);
             return result;
         }
         public static D_38_delegateType Gyroscope_CUSTOM_attitude_InternalDelegate = null;
@@ -628,7 +628,7 @@ namespace UnityEngineProxy
                 InternalCalls.Input_CUSTOM_GetAccelerationEventDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1534]), typeof(InternalCalls.D_38_delegateType));
             }
             AccelerationEvent result;
-            Input_CUSTOM_GetAccelerationEventDelegate((int)(&result), index);
+            Input_CUSTOM_GetAccelerationEventDelegate((IntPtr)(&result), index);
             return result;
         }
         public static D_38_delegateType Input_CUSTOM_GetAccelerationEventDelegate = null;
@@ -643,7 +643,7 @@ namespace UnityEngineProxy
                 InternalCalls.Input_CUSTOM_GetTouchDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1535]), typeof(InternalCalls.D_38_delegateType));
             }
             Touch result;
-            Input_CUSTOM_GetTouchDelegate((int)(&result), index);
+            Input_CUSTOM_GetTouchDelegate((IntPtr)(&result), index);
             return result;
         }
         public static D_38_delegateType Input_CUSTOM_GetTouchDelegate = null;
@@ -658,7 +658,7 @@ namespace UnityEngineProxy
                 InternalCalls.NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternalDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1536]), typeof(InternalCalls.D_38_delegateType));
             }
             OffMeshLinkData result;
-            NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternalDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternalDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType NavMeshAgent_CUSTOM_GetCurrentOffMeshLinkDataInternalDelegate = null;
@@ -673,7 +673,7 @@ namespace UnityEngineProxy
                 InternalCalls.NavMeshAgent_CUSTOM_GetNextOffMeshLinkDataInternalDelegate = (InternalCalls.D_38_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1537]), typeof(InternalCalls.D_38_delegateType));
             }
             OffMeshLinkData result;
-            NavMeshAgent_CUSTOM_GetNextOffMeshLinkDataInternalDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
+            NavMeshAgent_CUSTOM_GetNextOffMeshLinkDataInternalDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr));
             return result;
         }
         public static D_38_delegateType NavMeshAgent_CUSTOM_GetNextOffMeshLinkDataInternalDelegate = null;
@@ -688,7 +688,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_CUSTOM_GetIKPositionDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1538]), typeof(InternalCalls.D_39_delegateType));
             }
             Vector3 result;
-            Animator_CUSTOM_GetIKPositionDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), goal);
+            Animator_CUSTOM_GetIKPositionDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), goal);
             return result;
         }
         public static D_39_delegateType Animator_CUSTOM_GetIKPositionDelegate = null;
@@ -704,7 +704,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_CUSTOM_GetIKRotationDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1539]), typeof(InternalCalls.D_39_delegateType));
             }
             Quaternion result;
-            Animator_CUSTOM_GetIKRotationDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), goal);
+            Animator_CUSTOM_GetIKRotationDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), goal);
             return result;
         }
         public static D_39_delegateType Animator_CUSTOM_GetIKRotationDelegate = null;
@@ -720,7 +720,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_CUSTOM_GetCurrentAnimatorStateInfoDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1540]), typeof(InternalCalls.D_39_delegateType));
             }
             AnimatorStateInfo result;
-            Animator_CUSTOM_GetCurrentAnimatorStateInfoDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), layerIndex);
+            Animator_CUSTOM_GetCurrentAnimatorStateInfoDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), layerIndex);
             return result;
         }
         public static D_39_delegateType Animator_CUSTOM_GetCurrentAnimatorStateInfoDelegate = null;
@@ -735,7 +735,7 @@ namespace UnityEngineProxy
                 InternalCalls.Animator_CUSTOM_GetNextAnimatorStateInfoDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1541]), typeof(InternalCalls.D_39_delegateType));
             }
             AnimatorStateInfo result;
-            Animator_CUSTOM_GetNextAnimatorStateInfoDelegate((int)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), layerIndex);
+            Animator_CUSTOM_GetNextAnimatorStateInfoDelegate((IntPtr)(&result), (((self == null)) ? 0 : ((UnityEngine.Object)self).m_CachedPtr), layerIndex);
             return result;
         }
         public static D_39_delegateType Animator_CUSTOM_GetNextAnimatorStateInfoDelegate = null;

@@ -11,14 +11,14 @@ public static partial class InternalCalls {
 /// 1583. The fixed statement pins propertyName so the GC cannot move its characters while native
 /// code reads them, and a null string yields a null pointer.
 /// </summary>
-public static unsafe void Material_CUSTOM_INTERNAL_CALL_SetTextureScale(object self, string propertyName, int scale) { if (Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate == null) { Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate = (D_40_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12656)), typeof(D_40_delegateType)); } fixed (char* __native_propertyName = propertyName) { Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_propertyName, scale); } }
-public static D_40_delegateType Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate = null;
+public static unsafe void Material_CUSTOM_INTERNAL_CALL_SetTextureScale(object self, string propertyName, int scale) { if (Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate == null) { Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate = (D_225_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12656)), typeof(D_225_delegateType)); } fixed (char* __native_propertyName = propertyName) { Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_propertyName, scale); } }
+public static D_225_delegateType Material_CUSTOM_INTERNAL_CALL_SetTextureScaleDelegate = null;
 /// <summary>
-/// The delegate is typed D_40 both in the cast and in the typeof argument. If the two ever differ,
+/// The delegate is typed D_225 both in the cast and in the typeof argument. If the two ever differ,
 /// the cast throws InvalidCastException on the first call.
 /// </summary>
-public static unsafe void Material_CUSTOM_INTERNAL_CALL_SetMatrix(object self, string propertyName, int matrix) { if (Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate == null) { Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate = (D_40_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12664)), typeof(D_40_delegateType)); } fixed (char* __native_propertyName = propertyName) { Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_propertyName, matrix); } }
-public static D_40_delegateType Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate = null;
+public static unsafe void Material_CUSTOM_INTERNAL_CALL_SetMatrix(object self, string propertyName, int matrix) { if (Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate == null) { Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate = (D_225_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12664)), typeof(D_225_delegateType)); } fixed (char* __native_propertyName = propertyName) { Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_propertyName, matrix); } }
+public static D_225_delegateType Material_CUSTOM_INTERNAL_CALL_SetMatrixDelegate = null;
 /// <summary>
 /// A null self becomes handle 0 instead of throwing. A non-null argument that is not a
 /// UnityEngine.Object throws InvalidCastException at the cast.
@@ -70,14 +70,14 @@ public static D_40_delegateType Camera_CUSTOM_SetTargetBuffersImplDelegate = nul
 /// The two objects are converted independently, so a null shader sends 0 even when self is valid.
 /// replacementTag stays pinned for the whole call.
 /// </summary>
-public static unsafe void Camera_CUSTOM_RenderWithShader(object self, object shader, string replacementTag) { if (Camera_CUSTOM_RenderWithShaderDelegate == null) { Camera_CUSTOM_RenderWithShaderDelegate = (D_40_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12776)), typeof(D_40_delegateType)); } fixed (char* __native_replacementTag = replacementTag) { Camera_CUSTOM_RenderWithShaderDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (shader == null) ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, (int)__native_replacementTag); } }
-public static D_40_delegateType Camera_CUSTOM_RenderWithShaderDelegate = null;
-public static unsafe void Camera_CUSTOM_SetReplacementShader(object self, object shader, string replacementTag) { if (Camera_CUSTOM_SetReplacementShaderDelegate == null) { Camera_CUSTOM_SetReplacementShaderDelegate = (D_40_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12784)), typeof(D_40_delegateType)); } fixed (char* __native_replacementTag = replacementTag) { Camera_CUSTOM_SetReplacementShaderDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (shader == null) ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, (int)__native_replacementTag); } }
-public static D_40_delegateType Camera_CUSTOM_SetReplacementShaderDelegate = null;
-public static unsafe void ComputeShader_CUSTOM_SetInt(object self, string name, int val) { if (ComputeShader_CUSTOM_SetIntDelegate == null) { ComputeShader_CUSTOM_SetIntDelegate = (D_40_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12792)), typeof(D_40_delegateType)); } fixed (char* __native_name = name) { ComputeShader_CUSTOM_SetIntDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_name, val); } }
-public static D_40_delegateType ComputeShader_CUSTOM_SetIntDelegate = null;
-public static unsafe void ComputeShader_CUSTOM_INTERNAL_CALL_SetVector(object self, string name, int val) { if (ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate == null) { ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate = (D_40_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12800)), typeof(D_40_delegateType)); } fixed (char* __native_name = name) { ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_name, val); } }
-public static D_40_delegateType ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate = null;
+public static unsafe void Camera_CUSTOM_RenderWithShader(object self, object shader, string replacementTag) { if (Camera_CUSTOM_RenderWithShaderDelegate == null) { Camera_CUSTOM_RenderWithShaderDelegate = (D_226_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12776)), typeof(D_226_delegateType)); } fixed (char* __native_replacementTag = replacementTag) { Camera_CUSTOM_RenderWithShaderDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (shader == null) ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, (IntPtr)__native_replacementTag); } }
+public static D_226_delegateType Camera_CUSTOM_RenderWithShaderDelegate = null;
+public static unsafe void Camera_CUSTOM_SetReplacementShader(object self, object shader, string replacementTag) { if (Camera_CUSTOM_SetReplacementShaderDelegate == null) { Camera_CUSTOM_SetReplacementShaderDelegate = (D_226_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12784)), typeof(D_226_delegateType)); } fixed (char* __native_replacementTag = replacementTag) { Camera_CUSTOM_SetReplacementShaderDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (shader == null) ? 0 : ((UnityEngine.Object)shader).m_CachedPtr, (IntPtr)__native_replacementTag); } }
+public static D_226_delegateType Camera_CUSTOM_SetReplacementShaderDelegate = null;
+public static unsafe void ComputeShader_CUSTOM_SetInt(object self, string name, int val) { if (ComputeShader_CUSTOM_SetIntDelegate == null) { ComputeShader_CUSTOM_SetIntDelegate = (D_225_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12792)), typeof(D_225_delegateType)); } fixed (char* __native_name = name) { ComputeShader_CUSTOM_SetIntDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_name, val); } }
+public static D_225_delegateType ComputeShader_CUSTOM_SetIntDelegate = null;
+public static unsafe void ComputeShader_CUSTOM_INTERNAL_CALL_SetVector(object self, string name, int val) { if (ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate == null) { ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate = (D_225_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12800)), typeof(D_225_delegateType)); } fixed (char* __native_name = name) { ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_name, val); } }
+public static D_225_delegateType ComputeShader_CUSTOM_INTERNAL_CALL_SetVectorDelegate = null;
 /// <summary>
 /// The Display methods take nativeDisplay as a raw int rather than an object, so no null check or
 /// cast is applied to any argument.
@@ -94,7 +94,7 @@ public static unsafe void Transform_CUSTOM_INTERNAL_CALL_LookAt(object self, int
 public static D_40_delegateType Transform_CUSTOM_INTERNAL_CALL_LookAtDelegate = null;
 /// <summary>
 /// From here the delegate type changes to D_41, which takes two arguments and returns a float
-/// straight from native code. Offset 12848 follows 12840 directly, so the pointer table is shared
+/// straight from native code (D_228 where the second is a string's address). Offset 12848 follows 12840 directly, so the pointer table is shared
 /// across delegate types.
 /// </summary>
 public static unsafe float Animator_CUSTOM_GetIKPositionWeight(object self, int goal) { if (Animator_CUSTOM_GetIKPositionWeightDelegate == null) { Animator_CUSTOM_GetIKPositionWeightDelegate = (D_41_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12848)), typeof(D_41_delegateType)); } return Animator_CUSTOM_GetIKPositionWeightDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, goal); }
@@ -107,12 +107,12 @@ public static D_41_delegateType Animator_CUSTOM_GetLayerWeightDelegate = null;
 /// The result is stored and returned inside the fixed block, so name stays pinned until the native
 /// call has returned.
 /// </summary>
-public static unsafe float Animator_CUSTOM_GetFloatString(object self, string name) { if (Animator_CUSTOM_GetFloatStringDelegate == null) { Animator_CUSTOM_GetFloatStringDelegate = (D_41_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12872)), typeof(D_41_delegateType)); } fixed (char* __native_name = name) { float __value; try { __value = Animator_CUSTOM_GetFloatStringDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_name); } finally {} return __value; } }
-public static D_41_delegateType Animator_CUSTOM_GetFloatStringDelegate = null;
+public static unsafe float Animator_CUSTOM_GetFloatString(object self, string name) { if (Animator_CUSTOM_GetFloatStringDelegate == null) { Animator_CUSTOM_GetFloatStringDelegate = (D_228_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12872)), typeof(D_228_delegateType)); } fixed (char* __native_name = name) { float __value; try { __value = Animator_CUSTOM_GetFloatStringDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_name); } finally {} return __value; } }
+public static D_228_delegateType Animator_CUSTOM_GetFloatStringDelegate = null;
 public static unsafe float Animator_CUSTOM_GetFloatID(object self, int id) { if (Animator_CUSTOM_GetFloatIDDelegate == null) { Animator_CUSTOM_GetFloatIDDelegate = (D_41_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12880)), typeof(D_41_delegateType)); } return Animator_CUSTOM_GetFloatIDDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, id); }
 public static D_41_delegateType Animator_CUSTOM_GetFloatIDDelegate = null;
-public static unsafe float Material_CUSTOM_GetFloat(object self, string propertyName) { if (Material_CUSTOM_GetFloatDelegate == null) { Material_CUSTOM_GetFloatDelegate = (D_41_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12888)), typeof(D_41_delegateType)); } fixed (char* __native_propertyName = propertyName) { float __value; try { __value = Material_CUSTOM_GetFloatDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_propertyName); } finally {} return __value; } }
-public static D_41_delegateType Material_CUSTOM_GetFloatDelegate = null;
+public static unsafe float Material_CUSTOM_GetFloat(object self, string propertyName) { if (Material_CUSTOM_GetFloatDelegate == null) { Material_CUSTOM_GetFloatDelegate = (D_228_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12888)), typeof(D_228_delegateType)); } fixed (char* __native_propertyName = propertyName) { float __value; try { __value = Material_CUSTOM_GetFloatDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_propertyName); } finally {} return __value; } }
+public static D_228_delegateType Material_CUSTOM_GetFloatDelegate = null;
 /// <summary>
 /// Both arguments are plain ints passed through as they are. There is no object to convert, so a 0
 /// here is sent as 0.
@@ -123,7 +123,7 @@ public static unsafe float NavMeshAgent_CUSTOM_GetLayerCost(object self, int lay
 public static D_41_delegateType NavMeshAgent_CUSTOM_GetLayerCostDelegate = null;
 /// <summary>
 /// From here the delegate type is D_42, which takes a handle, an int and a float and returns
-/// nothing. Offset 12912 follows 12904, the last D_41 slot.
+/// nothing (D_229 where the int is a string's address). Offset 12912 follows 12904, the last D_41 slot.
 /// </summary>
 public static unsafe void Animator_CUSTOM_SetIKPositionWeight(object self, int goal, float paramValue) { if (Animator_CUSTOM_SetIKPositionWeightDelegate == null) { Animator_CUSTOM_SetIKPositionWeightDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12912)), typeof(D_42_delegateType)); } Animator_CUSTOM_SetIKPositionWeightDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, goal, paramValue); }
 public static D_42_delegateType Animator_CUSTOM_SetIKPositionWeightDelegate = null;
@@ -137,8 +137,8 @@ public static D_42_delegateType Animator_CUSTOM_SetTargetDelegate = null;
 /// The pointer to name is valid only inside the fixed block. Native code must not keep it after
 /// returning, because the string may move once the block exits.
 /// </summary>
-public static unsafe void Animator_CUSTOM_SetFloatString(object self, string name, float paramValue) { if (Animator_CUSTOM_SetFloatStringDelegate == null) { Animator_CUSTOM_SetFloatStringDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12944)), typeof(D_42_delegateType)); } fixed (char* __native_name = name) { Animator_CUSTOM_SetFloatStringDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_name, paramValue); } }
-public static D_42_delegateType Animator_CUSTOM_SetFloatStringDelegate = null;
+public static unsafe void Animator_CUSTOM_SetFloatString(object self, string name, float paramValue) { if (Animator_CUSTOM_SetFloatStringDelegate == null) { Animator_CUSTOM_SetFloatStringDelegate = (D_229_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12944)), typeof(D_229_delegateType)); } fixed (char* __native_name = name) { Animator_CUSTOM_SetFloatStringDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_name, paramValue); } }
+public static D_229_delegateType Animator_CUSTOM_SetFloatStringDelegate = null;
 public static unsafe void Animator_CUSTOM_SetFloatID(object self, int id, float paramValue) { if (Animator_CUSTOM_SetFloatIDDelegate == null) { Animator_CUSTOM_SetFloatIDDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12952)), typeof(D_42_delegateType)); } Animator_CUSTOM_SetFloatIDDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, id, paramValue); }
 public static D_42_delegateType Animator_CUSTOM_SetFloatIDDelegate = null;
 public static unsafe void Avatar_CUSTOM_SetParameter(object self, int parameterId, float paramValue) { if (Avatar_CUSTOM_SetParameterDelegate == null) { Avatar_CUSTOM_SetParameterDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12960)), typeof(D_42_delegateType)); } Avatar_CUSTOM_SetParameterDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, parameterId, paramValue); }
@@ -149,15 +149,15 @@ public static D_42_delegateType Avatar_CUSTOM_SetParameterDelegate = null;
 /// </summary>
 public static unsafe void AudioSource_CUSTOM_PlayOneShot(object self, object clip, float volumeScale) { if (AudioSource_CUSTOM_PlayOneShotDelegate == null) { AudioSource_CUSTOM_PlayOneShotDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12968)), typeof(D_42_delegateType)); } AudioSource_CUSTOM_PlayOneShotDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (clip == null) ? 0 : ((UnityEngine.Object)clip).m_CachedPtr, volumeScale); }
 public static D_42_delegateType AudioSource_CUSTOM_PlayOneShotDelegate = null;
-public static unsafe void Material_CUSTOM_SetFloat(object self, string propertyName, float paramValue) { if (Material_CUSTOM_SetFloatDelegate == null) { Material_CUSTOM_SetFloatDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12976)), typeof(D_42_delegateType)); } fixed (char* __native_propertyName = propertyName) { Material_CUSTOM_SetFloatDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_propertyName, paramValue); } }
-public static D_42_delegateType Material_CUSTOM_SetFloatDelegate = null;
-public static unsafe void ComputeShader_CUSTOM_SetFloat(object self, string name, float val) { if (ComputeShader_CUSTOM_SetFloatDelegate == null) { ComputeShader_CUSTOM_SetFloatDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12984)), typeof(D_42_delegateType)); } fixed (char* __native_name = name) { ComputeShader_CUSTOM_SetFloatDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_name, val); } }
-public static D_42_delegateType ComputeShader_CUSTOM_SetFloatDelegate = null;
+public static unsafe void Material_CUSTOM_SetFloat(object self, string propertyName, float paramValue) { if (Material_CUSTOM_SetFloatDelegate == null) { Material_CUSTOM_SetFloatDelegate = (D_229_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12976)), typeof(D_229_delegateType)); } fixed (char* __native_propertyName = propertyName) { Material_CUSTOM_SetFloatDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_propertyName, paramValue); } }
+public static D_229_delegateType Material_CUSTOM_SetFloatDelegate = null;
+public static unsafe void ComputeShader_CUSTOM_SetFloat(object self, string name, float val) { if (ComputeShader_CUSTOM_SetFloatDelegate == null) { ComputeShader_CUSTOM_SetFloatDelegate = (D_229_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12984)), typeof(D_229_delegateType)); } fixed (char* __native_name = name) { ComputeShader_CUSTOM_SetFloatDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_name, val); } }
+public static D_229_delegateType ComputeShader_CUSTOM_SetFloatDelegate = null;
 /// <summary>
 /// methodName is sent as a pinned pointer to its UTF-16 characters, not as a managed string. time
 /// is forwarded unchanged as a float.
 /// </summary>
-public static unsafe void MonoBehaviour_CUSTOM_Invoke(object self, string methodName, float time) { if (MonoBehaviour_CUSTOM_InvokeDelegate == null) { MonoBehaviour_CUSTOM_InvokeDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12992)), typeof(D_42_delegateType)); } fixed (char* __native_methodName = methodName) { MonoBehaviour_CUSTOM_InvokeDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)__native_methodName, time); } }
-public static D_42_delegateType MonoBehaviour_CUSTOM_InvokeDelegate = null;
+public static unsafe void MonoBehaviour_CUSTOM_Invoke(object self, string methodName, float time) { if (MonoBehaviour_CUSTOM_InvokeDelegate == null) { MonoBehaviour_CUSTOM_InvokeDelegate = (D_229_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12992)), typeof(D_229_delegateType)); } fixed (char* __native_methodName = methodName) { MonoBehaviour_CUSTOM_InvokeDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)__native_methodName, time); } }
+public static D_229_delegateType MonoBehaviour_CUSTOM_InvokeDelegate = null;
 }
 }

@@ -283,19 +283,19 @@ namespace UnityEngineProxy
     {
       if (Shader_CUSTOM_SetGlobalFloatDelegate == null)
       {
-        // It reuses D_44_delegateType, so the name's address travels in the same int-sized
-        // parameter that the other setters use for the object handle.
-        Shader_CUSTOM_SetGlobalFloatDelegate = (InternalCalls.D_44_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + (long)13552)), typeof(InternalCalls.D_44_delegateType));
+        // It uses D_230_delegateType, so the name's address travels whole, as an IntPtr, where
+        // the other setters' D_44_delegateType takes the object handle.
+        Shader_CUSTOM_SetGlobalFloatDelegate = (InternalCalls.D_230_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((nint)(nuint)funcPointers + (long)13552)), typeof(InternalCalls.D_230_delegateType));
       }
       // fixed pins the string so the garbage collector cannot move it while native code reads it.
       // The pointer is valid only inside this block, so the native function must not keep it after
       // returning. A null propertyName gives a null pointer here rather than an exception.
       fixed (char* propertyNamePtr = propertyName)
       {
-        Shader_CUSTOM_SetGlobalFloatDelegate((int) propertyNamePtr, paramValue);
+        Shader_CUSTOM_SetGlobalFloatDelegate((IntPtr) propertyNamePtr, paramValue);
       }
     }
-    public static D_44_delegateType Shader_CUSTOM_SetGlobalFloatDelegate = null;
+    public static D_230_delegateType Shader_CUSTOM_SetGlobalFloatDelegate = null;
 
     /// <summary>
     /// Texture, LensFlare, Projector, TextMesh and ParticleEmitter setters continue the same run of

@@ -383,7 +383,7 @@ namespace UnityEngineProxy
                 // A null self is passed as 0. Any other self must be a UnityEngine.Object,
                 // otherwise the cast throws InvalidCastException before the native call is made.
                 // Its m_CachedPtr is what the native side receives, not the managed reference.
-                AudioClip_CUSTOM_Init_InternalDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)str_ref, lengthSamples, channels, frequency, _3D, stream);
+                AudioClip_CUSTOM_Init_InternalDelegate(((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : 0), (IntPtr)str_ref, lengthSamples, channels, frequency, _3D, stream);
             }
         }
         public static D_57_delegateType AudioClip_CUSTOM_Init_InternalDelegate = null;

@@ -219,8 +219,8 @@ namespace UnityEngineProxy
                 {
                     // The pin lasts only while the fixed block runs and is released as return
                     // leaves it. The native side must not keep the pointer after it returns. The
-                    // pointer is narrowed to int before it crosses.
-                    return Microphone_CUSTOM_StartDelegate((int)_deviceName, loop, lengthSec, frequency);
+                    // pointer crosses whole, as an IntPtr.
+                    return Microphone_CUSTOM_StartDelegate((IntPtr)_deviceName, loop, lengthSec, frequency);
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace UnityEngineProxy
                 // native call, and a null key arrives as 0.
                 fixed (char* _key = key)
                 {
-                    return PlayerPrefs_CUSTOM_TrySetFloatDelegate((int)_key, paramValue);
+                    return PlayerPrefs_CUSTOM_TrySetFloatDelegate((IntPtr)_key, paramValue);
                 }
             }
         }
@@ -398,7 +398,7 @@ namespace UnityEngineProxy
             {
                 fixed (char* _key = key)
                 {
-                    return PlayerPrefs_CUSTOM_GetFloatDelegate((int)_key, defaultValue);
+                    return PlayerPrefs_CUSTOM_GetFloatDelegate((IntPtr)_key, defaultValue);
                 }
             }
         }

@@ -11,29 +11,29 @@ namespace UnityEngineProxy
 		// Lazy binding: the table slot at funcPointers + 17304 is read as a 64-bit function
 		// address and wrapped once, then the cached delegate is reused on every later call. Slots
 		// are 8 bytes apart, so each method's offset is the previous one plus 8.
-		if (Resources_CUSTOM_LoadDelegate == null) { Resources_CUSTOM_LoadDelegate = (InternalCalls.D_71_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17304L)))), typeof(InternalCalls.D_71_delegateType)); }
+		if (Resources_CUSTOM_LoadDelegate == null) { Resources_CUSTOM_LoadDelegate = (InternalCalls.D_236_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17304L)))), typeof(InternalCalls.D_236_delegateType)); }
 		// The fixed block pins the string so the garbage collector cannot move it while native
 		// code reads its UTF-16 characters; the pointer is only valid inside this block. A null
 		// path yields a null pointer, passed through as 0.
 		fixed (char* ptr_path = path)
 		{
-			// The character pointer is narrowed to int, so this call shape assumes 32-bit
-			// addresses; on a 64-bit process the upper half would be lost.
-			return Resources_CUSTOM_LoadDelegate((int)(ptr_path), systemTypeInstance);
+			// The character pointer is passed as an IntPtr, so the whole address crosses in a
+			// 64-bit process as well.
+			return Resources_CUSTOM_LoadDelegate((IntPtr)(ptr_path), systemTypeInstance);
 		}
 	}
-	public static D_71_delegateType Resources_CUSTOM_LoadDelegate = null;
+	public static D_236_delegateType Resources_CUSTOM_LoadDelegate = null;
 	public static unsafe object Resources_CUSTOM_LoadAssetAtPath(string assetPath, object type)
 	{
 		// Shares the two-argument delegate type with Load, since both pass a pinned string as an
-		// int plus a managed object.
-		if (Resources_CUSTOM_LoadAssetAtPathDelegate == null) { Resources_CUSTOM_LoadAssetAtPathDelegate = (InternalCalls.D_71_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17312L)))), typeof(InternalCalls.D_71_delegateType)); }
+		// IntPtr plus a managed object.
+		if (Resources_CUSTOM_LoadAssetAtPathDelegate == null) { Resources_CUSTOM_LoadAssetAtPathDelegate = (InternalCalls.D_236_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17312L)))), typeof(InternalCalls.D_236_delegateType)); }
 		fixed (char* ptr_assetPath = assetPath)
 		{
-			return Resources_CUSTOM_LoadAssetAtPathDelegate((int)(ptr_assetPath), type);
+			return Resources_CUSTOM_LoadAssetAtPathDelegate((IntPtr)(ptr_assetPath), type);
 		}
 	}
-	public static D_71_delegateType Resources_CUSTOM_LoadAssetAtPathDelegate = null;
+	public static D_236_delegateType Resources_CUSTOM_LoadAssetAtPathDelegate = null;
 	public static unsafe object GUIUtility_CUSTOM_Internal_LoadSkin(int skinNo, object type)
 	{
 		if (GUIUtility_CUSTOM_Internal_LoadSkinDelegate == null) { GUIUtility_CUSTOM_Internal_LoadSkinDelegate = (InternalCalls.D_71_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17320L)))), typeof(InternalCalls.D_71_delegateType)); }
@@ -74,7 +74,7 @@ namespace UnityEngineProxy
 		if (Resources_CUSTOM_GetBuiltinResourceDelegate == null) { Resources_CUSTOM_GetBuiltinResourceDelegate = (InternalCalls.D_72_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17360L)))), typeof(InternalCalls.D_72_delegateType)); }
 		fixed (char* ptr_path = path)
 		{
-			return Resources_CUSTOM_GetBuiltinResourceDelegate(type, (int)(ptr_path));
+			return Resources_CUSTOM_GetBuiltinResourceDelegate(type, (IntPtr)(ptr_path));
 		}
 	}
 	public static D_72_delegateType Resources_CUSTOM_GetBuiltinResourceDelegate = null;
@@ -117,15 +117,15 @@ namespace UnityEngineProxy
 	public static D_73_delegateType Profiler_CUSTOM_GetTotalReservedMemoryDelegate = null;
 	public static unsafe void CrashReport_CUSTOM_GetReportData(string id, int secondsSinceUnixEpoch, object text)
 	{
-		if (CrashReport_CUSTOM_GetReportDataDelegate == null) { CrashReport_CUSTOM_GetReportDataDelegate = (InternalCalls.D_74_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17416L)))), typeof(InternalCalls.D_74_delegateType)); }
+		if (CrashReport_CUSTOM_GetReportDataDelegate == null) { CrashReport_CUSTOM_GetReportDataDelegate = (InternalCalls.D_237_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17416L)))), typeof(InternalCalls.D_237_delegateType)); }
 		fixed (char* ptr_id = id)
 		{
 			// The call runs inside the fixed block so the id string stays pinned until native code
 			// returns.
-			CrashReport_CUSTOM_GetReportDataDelegate((int)(ptr_id), secondsSinceUnixEpoch, text);
+			CrashReport_CUSTOM_GetReportDataDelegate((IntPtr)(ptr_id), secondsSinceUnixEpoch, text);
 		}
 	}
-	public static D_74_delegateType CrashReport_CUSTOM_GetReportDataDelegate = null;
+	public static D_237_delegateType CrashReport_CUSTOM_GetReportDataDelegate = null;
 	public static unsafe void Material_CUSTOM_SetBuffer(object self, string propertyName, object buffer)
 	{
 		if (Material_CUSTOM_SetBufferDelegate == null) { Material_CUSTOM_SetBufferDelegate = (InternalCalls.D_74_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17424L)))), typeof(InternalCalls.D_74_delegateType)); }
@@ -133,7 +133,7 @@ namespace UnityEngineProxy
 		{
 			// Order matters: the self pointer, then the pinned name, then the managed buffer
 			// object, matching the three-argument delegate signature.
-			Material_CUSTOM_SetBufferDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)(ptr_propertyName), buffer);
+			Material_CUSTOM_SetBufferDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)(ptr_propertyName), buffer);
 		}
 	}
 	public static D_74_delegateType Material_CUSTOM_SetBufferDelegate = null;
@@ -142,7 +142,7 @@ namespace UnityEngineProxy
 		if (Debug_CUSTOM_Internal_LogDelegate == null) { Debug_CUSTOM_Internal_LogDelegate = (InternalCalls.D_74_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17432L)))), typeof(InternalCalls.D_74_delegateType)); }
 		fixed (char* ptr_msg = msg)
 		{
-			Debug_CUSTOM_Internal_LogDelegate(level, (int)(ptr_msg), obj);
+			Debug_CUSTOM_Internal_LogDelegate(level, (IntPtr)(ptr_msg), obj);
 		}
 	}
 	public static D_74_delegateType Debug_CUSTOM_Internal_LogDelegate = null;
@@ -170,13 +170,13 @@ namespace UnityEngineProxy
 	public static D_76_delegateType Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshNow1Delegate = null;
 	public static unsafe void Font_CUSTOM_RequestCharactersInTexture(object self, string characters, int size, int style)
 	{
-		if (Font_CUSTOM_RequestCharactersInTextureDelegate == null) { Font_CUSTOM_RequestCharactersInTextureDelegate = (InternalCalls.D_76_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17464L)))), typeof(InternalCalls.D_76_delegateType)); }
+		if (Font_CUSTOM_RequestCharactersInTextureDelegate == null) { Font_CUSTOM_RequestCharactersInTextureDelegate = (InternalCalls.D_239_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17464L)))), typeof(InternalCalls.D_239_delegateType)); }
 		fixed (char* ptr_characters = characters)
 		{
-			Font_CUSTOM_RequestCharactersInTextureDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (int)(ptr_characters), size, style);
+			Font_CUSTOM_RequestCharactersInTextureDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, (IntPtr)(ptr_characters), size, style);
 		}
 	}
-	public static D_76_delegateType Font_CUSTOM_RequestCharactersInTextureDelegate = null;
+	public static D_239_delegateType Font_CUSTOM_RequestCharactersInTextureDelegate = null;
 	public static unsafe void Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPosition(object self, int force, int position, int mode)
 	{
 		if (Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPositionDelegate == null) { Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPositionDelegate = (InternalCalls.D_76_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17472L)))), typeof(InternalCalls.D_76_delegateType)); }
@@ -185,15 +185,15 @@ namespace UnityEngineProxy
 	public static D_76_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPositionDelegate = null;
 	public static unsafe void ComputeShader_CUSTOM_SetTexture(object self, int kernelIndex, string name, object texture)
 	{
-		if (ComputeShader_CUSTOM_SetTextureDelegate == null) { ComputeShader_CUSTOM_SetTextureDelegate = (InternalCalls.D_76_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17480L)))), typeof(InternalCalls.D_76_delegateType)); }
+		if (ComputeShader_CUSTOM_SetTextureDelegate == null) { ComputeShader_CUSTOM_SetTextureDelegate = (InternalCalls.D_238_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17480L)))), typeof(InternalCalls.D_238_delegateType)); }
 		fixed (char* ptr_name = name)
 		{
 			// Both self and texture are converted to native pointers, so either may be null and
 			// arrives as 0.
-			ComputeShader_CUSTOM_SetTextureDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, kernelIndex, (int)(ptr_name), (texture == null) ? 0 : ((UnityEngine.Object)texture).m_CachedPtr);
+			ComputeShader_CUSTOM_SetTextureDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, kernelIndex, (IntPtr)(ptr_name), (texture == null) ? 0 : ((UnityEngine.Object)texture).m_CachedPtr);
 		}
 	}
-	public static D_76_delegateType ComputeShader_CUSTOM_SetTextureDelegate = null;
+	public static D_238_delegateType ComputeShader_CUSTOM_SetTextureDelegate = null;
 	public static unsafe object Texture2D_CUSTOM_GetPixel(object self, int x, int y)
 	{
 		if (Texture2D_CUSTOM_GetPixelDelegate == null) { Texture2D_CUSTOM_GetPixelDelegate = (InternalCalls.D_77_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17488L)))), typeof(InternalCalls.D_77_delegateType)); }
@@ -201,7 +201,7 @@ namespace UnityEngineProxy
 		// The native side writes the Color straight into this stack local through its address, so
 		// the local must stay a blittable struct of the layout the engine expects; the result is
 		// boxed on return.
-		Texture2D_CUSTOM_GetPixelDelegate((int)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
+		Texture2D_CUSTOM_GetPixelDelegate((IntPtr)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
 		return _unity_self;
 	}
 	public static D_77_delegateType Texture2D_CUSTOM_GetPixelDelegate = null;
@@ -211,7 +211,7 @@ namespace UnityEngineProxy
 		Matrix4x4 _unity_self;
 		// Result is written through the pointer passed first, ahead of the inputs, and then boxed
 		// as a Matrix4x4.
-		Matrix4x4_CUSTOM_INTERNAL_CALL_TRSDelegate((int)(&_unity_self), pos, q, s);
+		Matrix4x4_CUSTOM_INTERNAL_CALL_TRSDelegate((IntPtr)(&_unity_self), pos, q, s);
 		return _unity_self;
 	}
 	public static D_77_delegateType Matrix4x4_CUSTOM_INTERNAL_CALL_TRSDelegate = null;
@@ -219,7 +219,7 @@ namespace UnityEngineProxy
 	{
 		if (WebCamTexture_CUSTOM_GetPixelDelegate == null) { WebCamTexture_CUSTOM_GetPixelDelegate = (InternalCalls.D_77_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17504L)))), typeof(InternalCalls.D_77_delegateType)); }
 		Color _unity_self;
-		WebCamTexture_CUSTOM_GetPixelDelegate((int)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
+		WebCamTexture_CUSTOM_GetPixelDelegate((IntPtr)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
 		return _unity_self;
 	}
 	public static D_77_delegateType WebCamTexture_CUSTOM_GetPixelDelegate = null;
@@ -229,7 +229,7 @@ namespace UnityEngineProxy
 		Color _unity_self;
 		// Same out-pointer pattern as GetPixel but with float coordinates, so it needs a separate
 		// delegate type.
-		Texture2D_CUSTOM_GetPixelBilinearDelegate((int)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, u, v);
+		Texture2D_CUSTOM_GetPixelBilinearDelegate((IntPtr)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, u, v);
 		return _unity_self;
 	}
 	public static D_78_delegateType Texture2D_CUSTOM_GetPixelBilinearDelegate = null;
@@ -237,7 +237,7 @@ namespace UnityEngineProxy
 	{
 		if (TerrainData_CUSTOM_GetInterpolatedNormalDelegate == null) { TerrainData_CUSTOM_GetInterpolatedNormalDelegate = (InternalCalls.D_78_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*((long*)((byte*)InternalCalls.funcPointers + 17520L)))), typeof(InternalCalls.D_78_delegateType)); }
 		Vector3 _unity_self;
-		TerrainData_CUSTOM_GetInterpolatedNormalDelegate((int)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
+		TerrainData_CUSTOM_GetInterpolatedNormalDelegate((IntPtr)(&_unity_self), (self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, x, y);
 		return _unity_self;
 	}
 	public static D_78_delegateType TerrainData_CUSTOM_GetInterpolatedNormalDelegate = null;

@@ -422,27 +422,27 @@ namespace UnityEngineProxy
 	        return ((ScriptingPinnedArray)Camera_Get_Custom_PropLayerCullDistancesDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0)).ArrayObject;
 	    }
 
-	    private static D_87_delegateType GameObject_CUSTOM_FindGameObjectsWithTagDelegate = null;
+	    private static D_240_delegateType GameObject_CUSTOM_FindGameObjectsWithTagDelegate = null;
 	
 	    /// <summary>
-	    /// Looks objects up by a string rather than by a handle, so the string pointer travels in
-	    /// the slot the other D_87 calls use for a handle.
+	    /// Looks objects up by a string rather than by a handle, so the string pointer travels whole
+	    /// in D_240, where the other D_87 calls take a handle.
 	    /// </summary>
 	    public static unsafe object GameObject_CUSTOM_FindGameObjectsWithTag(string tag)
 	    {
 	        if (GameObject_CUSTOM_FindGameObjectsWithTagDelegate == null)
 	        {
-	            GameObject_CUSTOM_FindGameObjectsWithTagDelegate = Marshal.GetDelegateForFunctionPointer<D_87_delegateType>(new IntPtr(((long*)((nint)funcPointers))[2241]));
+	            GameObject_CUSTOM_FindGameObjectsWithTagDelegate = Marshal.GetDelegateForFunctionPointer<D_240_delegateType>(new IntPtr(((long*)((nint)funcPointers))[2241]));
 	        }
 	        // Pinning keeps the string's characters at a fixed address only while this block runs,
 	        // so the native call must finish before the block exits. A null tag pins to a null
 	        // pointer and reaches the native side as 0.
 	        fixed (char* tagPtr = tag)
 	        {
-	            // The pinned character pointer goes to the native function as an int, the same way
-	            // handles go through the D_87 signature. The returned pinned array is unwrapped
+	            // The pinned character pointer goes to the native function as an IntPtr, where
+	            // handles go through the D_87 signature as ints. The returned pinned array is unwrapped
 	            // while the string is still pinned.
-	            return ((ScriptingPinnedArray)GameObject_CUSTOM_FindGameObjectsWithTagDelegate((int)tagPtr)).ArrayObject;
+	            return ((ScriptingPinnedArray)GameObject_CUSTOM_FindGameObjectsWithTagDelegate((IntPtr)tagPtr)).ArrayObject;
 	        }
 	    }
 
@@ -495,9 +495,9 @@ namespace UnityEngineProxy
 	        Color CUSTOM_GetPixel_return_value;
 	        // The native function writes the Color through the pointer in the first argument
 	        // instead of returning it, so the local must be declared before the call and read only
-	        // after it. Its address is passed as an int, and the struct is boxed into an object on
+	        // after it. Its address is passed as an IntPtr, and the struct is boxed into an object on
 	        // return.
-	        Cubemap_CUSTOM_GetPixelDelegate((int)&CUSTOM_GetPixel_return_value, self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, face, x, y);
+	        Cubemap_CUSTOM_GetPixelDelegate((IntPtr)(&CUSTOM_GetPixel_return_value), self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, face, x, y);
 	        return CUSTOM_GetPixel_return_value;
 	    }
 

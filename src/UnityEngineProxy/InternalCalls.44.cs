@@ -192,9 +192,9 @@ namespace UnityEngineProxy
             // through the raw pointers.
             fixed (char* tag_pp = tag, defaultValue_pp = defaultValue)
             {
-                // The pointers are cast to int before the call, so the native side receives the
-                // addresses in that form.
-                object ret = Material_CUSTOM_GetTagDelegate((self as UnityEngine.Object)?.m_CachedPtr ?? 0, (int)tag_pp, searchFallbacks, (int)defaultValue_pp); 
+                // The pointers are cast to IntPtr before the call, so the native side receives the
+                // whole addresses.
+                object ret = Material_CUSTOM_GetTagDelegate((self as UnityEngine.Object)?.m_CachedPtr ?? 0, (IntPtr)tag_pp, searchFallbacks, (IntPtr)defaultValue_pp); 
                 // A null native result becomes an empty string here, and the Material wrapper
                 // repeats that fallback.
                 return ret ?? "";
@@ -315,7 +315,7 @@ namespace UnityEngineProxy
             if (GUI_CUSTOM_SendWindowMessageToTypeDelegate == null) GUI_CUSTOM_SendWindowMessageToTypeDelegate = (D_205_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)(void*)funcPointers + 0x4C50)), typeof(D_205_delegateType));
             fixed (char* windowTitle_pp = windowTitle, message_pp = message)
             {
-                GUI_CUSTOM_SendWindowMessageToTypeDelegate(id, (int)&position, content, okButton, cancelButton, (int)windowTitle_pp, (int)message_pp);
+                GUI_CUSTOM_SendWindowMessageToTypeDelegate(id, (IntPtr)(&position), content, okButton, cancelButton, (IntPtr)windowTitle_pp, (IntPtr)message_pp);
             }
         }
         public static D_205_delegateType GUI_CUSTOM_SendWindowMessageToTypeDelegate = null;
@@ -324,7 +324,7 @@ namespace UnityEngineProxy
             if (GUI_CUSTOM_SendWindowMessageToMonoBehaviourTypeDelegate == null) GUI_CUSTOM_SendWindowMessageToMonoBehaviourTypeDelegate = (D_206_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)(void*)funcPointers + 0x4C58)), typeof(D_206_delegateType));
             fixed (char* windowType_pp = windowType, windowTitle_pp = windowTitle, message_pp = message)
             {
-                GUI_CUSTOM_SendWindowMessageToMonoBehaviourTypeDelegate(id, (int)windowType_pp, (int)&windowGuid, (int)&position, content, okButton, cancelButton, (int)windowTitle_pp, (int)message_pp);
+                GUI_CUSTOM_SendWindowMessageToMonoBehaviourTypeDelegate(id, (IntPtr)windowType_pp, (IntPtr)(&windowGuid), (IntPtr)(&position), content, okButton, cancelButton, (IntPtr)windowTitle_pp, (IntPtr)message_pp);
             }
         }
         public static D_206_delegateType GUI_CUSTOM_SendWindowMessageToMonoBehaviourTypeDelegate = null;
@@ -334,12 +334,13 @@ namespace UnityEngineProxy
             return GUIStyle_CUSTOM_SetCustomDragThresholdsDelegate(self, (image as UnityEngine.Object)?.m_CachedPtr ?? 0, borders);
         }
         public static D_207_delegateType GUIStyle_CUSTOM_SetCustomDragThresholdsDelegate = null;
-        public static unsafe void GUIStyle_CUSTOM_Internal_CalcSizeWithConstraints(object self, int target, object content, UnityEngine.Vector2 ret)
+        public static unsafe UnityEngine.Vector2 GUIStyle_CUSTOM_Internal_CalcSizeWithConstraints(object self, int target, object content, UnityEngine.Vector2 ret)
         {
-            if (GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate == null) GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate = (D_178_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)(void*)funcPointers + 0x4C68)), typeof(D_178_delegateType));
-            GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate(self, target, content, (int)&ret);
+            if (GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate == null) GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate = (D_242_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)(void*)funcPointers + 0x4C68)), typeof(D_242_delegateType));
+            GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate(self, target, content, (IntPtr)(&ret));
+            return ret;
         }
-        public static D_178_delegateType GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate = null;
+        public static D_242_delegateType GUIStyle_CUSTOM_Internal_CalcSizeWithConstraintsDelegate = null;
         public static unsafe void GUILayoutUtility_CUSTOM_Internal_GetNextRect(object content, object style, object options)
         {
             if (GUILayoutUtility_CUSTOM_Internal_GetNextRectDelegate == null) GUILayoutUtility_CUSTOM_Internal_GetNextRectDelegate = (D_119_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((byte*)(void*)funcPointers + 0x4C70)), typeof(D_119_delegateType));
@@ -348,9 +349,9 @@ namespace UnityEngineProxy
         public static D_119_delegateType GUILayoutUtility_CUSTOM_Internal_GetNextRectDelegate = null;
 
         [System.Security.SuppressUnmanagedCodeSecurity]
-        public delegate void D_205_delegateType(int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, int param_3, int param_4, int param_5, int param_6);
+        public delegate void D_205_delegateType(int param_0, System.IntPtr param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, int param_3, int param_4, System.IntPtr param_5, System.IntPtr param_6);
         [System.Security.SuppressUnmanagedCodeSecurity]
-        public delegate void D_206_delegateType(int param_0, int param_1, int param_2, int param_3, [MarshalAs(UnmanagedType.IInspectable)] object param_4, int param_5, int param_6, int param_7, int param_8);
+        public delegate void D_206_delegateType(int param_0, System.IntPtr param_1, System.IntPtr param_2, System.IntPtr param_3, [MarshalAs(UnmanagedType.IInspectable)] object param_4, int param_5, int param_6, System.IntPtr param_7, System.IntPtr param_8);
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate int D_207_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
     }

@@ -72,7 +72,7 @@ namespace UnityEngineProxy
             // The native function writes the result straight into the local through the address it
             // is given. The local's layout must therefore match what native code writes. The value
             // is boxed on return, so callers get a copy and not the stack slot.
-            Screen_Get_Custom_PropCurrentResolutionDelegate((int)&ret);
+            Screen_Get_Custom_PropCurrentResolutionDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType Screen_Get_Custom_PropCurrentResolutionDelegate = null;
@@ -83,7 +83,7 @@ namespace UnityEngineProxy
                 GUILayoutUtility_CUSTOM_GetWindowsBoundsDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18376)), typeof(D_104_delegateType));
 
             Rect ret;
-            GUILayoutUtility_CUSTOM_GetWindowsBoundsDelegate((int)&ret);
+            GUILayoutUtility_CUSTOM_GetWindowsBoundsDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType GUILayoutUtility_CUSTOM_GetWindowsBoundsDelegate = null;
@@ -94,7 +94,7 @@ namespace UnityEngineProxy
                 GUIClip_CUSTOM_GetTopRectDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18384)), typeof(D_104_delegateType));
 
             Rect ret;
-            GUIClip_CUSTOM_GetTopRectDelegate((int)&ret);
+            GUIClip_CUSTOM_GetTopRectDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType GUIClip_CUSTOM_GetTopRectDelegate = null;
@@ -105,7 +105,7 @@ namespace UnityEngineProxy
                 GUIClip_Get_Custom_PropTopmostRectDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18392)), typeof(D_104_delegateType));
 
             Rect ret;
-            GUIClip_Get_Custom_PropTopmostRectDelegate((int)&ret);
+            GUIClip_Get_Custom_PropTopmostRectDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType GUIClip_Get_Custom_PropTopmostRectDelegate = null;
@@ -116,7 +116,7 @@ namespace UnityEngineProxy
                 GUIClip_CUSTOM_GetMatrixDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18400)), typeof(D_104_delegateType));
 
             Matrix4x4 ret;
-            GUIClip_CUSTOM_GetMatrixDelegate((int)&ret);
+            GUIClip_CUSTOM_GetMatrixDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType GUIClip_CUSTOM_GetMatrixDelegate = null;
@@ -127,7 +127,7 @@ namespace UnityEngineProxy
                 GUIClip_Get_Custom_PropVisibleRectDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18408)), typeof(D_104_delegateType));
 
             Rect ret;
-            GUIClip_Get_Custom_PropVisibleRectDelegate((int)&ret);
+            GUIClip_Get_Custom_PropVisibleRectDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType GUIClip_Get_Custom_PropVisibleRectDelegate = null;
@@ -138,7 +138,7 @@ namespace UnityEngineProxy
                 Input_Get_Custom_PropMousePositionDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18416)), typeof(D_104_delegateType));
 
             Vector3 ret;
-            Input_Get_Custom_PropMousePositionDelegate((int)&ret);
+            Input_Get_Custom_PropMousePositionDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType Input_Get_Custom_PropMousePositionDelegate = null;
@@ -149,7 +149,7 @@ namespace UnityEngineProxy
                 Input_Get_Custom_PropAccelerationDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18424)), typeof(D_104_delegateType));
 
             Vector3 ret;
-            Input_Get_Custom_PropAccelerationDelegate((int)&ret);
+            Input_Get_Custom_PropAccelerationDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType Input_Get_Custom_PropAccelerationDelegate = null;
@@ -160,7 +160,7 @@ namespace UnityEngineProxy
                 Random_Get_Custom_PropInsideUnitSphereDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18432)), typeof(D_104_delegateType));
 
             Vector3 ret;
-            Random_Get_Custom_PropInsideUnitSphereDelegate((int)&ret);
+            Random_Get_Custom_PropInsideUnitSphereDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType Random_Get_Custom_PropInsideUnitSphereDelegate = null;
@@ -171,7 +171,7 @@ namespace UnityEngineProxy
                 Random_Get_Custom_PropOnUnitSphereDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18440)), typeof(D_104_delegateType));
 
             Vector3 ret;
-            Random_Get_Custom_PropOnUnitSphereDelegate((int)&ret);
+            Random_Get_Custom_PropOnUnitSphereDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType Random_Get_Custom_PropOnUnitSphereDelegate = null;
@@ -182,7 +182,7 @@ namespace UnityEngineProxy
                 Random_Get_Custom_PropRotationDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18448)), typeof(D_104_delegateType));
 
             Quaternion ret;
-            Random_Get_Custom_PropRotationDelegate((int)&ret);
+            Random_Get_Custom_PropRotationDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType Random_Get_Custom_PropRotationDelegate = null;
@@ -193,7 +193,7 @@ namespace UnityEngineProxy
                 Random_Get_Custom_PropRotationUniformDelegate = (D_104_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)(((byte*)funcPointers) + 18456)), typeof(D_104_delegateType));
 
             Quaternion ret;
-            Random_Get_Custom_PropRotationUniformDelegate((int)&ret);
+            Random_Get_Custom_PropRotationUniformDelegate((IntPtr)(&ret));
             return ret;
         }
         public static D_104_delegateType Random_Get_Custom_PropRotationUniformDelegate = null;
@@ -274,7 +274,7 @@ namespace UnityEngineProxy
             Matrix4x4 ret;
             // The output address is always the first argument here, ahead of the caller's own
             // arguments. The delegate signature must keep that order.
-            GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrixDelegate((int)&ret, proj, renderIntoTexture);
+            GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrixDelegate((IntPtr)(&ret), proj, renderIntoTexture);
             return ret;
         }
         public static D_111_delegateType GL_CUSTOM_INTERNAL_CALL_GetGPUProjectionMatrixDelegate = null;
@@ -327,7 +327,7 @@ namespace UnityEngineProxy
             // must not keep the pointer after returning. A null meshName gives a null pointer,
             // which native code receives as 0.
             fixed (char* ptr_meshName = meshName)
-            return StaticBatchingUtility_CUSTOM_InternalCombineVerticesDelegate(new ScriptingPinnedArray(meshes), (int)ptr_meshName);
+            return StaticBatchingUtility_CUSTOM_InternalCombineVerticesDelegate(new ScriptingPinnedArray(meshes), (IntPtr)ptr_meshName);
         }
         public static D_116_delegateType StaticBatchingUtility_CUSTOM_InternalCombineVerticesDelegate = null;
 
@@ -350,7 +350,7 @@ namespace UnityEngineProxy
             Color ret;
             // The colour result is written through the first argument. self is handed over as an
             // object, not as m_CachedPtr.
-            Gradient_CUSTOM_EvaluateDelegate((int)&ret, self, time);
+            Gradient_CUSTOM_EvaluateDelegate((IntPtr)(&ret), self, time);
             return ret;
         }
         public static D_118_delegateType Gradient_CUSTOM_EvaluateDelegate = null;
@@ -392,7 +392,7 @@ namespace UnityEngineProxy
             Rect ret;
             // The returned window rectangle comes back through the out address. clientRect is an
             // int handle passed straight through.
-            GUI_CUSTOM_INTERNAL_CALL_DoModalWindowDelegate((int)&ret, id, clientRect, func, content, style, skin);
+            GUI_CUSTOM_INTERNAL_CALL_DoModalWindowDelegate((IntPtr)(&ret), id, clientRect, func, content, style, skin);
             return ret;
         }
         public static D_122_delegateType GUI_CUSTOM_INTERNAL_CALL_DoModalWindowDelegate = null;
@@ -405,7 +405,7 @@ namespace UnityEngineProxy
             Rect ret;
             // This has the same shape as DoModalWindow, plus the forceRectOnLayout flag at the
             // end. The argument order must match D_123_delegateType.
-            GUI_CUSTOM_INTERNAL_CALL_DoWindowDelegate((int)&ret, id, clientRect, func, title, style, skin, forceRectOnLayout);
+            GUI_CUSTOM_INTERNAL_CALL_DoWindowDelegate((IntPtr)(&ret), id, clientRect, func, title, style, skin, forceRectOnLayout);
             return ret;
         }
         public static D_123_delegateType GUI_CUSTOM_INTERNAL_CALL_DoWindowDelegate = null;
@@ -503,7 +503,7 @@ namespace UnityEngineProxy
             // The text is pinned only while the call runs. A null text reaches native code as a
             // null pointer, and an empty string gives a pointer to its terminating character.
             fixed (char* ptr_text = text)
-            return GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidthDelegate(target, (int)ptr_text, width);
+            return GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidthDelegate(target, (IntPtr)ptr_text, width);
         }
         public static D_130_delegateType GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidthDelegate = null;
     }

@@ -103,7 +103,7 @@ namespace UnityEngineProxy
             // The native function writes its result through the address of the local temp, which
             // is passed as the first argument. The inputs follow after it, so the output pointer
             // must stay first.
-            Vector3_CUSTOM_INTERNAL_CALL_SlerpDelegate((Int32)(&temp), from, to, t);
+            Vector3_CUSTOM_INTERNAL_CALL_SlerpDelegate((IntPtr)(&temp), from, to, t);
             // The struct is returned as object, which boxes a copy of the stack local before the
             // frame ends.
             return temp;
@@ -120,7 +120,7 @@ namespace UnityEngineProxy
                 Quaternion_CUSTOM_INTERNAL_CALL_SlerpDelegate = (D_137_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_137_delegateType));
             }
             Quaternion temp;
-            Quaternion_CUSTOM_INTERNAL_CALL_SlerpDelegate((Int32)(&temp), from, to, t);
+            Quaternion_CUSTOM_INTERNAL_CALL_SlerpDelegate((IntPtr)(&temp), from, to, t);
             return temp;
         }
         public static D_137_delegateType Quaternion_CUSTOM_INTERNAL_CALL_SlerpDelegate = null;
@@ -132,7 +132,7 @@ namespace UnityEngineProxy
                 Quaternion_CUSTOM_INTERNAL_CALL_LerpDelegate = (D_137_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_137_delegateType));
             }
             Quaternion temp;
-            Quaternion_CUSTOM_INTERNAL_CALL_LerpDelegate((Int32)(&temp), from, to, t);
+            Quaternion_CUSTOM_INTERNAL_CALL_LerpDelegate((IntPtr)(&temp), from, to, t);
             return temp;
         }
         public static D_137_delegateType Quaternion_CUSTOM_INTERNAL_CALL_LerpDelegate = null;
@@ -144,7 +144,7 @@ namespace UnityEngineProxy
                 Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerpDelegate = (D_137_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_137_delegateType));
             }
             Quaternion temp;
-            Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerpDelegate((Int32)(&temp), from, to, t);
+            Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerpDelegate((IntPtr)(&temp), from, to, t);
             return temp;
         }
         public static D_137_delegateType Quaternion_CUSTOM_INTERNAL_CALL_UnclampedSlerpDelegate = null;
@@ -156,7 +156,7 @@ namespace UnityEngineProxy
                 Vector3_CUSTOM_INTERNAL_CALL_RotateTowardsDelegate = (D_138_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_138_delegateType));
             }
             Vector3 temp;
-            Vector3_CUSTOM_INTERNAL_CALL_RotateTowardsDelegate((Int32)(&temp), current, target, maxRadiansDelta, maxMagnitudeDelta);
+            Vector3_CUSTOM_INTERNAL_CALL_RotateTowardsDelegate((IntPtr)(&temp), current, target, maxRadiansDelta, maxMagnitudeDelta);
             return temp;
         }
         public static D_138_delegateType Vector3_CUSTOM_INTERNAL_CALL_RotateTowardsDelegate = null;
@@ -168,7 +168,7 @@ namespace UnityEngineProxy
                 Quaternion_CUSTOM_INTERNAL_CALL_AngleAxisDelegate = (D_139_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_139_delegateType));
             }
             Quaternion temp;
-            Quaternion_CUSTOM_INTERNAL_CALL_AngleAxisDelegate((Int32)(&temp), angle, axis);
+            Quaternion_CUSTOM_INTERNAL_CALL_AngleAxisDelegate((IntPtr)(&temp), angle, axis);
             return temp;
         }
         public static D_139_delegateType Quaternion_CUSTOM_INTERNAL_CALL_AngleAxisDelegate = null;
@@ -183,7 +183,7 @@ namespace UnityEngineProxy
                 Quaternion_CUSTOM_INTERNAL_CALL_AxisAngleDelegate = (D_140_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_140_delegateType));
             }
             Quaternion temp;
-            Quaternion_CUSTOM_INTERNAL_CALL_AxisAngleDelegate((Int32)(&temp), axis, angle);
+            Quaternion_CUSTOM_INTERNAL_CALL_AxisAngleDelegate((IntPtr)(&temp), axis, angle);
             return temp;
         }
         public static D_140_delegateType Quaternion_CUSTOM_INTERNAL_CALL_AxisAngleDelegate = null;
@@ -198,7 +198,7 @@ namespace UnityEngineProxy
                 Matrix4x4_CUSTOM_OrthoDelegate = (D_141_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_141_delegateType));
             }
             Matrix4x4 temp;
-            Matrix4x4_CUSTOM_OrthoDelegate((Int32)(&temp), left, right, bottom, top, zNear, zFar);
+            Matrix4x4_CUSTOM_OrthoDelegate((IntPtr)(&temp), left, right, bottom, top, zNear, zFar);
             return temp;
         }
         public static D_141_delegateType Matrix4x4_CUSTOM_OrthoDelegate = null;
@@ -210,7 +210,7 @@ namespace UnityEngineProxy
                 Matrix4x4_CUSTOM_PerspectiveDelegate = (D_142_delegateType)Marshal.GetDelegateForFunctionPointer(pointer, typeof(D_142_delegateType));
             }
             Matrix4x4 temp;
-            Matrix4x4_CUSTOM_PerspectiveDelegate((Int32)(&temp), fov, aspect, zNear, zFar);
+            Matrix4x4_CUSTOM_PerspectiveDelegate((IntPtr)(&temp), fov, aspect, zNear, zFar);
             return temp;
         }
         public static D_142_delegateType Matrix4x4_CUSTOM_PerspectiveDelegate = null;

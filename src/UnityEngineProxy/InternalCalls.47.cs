@@ -34,20 +34,20 @@ namespace UnityEngineProxy
         // WebCamTexture
         public unsafe static void WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(object self, string device, int requestedWidth, int requestedHeight, int maxFramerate)
         {
-            // This method and TerrainRenderer_CUSTOM_INTERNAL_CALL_TerrainRenderer share
-            // D_166_delegateType. The signature must match both, so the pinned string pointer goes
-            // where the instanceID int goes there.
+            // This method uses D_241_delegateType: the D_166_delegateType shape of
+            // TerrainRenderer_CUSTOM_INTERNAL_CALL_TerrainRenderer, with the pinned string pointer,
+            // as an IntPtr, where the instanceID int goes there.
             if (WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate == null)
-                WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate = (D_166_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2382]), typeof(D_166_delegateType));
+                WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate = (D_241_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[2382]), typeof(D_241_delegateType));
 
             // Marshal strings to UTF16 encoded pointers
             fixed(char* _device_utf16 = device)
             {
                 // Call the function with the new utf16 enocded string
-                WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate(self, (int)_device_utf16, requestedWidth, requestedHeight, maxFramerate);
+                WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate(self, (IntPtr)_device_utf16, requestedWidth, requestedHeight, maxFramerate);
             }
         }
-        public static D_166_delegateType WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate = null;
+        public static D_241_delegateType WebCamTexture_CUSTOM_Internal_CreateWebCamTextureDelegate = null;
 
         // TerrainRenderer
         public unsafe static void TerrainRenderer_CUSTOM_Internal_RenderStep1(object self, object camera, int maxLodLevel, float tau, float splatDistance)
@@ -335,7 +335,7 @@ namespace UnityEngineProxy
             fixed(char* _monoLevelName_utf16 = monoLevelName)
             {
                 // Call the function with the new utf16 enocded string
-                return Application_CUSTOM_LoadLevelAsyncDelegate((int)_monoLevelName_utf16, index, additive, mustCompleteNextFrame);
+                return Application_CUSTOM_LoadLevelAsyncDelegate((IntPtr)_monoLevelName_utf16, index, additive, mustCompleteNextFrame);
             }
         }
         public static D_184_delegateType Application_CUSTOM_LoadLevelAsyncDelegate = null;
@@ -374,7 +374,7 @@ namespace UnityEngineProxy
             fixed(char* _name_utf16 = name)
             {
                 // Call the function with the new utf16 enocded string
-                ComputeShader_CUSTOM_Internal_SetFloatsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, (int)_name_utf16, new ScriptingPinnedArray(values));
+                ComputeShader_CUSTOM_Internal_SetFloatsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, (IntPtr)_name_utf16, new ScriptingPinnedArray(values));
             }
         }
         public static D_186_delegateType ComputeShader_CUSTOM_Internal_SetFloatsDelegate = null;
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
             fixed(char* _name_utf16 = name)
             {
                 // Call the function with the new utf16 enocded string
-                ComputeShader_CUSTOM_Internal_SetIntsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, (int)_name_utf16, new ScriptingPinnedArray(values));
+                ComputeShader_CUSTOM_Internal_SetIntsDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, (IntPtr)_name_utf16, new ScriptingPinnedArray(values));
             }
         }
         public static D_186_delegateType ComputeShader_CUSTOM_Internal_SetIntsDelegate = null;
@@ -405,7 +405,7 @@ namespace UnityEngineProxy
             fixed(char* _name_utf16 = name)
             {
                 // Call the function with the new utf16 enocded string
-                ComputeShader_CUSTOM_SetBufferDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, kernelIndex, (int)_name_utf16, buffer);
+                ComputeShader_CUSTOM_SetBufferDelegate((self != null) ? ((Object)self).m_CachedPtr : 0, kernelIndex, (IntPtr)_name_utf16, buffer);
             }
         }
         public static D_187_delegateType ComputeShader_CUSTOM_SetBufferDelegate = null;
@@ -464,10 +464,10 @@ namespace UnityEngineProxy
             // passed below, so it must be a LocationInfo with the layout the native function
             // expects. It is boxed to object on return.
             LocationInfo _returnvalue__;
-            // The address is taken as an int, so it is valid only while this frame is live and the
+            // The address is taken as an IntPtr, so it is valid only while this frame is live and the
             // native function must not keep it. The result pointer goes first and self follows as
             // a managed object, not as m_CachedPtr.
-            LocationService_Get_Custom_PropLastDataDelegate((int)&_returnvalue__, self);
+            LocationService_Get_Custom_PropLastDataDelegate((IntPtr)(&_returnvalue__), self);
             // Returning boxes the struct the native call filled in. The native side must write
             // every field, because the local is never initialised here.
             return _returnvalue__;
@@ -487,7 +487,7 @@ namespace UnityEngineProxy
             Vector3 _returnvalue__;
             // The D_190 signature is shared with the location getter. Only the funcPointers slot
             // differs, so both must take the out-pointer first and self second.
-            Compass_Get_Custom_PropRawVectorDelegate((int)&_returnvalue__, self);
+            Compass_Get_Custom_PropRawVectorDelegate((IntPtr)(&_returnvalue__), self);
             // The Vector3 is boxed into the object return value.
             return _returnvalue__;
         }

@@ -77,7 +77,7 @@ namespace UnityEngineProxy
             {
                 // self becomes its m_CachedPtr handle, or 0 when null. paramValue crosses as a
                 // marshaled object, not as a handle.
-                Component_CUSTOM_SendMessageUpwardsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
+                Component_CUSTOM_SendMessageUpwardsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (System.IntPtr)methodName_native, paramValue, options);
             }
         }
         public static D_195_delegateType Component_CUSTOM_SendMessageUpwardsDelegate = null;
@@ -94,7 +94,7 @@ namespace UnityEngineProxy
             // hand native code a pointer the collector may have moved.
             fixed (char* methodName_native = methodName)
             {
-                Component_CUSTOM_SendMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
+                Component_CUSTOM_SendMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (System.IntPtr)methodName_native, paramValue, options);
             }
         }
         public static D_195_delegateType Component_CUSTOM_SendMessageDelegate = null;
@@ -111,7 +111,7 @@ namespace UnityEngineProxy
             // in the SendMessage wrappers.
             fixed (char* methodName_native = methodName)
             {
-                Component_CUSTOM_BroadcastMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, parameter, options);
+                Component_CUSTOM_BroadcastMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (System.IntPtr)methodName_native, parameter, options);
             }
         }
         public static D_195_delegateType Component_CUSTOM_BroadcastMessageDelegate = null;
@@ -128,7 +128,7 @@ namespace UnityEngineProxy
             // slot 19432 (slot 2429).
             fixed (char* methodName_native = methodName)
             {
-                GameObject_CUSTOM_SendMessageUpwardsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
+                GameObject_CUSTOM_SendMessageUpwardsDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (System.IntPtr)methodName_native, paramValue, options);
             }
         }
         public static D_195_delegateType GameObject_CUSTOM_SendMessageUpwardsDelegate = null;
@@ -143,7 +143,7 @@ namespace UnityEngineProxy
             }
             fixed (char* methodName_native = methodName)
             {
-                GameObject_CUSTOM_SendMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, paramValue, options);
+                GameObject_CUSTOM_SendMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (System.IntPtr)methodName_native, paramValue, options);
             }
         }
         public static D_195_delegateType GameObject_CUSTOM_SendMessageDelegate = null;
@@ -158,7 +158,7 @@ namespace UnityEngineProxy
             }
             fixed (char* methodName_native = methodName)
             {
-                GameObject_CUSTOM_BroadcastMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (int)methodName_native, parameter, options);
+                GameObject_CUSTOM_BroadcastMessageDelegate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0, (System.IntPtr)methodName_native, parameter, options);
             }
         }
         public static D_195_delegateType GameObject_CUSTOM_BroadcastMessageDelegate = null;
@@ -307,7 +307,7 @@ namespace UnityEngineProxy
         /// </summary>
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_0_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, int param_2, uint param_3);
+        D_0_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, System.IntPtr param_1, int param_2, uint param_3);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
@@ -332,7 +332,7 @@ namespace UnityEngineProxy
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_104_delegateType(int ptr);
+        D_104_delegateType(System.IntPtr ptr);
         
         /// <summary>
         /// Bool parameters carry U1 for the same reason: a one-byte native bool must not be widened
@@ -373,7 +373,7 @@ namespace UnityEngineProxy
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_111_delegateType(int ptr, int param_0, [MarshalAs(UnmanagedType.U1)] bool param_1);
+        D_111_delegateType(System.IntPtr ptr, int param_0, [MarshalAs(UnmanagedType.U1)] bool param_1);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
@@ -399,7 +399,7 @@ namespace UnityEngineProxy
         [System.Security.SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object
-        D_116_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1);
+        D_116_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, System.IntPtr param_1);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
@@ -407,7 +407,7 @@ namespace UnityEngineProxy
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_118_delegateType(int ptr, [MarshalAs(UnmanagedType.IInspectable)] object param_0, float param_1);
+        D_118_delegateType(System.IntPtr ptr, [MarshalAs(UnmanagedType.IInspectable)] object param_0, float param_1);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
@@ -429,7 +429,7 @@ namespace UnityEngineProxy
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_122_delegateType(int ptr, int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3, [MarshalAs(UnmanagedType.IInspectable)] object param_4, [MarshalAs(UnmanagedType.IInspectable)] object param_5);
+        D_122_delegateType(System.IntPtr ptr, int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3, [MarshalAs(UnmanagedType.IInspectable)] object param_4, [MarshalAs(UnmanagedType.IInspectable)] object param_5);
         
         /// <summary>
         /// This type is identical to D_122 except for the trailing bool. Slots using one cannot use
@@ -437,7 +437,7 @@ namespace UnityEngineProxy
         /// </summary>
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_123_delegateType(int ptr, int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3, [MarshalAs(UnmanagedType.IInspectable)] object param_4, [MarshalAs(UnmanagedType.IInspectable)] object param_5, [MarshalAs(UnmanagedType.U1)] bool param_6);
+        D_123_delegateType(System.IntPtr ptr, int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3, [MarshalAs(UnmanagedType.IInspectable)] object param_4, [MarshalAs(UnmanagedType.IInspectable)] object param_5, [MarshalAs(UnmanagedType.U1)] bool param_6);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate int
@@ -469,7 +469,7 @@ namespace UnityEngineProxy
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate int
-        D_130_delegateType(int param_0, int param_1, float param_2);
+        D_130_delegateType(int param_0, System.IntPtr param_1, float param_2);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate float
@@ -497,31 +497,35 @@ namespace UnityEngineProxy
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_137_delegateType(int ptr, int param_0, int param_1, float param_2);
+        D_137_delegateType(System.IntPtr ptr, int param_0, int param_1, float param_2);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_138_delegateType(int ptr, int param_0, int param_1, float param_2, float param_3);
+        D_138_delegateType(System.IntPtr ptr, int param_0, int param_1, float param_2, float param_3);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_139_delegateType(int ptr, float param_0, int param_1);
+        D_139_delegateType(System.IntPtr ptr, float param_0, int param_1);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate float
         D_13_delegateType(int param_0);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
-        public delegate void
-        D_140_delegateType(int ptr, int param_0, float param_1);
+        public delegate float
+        D_209_delegateType(System.IntPtr param_0);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_141_delegateType(int ptr, float param_0, float param_1, float param_2, float param_3, float param_4, float param_5);
+        D_140_delegateType(System.IntPtr ptr, int param_0, float param_1);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
-        D_142_delegateType(int ptr, float param_0, float param_1, float param_2, float param_3);
+        D_141_delegateType(System.IntPtr ptr, float param_0, float param_1, float param_2, float param_3, float param_4, float param_5);
+        
+        [System.Security.SuppressUnmanagedCodeSecurity]
+        public delegate void
+        D_142_delegateType(System.IntPtr ptr, float param_0, float param_1, float param_2, float param_3);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate float
@@ -608,6 +612,10 @@ namespace UnityEngineProxy
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void
         D_15_delegateType(int param_0);
+        
+        [System.Security.SuppressUnmanagedCodeSecurity]
+        public delegate void
+        D_210_delegateType(System.IntPtr param_0);
         
         [System.Security.SuppressUnmanagedCodeSecurity]
         public delegate void

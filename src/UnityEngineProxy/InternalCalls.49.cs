@@ -15,6 +15,8 @@ namespace UnityEngineProxy
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_166_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, int param_2, int param_3, int param_4);
         [SuppressUnmanagedCodeSecurity]
+        public delegate void D_241_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, System.IntPtr param_1, int param_2, int param_3, int param_4);
+        [SuppressUnmanagedCodeSecurity]
         public delegate void D_167_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, int param_2, float param_3, float param_4);
         /// <summary>
         /// U1 marshals bool as a single byte holding 0 or 1. Without it, the default Win32 BOOL is
@@ -31,6 +33,8 @@ namespace UnityEngineProxy
         public delegate void D_169_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3, [MarshalAs(UnmanagedType.IInspectable)] object param_4);
         [SuppressUnmanagedCodeSecurity]
         public delegate int D_16_delegateType(int param_0);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate int D_211_delegateType(System.IntPtr param_0);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_170_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, int param_2, int param_3);
         [SuppressUnmanagedCodeSecurity]
@@ -59,9 +63,15 @@ namespace UnityEngineProxy
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_178_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, int param_3);
         [SuppressUnmanagedCodeSecurity]
+        public delegate void D_242_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, System.IntPtr param_3);
+        [SuppressUnmanagedCodeSecurity]
         public delegate void D_179_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, int param_2, float param_3, int param_4, int param_5);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_17_delegateType(int param_0, int param_1);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_212_delegateType(int param_0, System.IntPtr param_1);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_213_delegateType(System.IntPtr param_0, int param_1);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_180_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, float param_2, int param_3);
         /// <summary>
@@ -85,7 +95,7 @@ namespace UnityEngineProxy
         public delegate void D_183_delegateType(long param_0);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
-        public delegate object D_184_delegateType(int param_0, int param_1, [MarshalAs(UnmanagedType.U1)] bool param_2, [MarshalAs(UnmanagedType.U1)] bool param_3);
+        public delegate object D_184_delegateType(System.IntPtr param_0, int param_1, [MarshalAs(UnmanagedType.U1)] bool param_2, [MarshalAs(UnmanagedType.U1)] bool param_3);
         /// <summary>
         /// Both flags go across as single bytes. Their order must match the native declaration
         /// because nothing names them on the wire.
@@ -93,21 +103,23 @@ namespace UnityEngineProxy
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_185_delegateType([MarshalAs(UnmanagedType.U1)] bool param_0, [MarshalAs(UnmanagedType.U1)] bool param_1);
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_186_delegateType(int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
+        public delegate void D_186_delegateType(int param_0, System.IntPtr param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_187_delegateType(int param_0, int param_1, int param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3);
+        public delegate void D_187_delegateType(int param_0, int param_1, System.IntPtr param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_188_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1, int param_2);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_189_delegateType(int param_0, int param_1, int param_2, float param_3, [MarshalAs(UnmanagedType.U1)] bool param_4);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_18_delegateType(int param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_214_delegateType(System.IntPtr param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1);
         /// <summary>
-        /// This parameter is named ptr but declared int, so it carries exactly 32 bits. Widening it
-        /// would change the native signature for every call through this type.
+        /// This parameter is named ptr and declared IntPtr, so it carries the whole address of the
+        /// result. Narrowing it would change the native signature for every call through this type.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_190_delegateType(int ptr, [MarshalAs(UnmanagedType.IInspectable)] object param_0);
+        public delegate void D_190_delegateType(System.IntPtr ptr, [MarshalAs(UnmanagedType.IInspectable)] object param_0);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_191_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, float param_1, float param_2);
         /// <summary>
@@ -122,7 +134,7 @@ namespace UnityEngineProxy
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_194_delegateType(int param_0, int param_1, int param_2);
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_195_delegateType(int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, int param_3);
+        public delegate void D_195_delegateType(int param_0, System.IntPtr param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, int param_3);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_196_delegateType(int param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1, [MarshalAs(UnmanagedType.U1)] bool param_2, [MarshalAs(UnmanagedType.U1)] bool param_3, [MarshalAs(UnmanagedType.U1)] bool param_4);
@@ -167,74 +179,122 @@ namespace UnityEngineProxy
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_23_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1);
         /// <summary>
-        /// ptr is again a 32-bit int and comes first, ahead of the object and int arguments.
+        /// ptr is again an IntPtr and comes first, ahead of the object and int arguments.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_24_delegateType(int ptr, [MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1);
+        public delegate void D_24_delegateType(System.IntPtr ptr, [MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_25_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, float param_2);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_26_delegateType(int param_0);
         [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.IInspectable)]
+        public delegate object D_215_delegateType(System.IntPtr param_0);
+        [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.U1)]
         public delegate bool D_27_delegateType(int param_0);
+        [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.U1)]
+        public delegate bool D_216_delegateType(System.IntPtr param_0);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_28_delegateType(int param_0, [MarshalAs(UnmanagedType.U1)] bool param_1);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.U1)]
         public delegate bool D_29_delegateType(int param_0, int param_1);
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_2_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3);
+        [return: MarshalAs(UnmanagedType.U1)]
+        public delegate bool D_217_delegateType(int param_0, System.IntPtr param_1);
+        [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.U1)]
+        public delegate bool D_218_delegateType(System.IntPtr param_0, int param_1);
+        [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.U1)]
+        public delegate bool D_219_delegateType(System.IntPtr param_0, System.IntPtr param_1);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_2_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, System.IntPtr param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2, [MarshalAs(UnmanagedType.IInspectable)] object param_3);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.U1)]
         public delegate bool D_30_delegateType(int param_0, int param_1, int param_2);
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_31_delegateType(int param_0, int param_1, float param_2, int param_3);
+        [return: MarshalAs(UnmanagedType.U1)]
+        public delegate bool D_220_delegateType(int param_0, System.IntPtr param_1, int param_2);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_31_delegateType(int param_0, System.IntPtr param_1, float param_2, int param_3);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_32_delegateType(int param_0, int param_1, float param_2, float param_3);
         [SuppressUnmanagedCodeSecurity]
-        [return: MarshalAs(UnmanagedType.IInspectable)]
-        public delegate object D_33_delegateType(int param_0, int param_1, float param_2, int param_3, int param_4);
+        public delegate void D_221_delegateType(int param_0, System.IntPtr param_1, float param_2, float param_3);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
-        public delegate object D_34_delegateType(int param_0, int param_1, int param_2, int param_3);
+        public delegate object D_33_delegateType(int param_0, System.IntPtr param_1, float param_2, int param_3, int param_4);
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_35_delegateType(int param_0, int param_1, int param_2, int param_3, int param_4, [MarshalAs(UnmanagedType.U1)] bool param_5);
+        [return: MarshalAs(UnmanagedType.IInspectable)]
+        public delegate object D_34_delegateType(int param_0, System.IntPtr param_1, int param_2, int param_3);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_35_delegateType(int param_0, int param_1, System.IntPtr param_2, int param_3, int param_4, [MarshalAs(UnmanagedType.U1)] bool param_5);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_36_delegateType(int param_0, int param_1);
         [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.IInspectable)]
+        public delegate object D_222_delegateType(int param_0, System.IntPtr param_1);
+        [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.IInspectable)]
+        public delegate object D_223_delegateType(System.IntPtr param_0, System.IntPtr param_1);
+        [SuppressUnmanagedCodeSecurity]
         public delegate void D_37_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, [MarshalAs(UnmanagedType.U1)] bool param_2);
         /// <summary>
-        /// The leading int is named ptr. This differs from param_0 only in name, and the marshalled
-        /// layout is the same two 32-bit ints.
+        /// The leading IntPtr is named ptr. It is the address the result is written to, followed by
+        /// one 32-bit int.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_38_delegateType(int ptr, int param_0);
+        public delegate void D_38_delegateType(System.IntPtr ptr, int param_0);
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_39_delegateType(int ptr, int param_0, int param_1);
+        public delegate void D_39_delegateType(System.IntPtr ptr, int param_0, int param_1);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_224_delegateType(System.IntPtr ptr, int param_0, System.IntPtr param_1);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_3_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_40_delegateType(int param_0, int param_1, int param_2);
         [SuppressUnmanagedCodeSecurity]
+        public delegate void D_225_delegateType(int param_0, System.IntPtr param_1, int param_2);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_226_delegateType(int param_0, int param_1, System.IntPtr param_2);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_227_delegateType(System.IntPtr param_0, int param_1, int param_2);
+        [SuppressUnmanagedCodeSecurity]
         public delegate float D_41_delegateType(int param_0, int param_1);
         [SuppressUnmanagedCodeSecurity]
+        public delegate float D_228_delegateType(int param_0, System.IntPtr param_1);
+        [SuppressUnmanagedCodeSecurity]
         public delegate void D_42_delegateType(int param_0, int param_1, float param_2);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_229_delegateType(int param_0, System.IntPtr param_1, float param_2);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_43_delegateType(int param_0, float param_1, float param_2, float param_3, float param_4, float param_5);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_44_delegateType(int param_0, float param_1);
         [SuppressUnmanagedCodeSecurity]
+        public delegate void D_230_delegateType(System.IntPtr param_0, float param_1);
+        [SuppressUnmanagedCodeSecurity]
         public delegate void D_45_delegateType(int param_0, int param_1, int param_2, int param_3, int param_4, float param_5, float param_6);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_46_delegateType(int param_0, int param_1, [MarshalAs(UnmanagedType.U1)] bool param_2);
         [SuppressUnmanagedCodeSecurity]
+        public delegate void D_231_delegateType(int param_0, System.IntPtr param_1, [MarshalAs(UnmanagedType.U1)] bool param_2);
+        [SuppressUnmanagedCodeSecurity]
         public delegate int D_47_delegateType(int param_0, int param_1);
         [SuppressUnmanagedCodeSecurity]
+        public delegate int D_232_delegateType(int param_0, System.IntPtr param_1);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate int D_233_delegateType(System.IntPtr param_0, int param_1);
+        [SuppressUnmanagedCodeSecurity]
         public delegate void D_48_delegateType(int param_0, int param_1, float param_2, float param_3, float param_4);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_234_delegateType(int param_0, System.IntPtr param_1, float param_2, float param_3, float param_4);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_49_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0);
@@ -243,10 +303,13 @@ namespace UnityEngineProxy
         public delegate object D_4_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
-        public delegate object D_50_delegateType(int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
+        public delegate object D_50_delegateType(int param_0, System.IntPtr param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_51_delegateType(int param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1);
+        [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.IInspectable)]
+        public delegate object D_235_delegateType(System.IntPtr param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1);
         [SuppressUnmanagedCodeSecurity]
         public delegate int D_52_delegateType();
         [SuppressUnmanagedCodeSecurity]
@@ -264,7 +327,7 @@ namespace UnityEngineProxy
         /// the native side reads them.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_57_delegateType(int param_0, int param_1, int param_2, int param_3, int param_4, [MarshalAs(UnmanagedType.U1)] bool param_5, [MarshalAs(UnmanagedType.U1)] bool param_6);
+        public delegate void D_57_delegateType(int param_0, System.IntPtr param_1, int param_2, int param_3, int param_4, [MarshalAs(UnmanagedType.U1)] bool param_5, [MarshalAs(UnmanagedType.U1)] bool param_6);
         [SuppressUnmanagedCodeSecurity]
         public delegate float D_58_delegateType();
         [SuppressUnmanagedCodeSecurity]
@@ -282,7 +345,7 @@ namespace UnityEngineProxy
         public delegate void D_63_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, int param_2);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
-        public delegate object D_64_delegateType(int param_0, [MarshalAs(UnmanagedType.U1)] bool param_1, int param_2, int param_3);
+        public delegate object D_64_delegateType(System.IntPtr param_0, [MarshalAs(UnmanagedType.U1)] bool param_1, int param_2, int param_3);
         /// <summary>
         /// ulong is unsigned 64-bit, so values above long.MaxValue pass through intact. For
         /// example, 0xFFFFFFFFFFFFFFFF arrives as all ones, not as -1 reinterpreted.
@@ -298,9 +361,9 @@ namespace UnityEngineProxy
         public delegate void D_67_delegateType(int param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1, int param_2, int param_3);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.U1)]
-        public delegate bool D_68_delegateType(int param_0, float param_1);
+        public delegate bool D_68_delegateType(System.IntPtr param_0, float param_1);
         [SuppressUnmanagedCodeSecurity]
-        public delegate float D_69_delegateType(int param_0, float param_1);
+        public delegate float D_69_delegateType(System.IntPtr param_0, float param_1);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_6_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, [MarshalAs(UnmanagedType.U1)] bool param_1);
@@ -314,7 +377,10 @@ namespace UnityEngineProxy
         public delegate object D_71_delegateType(int param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
-        public delegate object D_72_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1);
+        public delegate object D_236_delegateType(System.IntPtr param_0, [MarshalAs(UnmanagedType.IInspectable)] object param_1);
+        [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.IInspectable)]
+        public delegate object D_72_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, System.IntPtr param_1);
         /// <summary>
         /// uint is an unsigned 32-bit return. A native value with the top bit set reads as a large
         /// positive number, not a negative one.
@@ -322,7 +388,9 @@ namespace UnityEngineProxy
         [SuppressUnmanagedCodeSecurity]
         public delegate uint D_73_delegateType();
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_74_delegateType(int param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
+        public delegate void D_74_delegateType(int param_0, System.IntPtr param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_237_delegateType(System.IntPtr param_0, int param_1, [MarshalAs(UnmanagedType.IInspectable)] object param_2);
         /// <summary>
         /// Seven arguments, with two single-byte flags placed between ints. The exact order keeps
         /// each value at the offset the native side expects.
@@ -331,16 +399,20 @@ namespace UnityEngineProxy
         public delegate void D_75_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1, int param_2, int param_3, [MarshalAs(UnmanagedType.U1)] bool param_4, [MarshalAs(UnmanagedType.U1)] bool param_5, int param_6);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_76_delegateType(int param_0, int param_1, int param_2, int param_3);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_238_delegateType(int param_0, int param_1, System.IntPtr param_2, int param_3);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_239_delegateType(int param_0, System.IntPtr param_1, int param_2, int param_3);
         /// <summary>
-        /// ptr leads three ints, and all are 32 bits wide.
+        /// ptr leads three ints, which are 32 bits wide.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_77_delegateType(int ptr, int param_0, int param_1, int param_2);
+        public delegate void D_77_delegateType(System.IntPtr ptr, int param_0, int param_1, int param_2);
         /// <summary>
         /// ptr leads one int and two 32-bit floats.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_78_delegateType(int ptr, int param_0, float param_1, float param_2);
+        public delegate void D_78_delegateType(System.IntPtr ptr, int param_0, float param_1, float param_2);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_79_delegateType(int param_0, int param_1, int param_2, int param_3, int param_4, [MarshalAs(UnmanagedType.IInspectable)] object param_5, int param_6);
         /// <summary>
@@ -373,14 +445,19 @@ namespace UnityEngineProxy
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_87_delegateType(int param_0);
         [SuppressUnmanagedCodeSecurity]
+        [return: MarshalAs(UnmanagedType.IInspectable)]
+        public delegate object D_240_delegateType(System.IntPtr param_0);
+        [SuppressUnmanagedCodeSecurity]
         public delegate void D_88_delegateType(int param_0, int param_1, int param_2, int param_3, int param_4);
         /// <summary>
-        /// ptr leads four ints, giving five 32-bit arguments in total.
+        /// ptr leads four 32-bit ints.
         /// </summary>
         [SuppressUnmanagedCodeSecurity]
-        public delegate void D_89_delegateType(int ptr, int param_0, int param_1, int param_2, int param_3);
+        public delegate void D_89_delegateType(System.IntPtr ptr, int param_0, int param_1, int param_2, int param_3);
         [SuppressUnmanagedCodeSecurity]
         public delegate void D_8_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, int param_1);
+        [SuppressUnmanagedCodeSecurity]
+        public delegate void D_208_delegateType([MarshalAs(UnmanagedType.IInspectable)] object param_0, System.IntPtr param_1);
         [SuppressUnmanagedCodeSecurity]
         [return: MarshalAs(UnmanagedType.IInspectable)]
         public delegate object D_90_delegateType(int param_0, int param_1, int param_2);

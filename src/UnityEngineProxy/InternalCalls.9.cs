@@ -127,7 +127,7 @@ namespace UnityEngineProxy
         public unsafe static float Application_CUSTOM_GetStreamProgressForLevelByName(string levelName)
         {
             if (Application_CUSTOM_GetStreamProgressForLevelByNameDelegate == null)
-                Application_CUSTOM_GetStreamProgressForLevelByNameDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)(funcPointers) + 406)), typeof(D_13_delegateType));
+                Application_CUSTOM_GetStreamProgressForLevelByNameDelegate = (D_209_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)(funcPointers) + 406)), typeof(D_209_delegateType));
             // Pinning keeps the garbage collector from moving the string while native code reads
             // it. If levelName is null, the fixed statement yields a null pointer, and the native
             // side receives 0.
@@ -135,14 +135,14 @@ namespace UnityEngineProxy
             {
                 // The native function gets the address of the first character, not a managed
                 // string.
-                var result = Application_CUSTOM_GetStreamProgressForLevelByNameDelegate((int)levelName_char);
+                var result = Application_CUSTOM_GetStreamProgressForLevelByNameDelegate((IntPtr)levelName_char);
                 // The return sits inside the fixed block, so the string stays pinned until the
                 // native call has finished. Native code must not keep the address after this
                 // method returns, because the pin ends when the block exits.
                 return *(float*)&result;
             }
         }
-        public static D_13_delegateType Application_CUSTOM_GetStreamProgressForLevelByNameDelegate = null;
+        public static D_209_delegateType Application_CUSTOM_GetStreamProgressForLevelByNameDelegate = null;
         /// <summary>
         /// The level index is passed through unchanged, with no range check on this side. Uses slot
         /// 407.
@@ -285,32 +285,32 @@ namespace UnityEngineProxy
         public unsafe static float Input_CUSTOM_GetAxis(string axisName)
         {
             if (Input_CUSTOM_GetAxisDelegate == null)
-                Input_CUSTOM_GetAxisDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)(funcPointers) + 419)), typeof(D_13_delegateType));
+                Input_CUSTOM_GetAxisDelegate = (D_209_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)(funcPointers) + 419)), typeof(D_209_delegateType));
             // A null axisName gives a null pointer, so the native side receives 0.
             fixed(char* axisName_char = axisName)
             {
-                var result = Input_CUSTOM_GetAxisDelegate((int)axisName_char);
+                var result = Input_CUSTOM_GetAxisDelegate((IntPtr)axisName_char);
                 // Returning inside the fixed block keeps the string pinned until the native call
                 // has finished.
                 return *(float*)&result;
             }
         }
-        public static D_13_delegateType Input_CUSTOM_GetAxisDelegate = null;
+        public static D_209_delegateType Input_CUSTOM_GetAxisDelegate = null;
         /// <summary>
         /// Same steps as the axis getter above, using slot 420.
         /// </summary>
         public unsafe static float Input_CUSTOM_GetAxisRaw(string axisName)
         {
             if (Input_CUSTOM_GetAxisRawDelegate == null)
-                Input_CUSTOM_GetAxisRawDelegate = (D_13_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)(funcPointers) + 420)), typeof(D_13_delegateType));
+                Input_CUSTOM_GetAxisRawDelegate = (D_209_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*((long*)(funcPointers) + 420)), typeof(D_209_delegateType));
             // A null axisName gives a null pointer, so the native side receives 0.
             fixed(char* axisName_char = axisName)
             {
-                var result = Input_CUSTOM_GetAxisRawDelegate((int)axisName_char);
+                var result = Input_CUSTOM_GetAxisRawDelegate((IntPtr)axisName_char);
                 return *(float*)&result;
             }
         }
-        public static D_13_delegateType Input_CUSTOM_GetAxisRawDelegate = null;
+        public static D_209_delegateType Input_CUSTOM_GetAxisRawDelegate = null;
         /// <summary>
         /// Same steps as the first getter, using slot 421.
         /// </summary>

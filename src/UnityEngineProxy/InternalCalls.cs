@@ -54,7 +54,7 @@ namespace UnityEngineProxy
                 {
                     // Only the URL needs pinning here. The version and crc values are passed by
                     // value.
-                    WWW_CUSTOM_WWWDelegate(self, (int)urlPtr, version, crc);
+                    WWW_CUSTOM_WWWDelegate(self, (IntPtr)urlPtr, version, crc);
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace UnityEngineProxy
                 // are wrapped in ScriptingPinnedArray values built inline for this call only.
                 fixed (Char* urlPtr = url)
                 {
-                    WWW_CUSTOM_InitWWWDelegate(self, (int)urlPtr, new ScriptingPinnedArray(postData), new ScriptingPinnedArray(iHeaders));
+                    WWW_CUSTOM_InitWWWDelegate(self, (IntPtr)urlPtr, new ScriptingPinnedArray(postData), new ScriptingPinnedArray(iHeaders));
                 }
             }
         }

@@ -24,9 +24,9 @@ namespace UnityEngineProxy
                 Animator_CUSTOM_GetAnimatorTransitionInfoDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1542], typeof (InternalCalls.D_39_delegateType));
             }
             AnimatorTransitionInfo __params = new AnimatorTransitionInfo();
-            // Addresses and handles are cast to int, so this layout assumes 32-bit pointers; on a
-            // 64-bit process the cast would truncate the address.
-            Animator_CUSTOM_GetAnimatorTransitionInfoDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, layerIndex);
+            // Addresses are cast to IntPtr and handles to int, so a 64-bit process keeps the whole
+            // address.
+            Animator_CUSTOM_GetAnimatorTransitionInfoDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, layerIndex);
             return __params;
         }
         public static D_39_delegateType Animator_CUSTOM_GetAnimatorTransitionInfoDelegate = null;
@@ -34,7 +34,7 @@ namespace UnityEngineProxy
         {
             if (Animator_CUSTOM_GetVectorStringDelegate == null)
             {
-                Animator_CUSTOM_GetVectorStringDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1543], typeof (InternalCalls.D_39_delegateType));
+                Animator_CUSTOM_GetVectorStringDelegate = (InternalCalls.D_224_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1543], typeof (InternalCalls.D_224_delegateType));
             }
             // fixed pins the string so the GC cannot move its UTF-16 chars while native code reads
             // them. The pointer is valid only inside this block, so the call and the return both
@@ -44,11 +44,11 @@ namespace UnityEngineProxy
                 Vector3 __params = new Vector3();
                 // The name goes across as a pointer to the string's UTF-16 chars, not as a
                 // marshalled ANSI string.
-                Animator_CUSTOM_GetVectorStringDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled);
+                Animator_CUSTOM_GetVectorStringDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)nameMarshaled);
                 return __params;
             }
         }
-        public static D_39_delegateType Animator_CUSTOM_GetVectorStringDelegate = null;
+        public static D_224_delegateType Animator_CUSTOM_GetVectorStringDelegate = null;
         /// <summary>
         /// Same as the string form but keyed by an integer id, so no pinning is needed.
         /// </summary>
@@ -59,7 +59,7 @@ namespace UnityEngineProxy
                 Animator_CUSTOM_GetVectorIDDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1544], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Animator_CUSTOM_GetVectorIDDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, id);
+            Animator_CUSTOM_GetVectorIDDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, id);
             return __params;
         }
         public static D_39_delegateType Animator_CUSTOM_GetVectorIDDelegate = null;
@@ -71,16 +71,16 @@ namespace UnityEngineProxy
         {
             if (Animator_CUSTOM_GetQuaternionStringDelegate == null)
             {
-                Animator_CUSTOM_GetQuaternionStringDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1545], typeof (InternalCalls.D_39_delegateType));
+                Animator_CUSTOM_GetQuaternionStringDelegate = (InternalCalls.D_224_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1545], typeof (InternalCalls.D_224_delegateType));
             }
             fixed (char* nameMarshaled = name)
             {
                 Quaternion __params = new Quaternion();
-                Animator_CUSTOM_GetQuaternionStringDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled);
+                Animator_CUSTOM_GetQuaternionStringDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)nameMarshaled);
                 return __params;
             }
         }
-        public static D_39_delegateType Animator_CUSTOM_GetQuaternionStringDelegate = null;
+        public static D_224_delegateType Animator_CUSTOM_GetQuaternionStringDelegate = null;
         public static unsafe object Animator_CUSTOM_GetQuaternionID(object self, int id)
         {
             if (Animator_CUSTOM_GetQuaternionIDDelegate == null)
@@ -88,7 +88,7 @@ namespace UnityEngineProxy
                 Animator_CUSTOM_GetQuaternionIDDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1546], typeof (InternalCalls.D_39_delegateType));
             }
             Quaternion __params = new Quaternion();
-            Animator_CUSTOM_GetQuaternionIDDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, id);
+            Animator_CUSTOM_GetQuaternionIDDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, id);
             return __params;
         }
         public static D_39_delegateType Animator_CUSTOM_GetQuaternionIDDelegate = null;
@@ -100,16 +100,16 @@ namespace UnityEngineProxy
         {
             if (Material_CUSTOM_GetColorDelegate == null)
             {
-                Material_CUSTOM_GetColorDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1547], typeof (InternalCalls.D_39_delegateType));
+                Material_CUSTOM_GetColorDelegate = (InternalCalls.D_224_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1547], typeof (InternalCalls.D_224_delegateType));
             }
             fixed (char* propertyNameMarshaled = propertyName)
             {
                 Color __params = new Color();
-                Material_CUSTOM_GetColorDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled);
+                Material_CUSTOM_GetColorDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)propertyNameMarshaled);
                 return __params;
             }
         }
-        public static D_39_delegateType Material_CUSTOM_GetColorDelegate = null;
+        public static D_224_delegateType Material_CUSTOM_GetColorDelegate = null;
         /// <summary>
         /// Matrix4x4 is the largest result here, 64 bytes, still stack-allocated and filled through
         /// its address.
@@ -118,16 +118,16 @@ namespace UnityEngineProxy
         {
             if (Material_CUSTOM_GetMatrixDelegate == null)
             {
-                Material_CUSTOM_GetMatrixDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1548], typeof (InternalCalls.D_39_delegateType));
+                Material_CUSTOM_GetMatrixDelegate = (InternalCalls.D_224_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1548], typeof (InternalCalls.D_224_delegateType));
             }
             fixed (char* propertyNameMarshaled = propertyName)
             {
                 Matrix4x4 __params = new Matrix4x4();
-                Material_CUSTOM_GetMatrixDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled);
+                Material_CUSTOM_GetMatrixDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)propertyNameMarshaled);
                 return __params;
             }
         }
-        public static D_39_delegateType Material_CUSTOM_GetMatrixDelegate = null;
+        public static D_224_delegateType Material_CUSTOM_GetMatrixDelegate = null;
         /// <summary>
         /// Both objects are passed as handles; a null camera becomes 0 independently of self.
         /// </summary>
@@ -138,7 +138,7 @@ namespace UnityEngineProxy
                 GUIElement_CUSTOM_GetScreenRectDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1549], typeof (InternalCalls.D_39_delegateType));
             }
             Rect __params = new Rect();
-            GUIElement_CUSTOM_GetScreenRectDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, camera != null ? ((Object) camera).m_CachedPtr : 0);
+            GUIElement_CUSTOM_GetScreenRectDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, camera != null ? ((Object) camera).m_CachedPtr : 0);
             return __params;
         }
         public static D_39_delegateType GUIElement_CUSTOM_GetScreenRectDelegate = null;
@@ -155,7 +155,7 @@ namespace UnityEngineProxy
                 Quaternion_CUSTOM_INTERNAL_CALL_FromToRotationDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1550], typeof (InternalCalls.D_39_delegateType));
             }
             Quaternion __params = new Quaternion();
-            Quaternion_CUSTOM_INTERNAL_CALL_FromToRotationDelegate((int)(&__params), fromDirection, toDirection);
+            Quaternion_CUSTOM_INTERNAL_CALL_FromToRotationDelegate((IntPtr)(&__params), fromDirection, toDirection);
             return __params;
         }
         public static D_39_delegateType Quaternion_CUSTOM_INTERNAL_CALL_FromToRotationDelegate = null;
@@ -169,7 +169,7 @@ namespace UnityEngineProxy
                 Quaternion_CUSTOM_INTERNAL_CALL_LookRotationDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1551], typeof (InternalCalls.D_39_delegateType));
             }
             Quaternion __params = new Quaternion();
-            Quaternion_CUSTOM_INTERNAL_CALL_LookRotationDelegate((int)(&__params), forward, upwards);
+            Quaternion_CUSTOM_INTERNAL_CALL_LookRotationDelegate((IntPtr)(&__params), forward, upwards);
             return __params;
         }
         public static D_39_delegateType Quaternion_CUSTOM_INTERNAL_CALL_LookRotationDelegate = null;
@@ -184,7 +184,7 @@ namespace UnityEngineProxy
                 Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1552], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate = null;
@@ -199,7 +199,7 @@ namespace UnityEngineProxy
                 Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocityDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1553], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocityDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, relativePoint);
+            Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocityDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, relativePoint);
             return __params;
         }
         public static D_39_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocityDelegate = null;
@@ -210,7 +210,7 @@ namespace UnityEngineProxy
                 Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocityDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1554], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocityDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, worldPoint);
+            Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocityDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, worldPoint);
             return __params;
         }
         public static D_39_delegateType Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocityDelegate = null;
@@ -225,7 +225,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1555], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPointDelegate = null;
@@ -236,7 +236,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1556], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPointDelegate = null;
@@ -247,7 +247,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1557], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPointDelegate = null;
@@ -258,7 +258,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1558], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPointDelegate = null;
@@ -269,7 +269,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1559], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPointDelegate = null;
@@ -280,7 +280,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1560], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPointDelegate = null;
@@ -295,7 +295,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRayDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1561], typeof (InternalCalls.D_39_delegateType));
             }
             Ray __params = new Ray();
-            Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRayDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRayDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRayDelegate = null;
@@ -306,7 +306,7 @@ namespace UnityEngineProxy
                 Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRayDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1562], typeof (InternalCalls.D_39_delegateType));
             }
             Ray __params = new Ray();
-            Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRayDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRayDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRayDelegate = null;
@@ -322,7 +322,7 @@ namespace UnityEngineProxy
                 Transform_CUSTOM_INTERNAL_CALL_TransformDirectionDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1563], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Transform_CUSTOM_INTERNAL_CALL_TransformDirectionDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, direction);
+            Transform_CUSTOM_INTERNAL_CALL_TransformDirectionDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, direction);
             return __params;
         }
         public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_TransformDirectionDelegate = null;
@@ -333,7 +333,7 @@ namespace UnityEngineProxy
                 Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirectionDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1564], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirectionDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, direction);
+            Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirectionDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, direction);
             return __params;
         }
         public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirectionDelegate = null;
@@ -344,7 +344,7 @@ namespace UnityEngineProxy
                 Transform_CUSTOM_INTERNAL_CALL_TransformPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1565], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Transform_CUSTOM_INTERNAL_CALL_TransformPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Transform_CUSTOM_INTERNAL_CALL_TransformPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_TransformPointDelegate = null;
@@ -355,7 +355,7 @@ namespace UnityEngineProxy
                 Transform_CUSTOM_INTERNAL_CALL_InverseTransformPointDelegate = (InternalCalls.D_39_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1566], typeof (InternalCalls.D_39_delegateType));
             }
             Vector3 __params = new Vector3();
-            Transform_CUSTOM_INTERNAL_CALL_InverseTransformPointDelegate((int)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
+            Transform_CUSTOM_INTERNAL_CALL_InverseTransformPointDelegate((IntPtr)(&__params), self != null ? ((Object) self).m_CachedPtr : 0, position);
             return __params;
         }
         public static D_39_delegateType Transform_CUSTOM_INTERNAL_CALL_InverseTransformPointDelegate = null;
@@ -389,14 +389,14 @@ namespace UnityEngineProxy
         {
             if (Animator_CUSTOM_SetIntegerStringDelegate == null)
             {
-                Animator_CUSTOM_SetIntegerStringDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1569], typeof (InternalCalls.D_40_delegateType));
+                Animator_CUSTOM_SetIntegerStringDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1569], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* nameMarshaled = name)
             {
-                Animator_CUSTOM_SetIntegerStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled, paramValue);
+                Animator_CUSTOM_SetIntegerStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)nameMarshaled, paramValue);
             }
         }
-        public static D_40_delegateType Animator_CUSTOM_SetIntegerStringDelegate = null;
+        public static D_225_delegateType Animator_CUSTOM_SetIntegerStringDelegate = null;
         public static unsafe void Animator_CUSTOM_SetIntegerID(object self, int id, int paramValue)
         {
             if (Animator_CUSTOM_SetIntegerIDDelegate == null)
@@ -410,14 +410,14 @@ namespace UnityEngineProxy
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate == null)
             {
-                Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1571], typeof (InternalCalls.D_40_delegateType));
+                Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1571], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* nameMarshaled = name)
             {
-                Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled, paramValue);
+                Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)nameMarshaled, paramValue);
             }
         }
-        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate = null;
+        public static D_225_delegateType Animator_CUSTOM_INTERNAL_CALL_SetVectorStringDelegate = null;
         public static unsafe void Animator_CUSTOM_INTERNAL_CALL_SetVectorID(object self, int id, int paramValue)
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetVectorIDDelegate == null)
@@ -431,14 +431,14 @@ namespace UnityEngineProxy
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate == null)
             {
-                Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1573], typeof (InternalCalls.D_40_delegateType));
+                Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1573], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* nameMarshaled = name)
             {
-                Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)nameMarshaled, paramValue);
+                Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)nameMarshaled, paramValue);
             }
         }
-        public static D_40_delegateType Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate = null;
+        public static D_225_delegateType Animator_CUSTOM_INTERNAL_CALL_SetQuaternionStringDelegate = null;
         public static unsafe void Animator_CUSTOM_INTERNAL_CALL_SetQuaternionID(object self, int id, int paramValue)
         {
             if (Animator_CUSTOM_INTERNAL_CALL_SetQuaternionIDDelegate == null)
@@ -457,14 +457,14 @@ namespace UnityEngineProxy
         {
             if (Microphone_CUSTOM_GetDeviceCapsDelegate == null)
             {
-                Microphone_CUSTOM_GetDeviceCapsDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1575], typeof (InternalCalls.D_40_delegateType));
+                Microphone_CUSTOM_GetDeviceCapsDelegate = (InternalCalls.D_227_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1575], typeof (InternalCalls.D_227_delegateType));
             }
             fixed (char* deviceNameMarshaled = deviceName)
             {
-                Microphone_CUSTOM_GetDeviceCapsDelegate((int)deviceNameMarshaled, minFreq, maxFreq);
+                Microphone_CUSTOM_GetDeviceCapsDelegate((IntPtr)deviceNameMarshaled, minFreq, maxFreq);
             }
         }
-        public static D_40_delegateType Microphone_CUSTOM_GetDeviceCapsDelegate = null;
+        public static D_227_delegateType Microphone_CUSTOM_GetDeviceCapsDelegate = null;
         /// <summary>
         /// A null texture is sent as handle 0.
         /// </summary>
@@ -481,14 +481,14 @@ namespace UnityEngineProxy
         {
             if (Material_CUSTOM_INTERNAL_CALL_SetColorDelegate == null)
             {
-                Material_CUSTOM_INTERNAL_CALL_SetColorDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1577], typeof (InternalCalls.D_40_delegateType));
+                Material_CUSTOM_INTERNAL_CALL_SetColorDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1577], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* propertyNameMarshaled = propertyName)
             {
-                Material_CUSTOM_INTERNAL_CALL_SetColorDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled, color);
+                Material_CUSTOM_INTERNAL_CALL_SetColorDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)propertyNameMarshaled, color);
             }
         }
-        public static D_40_delegateType Material_CUSTOM_INTERNAL_CALL_SetColorDelegate = null;
+        public static D_225_delegateType Material_CUSTOM_INTERNAL_CALL_SetColorDelegate = null;
         /// <summary>
         /// Both the material and the texture are reduced to handles; either may be 0 when its
         /// object is null.
@@ -497,14 +497,14 @@ namespace UnityEngineProxy
         {
             if (Material_CUSTOM_SetTextureDelegate == null)
             {
-                Material_CUSTOM_SetTextureDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1578], typeof (InternalCalls.D_40_delegateType));
+                Material_CUSTOM_SetTextureDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1578], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* propertyNameMarshaled = propertyName)
             {
-                Material_CUSTOM_SetTextureDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled, texture != null ? ((Object) texture).m_CachedPtr : 0);
+                Material_CUSTOM_SetTextureDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)propertyNameMarshaled, texture != null ? ((Object) texture).m_CachedPtr : 0);
             }
         }
-        public static D_40_delegateType Material_CUSTOM_SetTextureDelegate = null;
+        public static D_225_delegateType Material_CUSTOM_SetTextureDelegate = null;
         /// <summary>
         /// Output is returned through the int argument, not a local buffer, so the caller owns that
         /// memory and must keep it pinned for the call.
@@ -513,26 +513,26 @@ namespace UnityEngineProxy
         {
             if (Material_CUSTOM_Internal_GetTextureOffsetDelegate == null)
             {
-                Material_CUSTOM_Internal_GetTextureOffsetDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1579], typeof (InternalCalls.D_40_delegateType));
+                Material_CUSTOM_Internal_GetTextureOffsetDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1579], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* nameMarshaled = name)
             {
-                Material_CUSTOM_Internal_GetTextureOffsetDelegate(mat != null ? ((Object) mat).m_CachedPtr : 0, (int)nameMarshaled, output);
+                Material_CUSTOM_Internal_GetTextureOffsetDelegate(mat != null ? ((Object) mat).m_CachedPtr : 0, (IntPtr)nameMarshaled, output);
             }
         }
-        public static D_40_delegateType Material_CUSTOM_Internal_GetTextureOffsetDelegate = null;
+        public static D_225_delegateType Material_CUSTOM_Internal_GetTextureOffsetDelegate = null;
         public static unsafe void Material_CUSTOM_Internal_GetTextureScale(object mat, string name, int output)
         {
             if (Material_CUSTOM_Internal_GetTextureScaleDelegate == null)
             {
-                Material_CUSTOM_Internal_GetTextureScaleDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1580], typeof (InternalCalls.D_40_delegateType));
+                Material_CUSTOM_Internal_GetTextureScaleDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1580], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* nameMarshaled = name)
             {
-                Material_CUSTOM_Internal_GetTextureScaleDelegate(mat != null ? ((Object) mat).m_CachedPtr : 0, (int)nameMarshaled, output);
+                Material_CUSTOM_Internal_GetTextureScaleDelegate(mat != null ? ((Object) mat).m_CachedPtr : 0, (IntPtr)nameMarshaled, output);
             }
         }
-        public static D_40_delegateType Material_CUSTOM_Internal_GetTextureScaleDelegate = null;
+        public static D_225_delegateType Material_CUSTOM_Internal_GetTextureScaleDelegate = null;
         /// <summary>
         /// Slot 1581 is the last slot in this file.
         /// </summary>
@@ -540,13 +540,13 @@ namespace UnityEngineProxy
         {
             if (Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate == null)
             {
-                Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate = (InternalCalls.D_40_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1581], typeof (InternalCalls.D_40_delegateType));
+                Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate = (InternalCalls.D_225_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(void*)funcPointers[1581], typeof (InternalCalls.D_225_delegateType));
             }
             fixed (char* propertyNameMarshaled = propertyName)
             {
-                Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (int)propertyNameMarshaled, offset);
+                Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate(self != null ? ((Object) self).m_CachedPtr : 0, (IntPtr)propertyNameMarshaled, offset);
             }
         }
-        public static D_40_delegateType Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate = null;
+        public static D_225_delegateType Material_CUSTOM_INTERNAL_CALL_SetTextureOffsetDelegate = null;
     }
 }

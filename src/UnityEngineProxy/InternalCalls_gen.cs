@@ -296,14 +296,14 @@ public static partial class InternalCalls
     public static D_45_delegateType Animator_CUSTOM_INTERNAL_CALL_MatchTargetDelegate = null;
 
     /// <summary>
-    /// D_46 is the (int, int, bool) shape, shared by the string-keyed and id-keyed Animator setters
-    /// and by the two calls after them.
+    /// D_46 is the (int, int, bool) shape of the id-keyed Animator setter and of
+    /// IgnoreLayerCollision; the string-keyed setter and DrawIcon take the string's address in D_231.
     /// </summary>
     public static unsafe void Animator_CUSTOM_SetBoolString(object self, string name, bool paramValue)
     {
         if (InternalCalls.Animator_CUSTOM_SetBoolStringDelegate == null)
         {
-            InternalCalls.Animator_CUSTOM_SetBoolStringDelegate = (InternalCalls.D_46_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1828]), typeof(InternalCalls.D_46_delegateType));
+            InternalCalls.Animator_CUSTOM_SetBoolStringDelegate = (InternalCalls.D_231_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1828]), typeof(InternalCalls.D_231_delegateType));
         }
 
         // fixed pins the string so the garbage collector cannot move it while native code reads
@@ -313,10 +313,10 @@ public static partial class InternalCalls
         {
             // The pointer refers to UTF-16 chars, because it points straight at the managed
             // string's storage with no conversion.
-            InternalCalls.Animator_CUSTOM_SetBoolStringDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr, paramValue);
+            InternalCalls.Animator_CUSTOM_SetBoolStringDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)_name_ptr, paramValue);
         }
     }
-    public static D_46_delegateType Animator_CUSTOM_SetBoolStringDelegate = null;
+    public static D_231_delegateType Animator_CUSTOM_SetBoolStringDelegate = null;
 
     /// <summary>
     /// This id-based overload skips string pinning entirely, because the parameter is already an
@@ -337,17 +337,17 @@ public static partial class InternalCalls
     {
         if (InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate == null)
         {
-            InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate = (InternalCalls.D_46_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1830]), typeof(InternalCalls.D_46_delegateType));
+            InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate = (InternalCalls.D_231_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1830]), typeof(InternalCalls.D_231_delegateType));
         }
 
         fixed (char* _name_ptr = name)
         {
             // The (int) cast on center has no effect, since center is already an int. It only
             // mirrors the other call sites.
-            InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate((int)center, (int)_name_ptr, allowScaling);
+            InternalCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate((int)center, (IntPtr)_name_ptr, allowScaling);
         }
     }
-    public static D_46_delegateType Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate = null;
+    public static D_231_delegateType Gizmos_CUSTOM_INTERNAL_CALL_DrawIconDelegate = null;
 
     public static unsafe void Physics_CUSTOM_IgnoreLayerCollision(int layer1, int layer2, bool ignore)
     {
@@ -363,25 +363,25 @@ public static partial class InternalCalls
     public static D_46_delegateType Physics_CUSTOM_IgnoreLayerCollisionDelegate = null;
 
     /// <summary>
-    /// D_47 is the (int, int) -&gt; int shape, shared by the getters below whether their second
-    /// argument is an id, an index or a pinned string pointer.
+    /// D_47 is the (int, int) -&gt; int shape, shared by the getters below whose second argument is
+    /// an id or an index; those given a pinned string pointer use D_232 or D_233.
     /// </summary>
     public static unsafe int Animator_CUSTOM_GetIntegerString(object self, string name)
     {
         if (InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate == null)
         {
-            InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate = (InternalCalls.D_47_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1832]), typeof(InternalCalls.D_47_delegateType));
+            InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate = (InternalCalls.D_232_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1832]), typeof(InternalCalls.D_232_delegateType));
         }
 
         fixed (char* _name_ptr = name)
         {
             // The result is taken while name is still pinned, so native code can read the string
             // for the full duration of the call.
-            int __result__ = InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr);
+            int __result__ = InternalCalls.Animator_CUSTOM_GetIntegerStringDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)_name_ptr);
             return __result__;
         }
     }
-    public static D_47_delegateType Animator_CUSTOM_GetIntegerStringDelegate = null;
+    public static D_232_delegateType Animator_CUSTOM_GetIntegerStringDelegate = null;
 
     public static unsafe int Animator_CUSTOM_GetIntegerID(object self, int id)
     {
@@ -412,16 +412,16 @@ public static partial class InternalCalls
     {
         if (InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate == null)
         {
-            InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate = (InternalCalls.D_47_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1835]), typeof(InternalCalls.D_47_delegateType));
+            InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate = (InternalCalls.D_233_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1835]), typeof(InternalCalls.D_233_delegateType));
         }
 
         fixed (char* _key_ptr = key)
         {
-            int __result__ = InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate((int)_key_ptr, defaultValue);
+            int __result__ = InternalCalls.PlayerPrefs_CUSTOM_GetIntDelegate((IntPtr)_key_ptr, defaultValue);
             return __result__;
         }
     }
-    public static D_47_delegateType PlayerPrefs_CUSTOM_GetIntDelegate = null;
+    public static D_233_delegateType PlayerPrefs_CUSTOM_GetIntDelegate = null;
 
     public static unsafe int Mesh_CUSTOM_GetTopology(object self, int submesh)
     {
@@ -474,16 +474,16 @@ public static partial class InternalCalls
     {
         if (InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate == null)
         {
-            InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate = (InternalCalls.D_47_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1840]), typeof(InternalCalls.D_47_delegateType));
+            InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate = (InternalCalls.D_232_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1840]), typeof(InternalCalls.D_232_delegateType));
         }
 
         fixed (char* _name_ptr = name)
         {
-            int __result__ = InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr);
+            int __result__ = InternalCalls.ComputeShader_CUSTOM_FindKernelDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)_name_ptr);
             return __result__;
         }
     }
-    public static D_47_delegateType ComputeShader_CUSTOM_FindKernelDelegate = null;
+    public static D_232_delegateType ComputeShader_CUSTOM_FindKernelDelegate = null;
 
     /// <summary>
     /// min and max are passed in caller order, with no swap or validation here.
@@ -500,22 +500,22 @@ public static partial class InternalCalls
     public static D_47_delegateType Random_CUSTOM_RandomRangeIntDelegate = null;
 
     /// <summary>
-    /// D_48 carries the handle, an int (a string pointer here, an id in the next method) and three
-    /// floats: value, damp time and delta time, in that order.
+    /// D_234 carries the handle, an IntPtr (a string pointer here; the next method's D_48 has an
+    /// id there) and three floats: value, damp time and delta time, in that order.
     /// </summary>
     public static unsafe void Animator_CUSTOM_SetFloatStringDamp(object self, string name, float paramValue, float dampTime, float deltaTime)
     {
         if (InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate == null)
         {
-            InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate = (InternalCalls.D_48_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1842]), typeof(InternalCalls.D_48_delegateType));
+            InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate = (InternalCalls.D_234_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1842]), typeof(InternalCalls.D_234_delegateType));
         }
 
         fixed (char* _name_ptr = name)
         {
-            InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr, paramValue, dampTime, deltaTime);
+            InternalCalls.Animator_CUSTOM_SetFloatStringDampDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)_name_ptr, paramValue, dampTime, deltaTime);
         }
     }
-    public static D_48_delegateType Animator_CUSTOM_SetFloatStringDampDelegate = null;
+    public static D_234_delegateType Animator_CUSTOM_SetFloatStringDampDelegate = null;
 
     public static unsafe void Animator_CUSTOM_SetFloatIDDamp(object self, int id, float paramValue, float dampTime, float deltaTime)
     {
@@ -556,7 +556,7 @@ public static partial class InternalCalls
 
         fixed (char* _name_ptr = name)
         {
-            object __result__ = InternalCalls.AssetBundle_CUSTOM_LoadDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr, type);
+            object __result__ = InternalCalls.AssetBundle_CUSTOM_LoadDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)_name_ptr, type);
             return __result__;
         }
     }
@@ -575,7 +575,7 @@ public static partial class InternalCalls
 
         fixed (char* _name_ptr = name)
         {
-            object __result__ = InternalCalls.AssetBundle_CUSTOM_LoadAsyncDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_name_ptr, type);
+            object __result__ = InternalCalls.AssetBundle_CUSTOM_LoadAsyncDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)_name_ptr, type);
             return __result__;
         }
     }
@@ -594,7 +594,7 @@ public static partial class InternalCalls
 
         fixed (char* _methodName_ptr = methodName)
         {
-            object __result__ = InternalCalls.MonoBehaviour_CUSTOM_StartCoroutineDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (int)_methodName_ptr, paramValue);
+            object __result__ = InternalCalls.MonoBehaviour_CUSTOM_StartCoroutineDelegate((int)(self == null ? 0 : ((UnityEngine.Object)self).m_CachedPtr), (IntPtr)_methodName_ptr, paramValue);
             return __result__;
         }
     }
@@ -625,17 +625,17 @@ public static partial class InternalCalls
     {
         if (InternalCalls.Resources_CUSTOM_LoadAllDelegate == null)
         {
-            InternalCalls.Resources_CUSTOM_LoadAllDelegate = (InternalCalls.D_51_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1849]), typeof(InternalCalls.D_51_delegateType));
+            InternalCalls.Resources_CUSTOM_LoadAllDelegate = (InternalCalls.D_235_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(funcPointers[1849]), typeof(InternalCalls.D_235_delegateType));
         }
 
         fixed (char* _path_ptr = path)
         {
             // The unwrap happens inside the fixed block, so path stays pinned until the result has
             // been extracted.
-            object __result__ = ((ScriptingPinnedArray)InternalCalls.Resources_CUSTOM_LoadAllDelegate((int)_path_ptr, systemTypeInstance)).ArrayObject;
+            object __result__ = ((ScriptingPinnedArray)InternalCalls.Resources_CUSTOM_LoadAllDelegate((IntPtr)_path_ptr, systemTypeInstance)).ArrayObject;
             return __result__;
         }
     }
-    public static D_51_delegateType Resources_CUSTOM_LoadAllDelegate = null;
+    public static D_235_delegateType Resources_CUSTOM_LoadAllDelegate = null;
 }
 }

@@ -335,7 +335,7 @@ namespace UnityEngineProxy
 		{
 			if (GUI_CUSTOM_Internal_SetTooltipDelegate == null)
 			{
-				GUI_CUSTOM_Internal_SetTooltipDelegate = (D_15_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4176)), typeof(D_15_delegateType));
+				GUI_CUSTOM_Internal_SetTooltipDelegate = (D_210_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4176)), typeof(D_210_delegateType));
 			}
 			// fixed pins the string's characters so the garbage collector cannot move them while
 			// native code reads them. The pointer is valid only inside this block, so the native
@@ -343,12 +343,12 @@ namespace UnityEngineProxy
 			// null pointer and reaches native code as 0.
 			fixed (Char* str_pinned = paramValue)
 			{
-				// The character pointer is cast to int to match the single int parameter of the
+				// The character pointer is cast to IntPtr to match the single IntPtr parameter of the
 				// delegate.
-				GUI_CUSTOM_Internal_SetTooltipDelegate((int)str_pinned);
+				GUI_CUSTOM_Internal_SetTooltipDelegate((IntPtr)str_pinned);
 			}
 		}
-		public static D_15_delegateType GUI_CUSTOM_Internal_SetTooltipDelegate = null;
+		public static D_210_delegateType GUI_CUSTOM_Internal_SetTooltipDelegate = null;
 
 		/* GUI.Set_Custom_PropDepth */
 		public static unsafe void GUI_Set_Custom_PropDepth(int paramValue)
@@ -366,31 +366,31 @@ namespace UnityEngineProxy
 		{
 			if (GUI_CUSTOM_SetNextControlNameDelegate == null)
 			{
-				GUI_CUSTOM_SetNextControlNameDelegate = (D_15_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4192)), typeof(D_15_delegateType));
+				GUI_CUSTOM_SetNextControlNameDelegate = (D_210_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4192)), typeof(D_210_delegateType));
 			}
 			// Same pinning rule as SetTooltip: native code may read the name only for the duration
 			// of this call, and null arrives as 0.
 			fixed (Char* str_pinned = name)
 			{
-				GUI_CUSTOM_SetNextControlNameDelegate((int)str_pinned);
+				GUI_CUSTOM_SetNextControlNameDelegate((IntPtr)str_pinned);
 			}
 		}
-		public static D_15_delegateType GUI_CUSTOM_SetNextControlNameDelegate = null;
+		public static D_210_delegateType GUI_CUSTOM_SetNextControlNameDelegate = null;
 
 		/* GUI.CUSTOM_FocusControl */
 		public static unsafe void GUI_CUSTOM_FocusControl(String name)
 		{
 			if (GUI_CUSTOM_FocusControlDelegate == null)
 			{
-				GUI_CUSTOM_FocusControlDelegate = (D_15_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4200)), typeof(D_15_delegateType));
+				GUI_CUSTOM_FocusControlDelegate = (D_210_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4200)), typeof(D_210_delegateType));
 			}
 			// Pinned only for this call; a null name reaches native code as 0.
 			fixed (Char* str_pinned = name)
 			{
-				GUI_CUSTOM_FocusControlDelegate((int)str_pinned);
+				GUI_CUSTOM_FocusControlDelegate((IntPtr)str_pinned);
 			}
 		}
-		public static D_15_delegateType GUI_CUSTOM_FocusControlDelegate = null;
+		public static D_210_delegateType GUI_CUSTOM_FocusControlDelegate = null;
 
 		/* GUI.CUSTOM_INTERNAL_CALL_DragWindow */
 		public static unsafe void GUI_CUSTOM_INTERNAL_CALL_DragWindow(int position)
@@ -463,16 +463,16 @@ namespace UnityEngineProxy
 		{
 			if (GUIUtility_Set_Custom_PropSystemCopyBufferDelegate == null)
 			{
-				GUIUtility_Set_Custom_PropSystemCopyBufferDelegate = (D_15_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4256)), typeof(D_15_delegateType));
+				GUIUtility_Set_Custom_PropSystemCopyBufferDelegate = (D_210_delegateType)Marshal.GetDelegateForFunctionPointer((IntPtr)(*(long*)((byte*)funcPointers + 4256)), typeof(D_210_delegateType));
 			}
 			// The text is pinned only while the native function runs, so the native side must copy
 			// it before returning. A null string arrives as 0.
 			fixed (Char* str_pinned = paramValue)
 			{
-				GUIUtility_Set_Custom_PropSystemCopyBufferDelegate((int)str_pinned);
+				GUIUtility_Set_Custom_PropSystemCopyBufferDelegate((IntPtr)str_pinned);
 			}
 		}
-		public static D_15_delegateType GUIUtility_Set_Custom_PropSystemCopyBufferDelegate = null;
+		public static D_210_delegateType GUIUtility_Set_Custom_PropSystemCopyBufferDelegate = null;
 
 		/* GUIClip.CUSTOM_INTERNAL_CALL_Unclip_Vector2 */
 		public static unsafe void GUIClip_CUSTOM_INTERNAL_CALL_Unclip_Vector2(int pos)

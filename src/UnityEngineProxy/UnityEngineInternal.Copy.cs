@@ -32,11 +32,11 @@ namespace UnityEngineProxy
                 // write, which is why the local is only taken by address before it is returned.
                 UnityEngine.Rect result;
 
-                // The first argument is the address of result, cast to Int32 as D_24_delegateType
+                // The first argument is the address of result, cast to IntPtr as D_24_delegateType
                 // expects. result is an unmanaged stack local, so its address stays fixed for the
                 // whole call without pinning. The native call must finish writing before the
                 // return on the next line reads the value.
-                RectOffset_CUSTOM_INTERNAL_CALL_AddDelegate((Int32)(&result), self, rect);
+                RectOffset_CUSTOM_INTERNAL_CALL_AddDelegate((IntPtr)(&result), self, rect);
                 // Boxing happens here, after the native write has completed.
                 return result;
             }
@@ -60,7 +60,7 @@ namespace UnityEngineProxy
 
                 // The buffer address is passed first, then the handle and the int argument, in the
                 // order D_24_delegateType declares.
-                RectOffset_CUSTOM_INTERNAL_CALL_RemoveDelegate((Int32)(&result), self, rect);
+                RectOffset_CUSTOM_INTERNAL_CALL_RemoveDelegate((IntPtr)(&result), self, rect);
                 return result;
             }
         }
@@ -85,7 +85,7 @@ namespace UnityEngineProxy
 
                 // Any new method that shares D_24_delegateType must use the buffer type its own
                 // native function fills. The delegate type does not encode that buffer type.
-                Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate((Int32)(&result), self, position);
+                Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBoundsDelegate((IntPtr)(&result), self, position);
                 return result;
             }
         }
@@ -200,17 +200,17 @@ namespace UnityEngineProxy
             {
                 // Slot 1134 (9072 / 8).
                 if (AssetBundle_CUSTOM_CreateFromFileDelegate == null)
-                    AssetBundle_CUSTOM_CreateFromFileDelegate = (D_26_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9072))), typeof(D_26_delegateType));
+                    AssetBundle_CUSTOM_CreateFromFileDelegate = (D_215_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9072))), typeof(D_215_delegateType));
 
                 // fixed pins the string so the garbage collector cannot move it while native code
                 // reads the characters. The pin lasts only until the return completes, so the
                 // native side must not keep the pointer after the call. A null path gives a null
                 // pointer, which reaches native code as 0.
                 fixed (char* ptr_path = path)
-                return AssetBundle_CUSTOM_CreateFromFileDelegate((Int32)ptr_path);
+                return AssetBundle_CUSTOM_CreateFromFileDelegate((IntPtr)ptr_path);
             }
         }
-        public static D_26_delegateType AssetBundle_CUSTOM_CreateFromFileDelegate = null;
+        public static D_215_delegateType AssetBundle_CUSTOM_CreateFromFileDelegate = null;
 
         public static object AssetBundle_Get_Custom_PropMainAsset(
             object self
@@ -270,15 +270,15 @@ namespace UnityEngineProxy
             unsafe
             {
                 if (ScriptableObject_CUSTOM_CreateInstanceDelegate == null)
-                    ScriptableObject_CUSTOM_CreateInstanceDelegate = (D_26_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9104))), typeof(D_26_delegateType));
+                    ScriptableObject_CUSTOM_CreateInstanceDelegate = (D_215_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9104))), typeof(D_215_delegateType));
 
                 // The pointer to className is valid only inside this fixed statement, which ends
                 // when the call returns.
                 fixed (char* ptr_className = className)
-                return ScriptableObject_CUSTOM_CreateInstanceDelegate((Int32)ptr_className);
+                return ScriptableObject_CUSTOM_CreateInstanceDelegate((IntPtr)ptr_className);
             }
         }
-        public static D_26_delegateType ScriptableObject_CUSTOM_CreateInstanceDelegate = null;
+        public static D_215_delegateType ScriptableObject_CUSTOM_CreateInstanceDelegate = null;
 
         /// <summary>
         /// Name lookup through a pinned string. A null result from native code is passed through as
@@ -291,13 +291,13 @@ namespace UnityEngineProxy
             unsafe
             {
                 if (Shader_CUSTOM_FindDelegate == null)
-                    Shader_CUSTOM_FindDelegate = (D_26_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9112))), typeof(D_26_delegateType));
+                    Shader_CUSTOM_FindDelegate = (D_215_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9112))), typeof(D_215_delegateType));
 
                 fixed (char* ptr_name = name)
-                return Shader_CUSTOM_FindDelegate((Int32)ptr_name);
+                return Shader_CUSTOM_FindDelegate((IntPtr)ptr_name);
             }
         }
-        public static D_26_delegateType Shader_CUSTOM_FindDelegate = null;
+        public static D_215_delegateType Shader_CUSTOM_FindDelegate = null;
 
         /// <summary>
         /// Identical in shape to Shader_CUSTOM_Find but bound to a separate slot, 9120 (slot 1140).
@@ -310,13 +310,13 @@ namespace UnityEngineProxy
             unsafe
             {
                 if (Shader_CUSTOM_FindBuiltinDelegate == null)
-                    Shader_CUSTOM_FindBuiltinDelegate = (D_26_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9120))), typeof(D_26_delegateType));
+                    Shader_CUSTOM_FindBuiltinDelegate = (D_215_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr((*(Int64*)((Byte*)funcPointers + 9120))), typeof(D_215_delegateType));
 
                 fixed (char* ptr_name = name)
-                return Shader_CUSTOM_FindBuiltinDelegate((Int32)ptr_name);
+                return Shader_CUSTOM_FindBuiltinDelegate((IntPtr)ptr_name);
             }
         }
-        public static D_26_delegateType Shader_CUSTOM_FindBuiltinDelegate = null;
+        public static D_215_delegateType Shader_CUSTOM_FindBuiltinDelegate = null;
 
         /// <summary>
         /// Mesh and SharedMesh getters use adjacent slots, 9128 and 9136. Swapping those offsets

@@ -50,9 +50,9 @@ namespace UnityEngineProxy {
 		[return: MarshalAsAttribute(UnmanagedType.IInspectable)]
 		public delegate object D_95_delegateType(
 			int param_0,
-			int param_1,
+			System.IntPtr param_1,
 			[MarshalAsAttribute(UnmanagedType.U1)] bool param_2,
-			int param_3
+			System.IntPtr param_3
 		);
 		
 		[SuppressUnmanagedCodeSecurity]

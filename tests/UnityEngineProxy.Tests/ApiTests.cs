@@ -143,7 +143,9 @@ namespace UnityEngineProxy.Tests
             style.AssignRectOffset(2, 62);
             Received(nameof(InternalCalls.GUIStyle_CUSTOM_AssignRectOffset), style, 2, 62);
             var size = new Vector2 { x = 10, y = 20 };
-            Assert.Equal(size, style.CalcSizeWithConstraints(63, content, size));
+            var computed = new Vector2 { x = 11, y = 22 };
+            FunctionDefsDictionary.QueueAnswer(Slot(nameof(InternalCalls.GUIStyle_CUSTOM_Internal_CalcSizeWithConstraints)), WritesAt(3, computed));
+            Assert.Equal(computed, style.CalcSizeWithConstraints(63, content, size));
             Received(nameof(InternalCalls.GUIStyle_CUSTOM_Internal_CalcSizeWithConstraints), style, 63, content, AnAddress);
             var borders = new RectOffset();
             FunctionDefsDictionary.QueueAnswer(Slot(nameof(InternalCalls.GUIStyle_CUSTOM_SetCustomDragThresholds)), 5);

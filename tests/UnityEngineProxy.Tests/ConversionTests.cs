@@ -32,12 +32,12 @@ namespace UnityEngineProxy.Tests
         public void AStringGoesToTheEngineAsItsPinnedCharactersAndComesBackAsGiven()
         {
             const string name = "Main Camera";
-            int characters = Engine.Characters(name);
+            System.IntPtr characters = Engine.Characters(name);
 
             InternalCalls.Object_Set_Custom_PropName(Engine.Object(4), name);
             Assert.Equal(new object[] { 4, characters }, Engine.Last.Arguments);
             InternalCalls.Object_Set_Custom_PropName(Engine.Object(4), null);
-            Assert.Equal(new object[] { 4, 0 }, Engine.Last.Arguments);
+            Assert.Equal(new object[] { 4, System.IntPtr.Zero }, Engine.Last.Arguments);
 
             string url = "http://localhost/" + characters;
             FunctionDefsDictionary.QueueAnswer(Engine.Slot(nameof(InternalCalls.WWW_Get_Custom_PropUrl)), url);
@@ -49,10 +49,12 @@ namespace UnityEngineProxy.Tests
         public void AStructResultComesBackBoxedAsItsOwnType()
         {
             var offset = Engine.Object(8);
+            var written = new UnityEngine.Rect { x = 1, y = 2, width = 3, height = 4 };
+            FunctionDefsDictionary.QueueAnswer(Engine.Slot(nameof(InternalCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add)), Engine.WritesAt(0, written));
 
             object rect = InternalCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add(offset, 12);
 
-            Assert.IsType<UnityEngine.Rect>(rect);
+            Assert.Equal(written, Assert.IsType<UnityEngine.Rect>(rect));
             Assert.Equal(new object[] { offset, 12 }, Engine.Last.Arguments.Skip(1));
         }
 

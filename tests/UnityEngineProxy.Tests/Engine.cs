@@ -34,10 +34,19 @@ namespace UnityEngineProxy.Tests
             return new UnityEngine.Object { m_CachedPtr = handle };
         }
 
-        /// <summary>The address of a string's characters, as a wrapper hands it to the engine.</summary>
-        public static unsafe int Characters(string text)
+        /// <summary>The whole address of a string's characters, as a wrapper hands it to the engine.</summary>
+        public static unsafe System.IntPtr Characters(string text)
         {
-            fixed (char* characters = text) return (int)characters;
+            fixed (char* characters = text) return (System.IntPtr)characters;
+        }
+
+        /// <summary>
+        /// The engine's work on a call that returns a struct by writing it through the address it
+        /// got as this argument.
+        /// </summary>
+        public static unsafe System.Func<object[], object> WritesAt<T>(int argument, T result) where T : unmanaged
+        {
+            return arguments => { *(T*)(System.IntPtr)arguments[argument] = result; return null; };
         }
 
         /// <summary>
@@ -51,7 +60,7 @@ namespace UnityEngineProxy.Tests
             Assert.Equal(arguments.Length, call.Arguments.Length);
             for (int i = 0; i < arguments.Length; i++)
             {
-                if (arguments[i] == AnAddress) Assert.IsType<int>(call.Arguments[i]);
+                if (arguments[i] == AnAddress) Assert.IsType<System.IntPtr>(call.Arguments[i]);
                 else if (arguments[i] is System.Array) Assert.Same(arguments[i], Assert.IsType<ScriptingPinnedArray>(call.Arguments[i]).ArrayObject);
                 else Assert.Equal(arguments[i], call.Arguments[i]);
             }

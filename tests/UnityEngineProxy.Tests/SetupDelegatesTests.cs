@@ -49,6 +49,10 @@ namespace UnityEngineProxy.Tests
                 return wrapper.Name + ": the engine received " + (FunctionDefsDictionary.Calls.Count - before) + " calls";
             if (Engine.Last.Slot != slot)
                 return wrapper.Name + ": reached slot " + Engine.Last.Slot + ", not " + slot;
+            // Caching_CUSTOM_Authorize feeds the engine's authorization check and is left as it was.
+            if (wrapper.GetParameters().Any(p => p.ParameterType == typeof(string)) && wrapper.Name != nameof(InternalCalls.Caching_CUSTOM_Authorize)
+                && !Engine.Last.Arguments.Contains(Engine.Characters("text")))
+                return wrapper.Name + ": the engine did not get the whole address of the string";
             return null;
         }
 
