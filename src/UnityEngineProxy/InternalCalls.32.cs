@@ -94,8 +94,8 @@ public static unsafe void Transform_CUSTOM_INTERNAL_CALL_LookAt(object self, int
 public static D_40_delegateType Transform_CUSTOM_INTERNAL_CALL_LookAtDelegate = null;
 /// <summary>
 /// From here the delegate type changes to D_41, which takes two arguments and returns a float
-/// straight from native code (D_228 where the second is a string's address). Offset 12848 follows 12840 directly, so the pointer table is shared
-/// across delegate types.
+/// straight from native code (D_228 where the second is a string's address). Offset 12848 follows
+/// 12840 directly, so the pointer table is shared across delegate types.
 /// </summary>
 public static unsafe float Animator_CUSTOM_GetIKPositionWeight(object self, int goal) { if (Animator_CUSTOM_GetIKPositionWeightDelegate == null) { Animator_CUSTOM_GetIKPositionWeightDelegate = (D_41_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12848)), typeof(D_41_delegateType)); } return Animator_CUSTOM_GetIKPositionWeightDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, goal); }
 public static D_41_delegateType Animator_CUSTOM_GetIKPositionWeightDelegate = null;
@@ -123,7 +123,8 @@ public static unsafe float NavMeshAgent_CUSTOM_GetLayerCost(object self, int lay
 public static D_41_delegateType NavMeshAgent_CUSTOM_GetLayerCostDelegate = null;
 /// <summary>
 /// From here the delegate type is D_42, which takes a handle, an int and a float and returns
-/// nothing (D_229 where the int is a string's address). Offset 12912 follows 12904, the last D_41 slot.
+/// nothing (D_229 where a string's address takes the int's place). Offset 12912 follows 12904,
+/// the last D_41 slot.
 /// </summary>
 public static unsafe void Animator_CUSTOM_SetIKPositionWeight(object self, int goal, float paramValue) { if (Animator_CUSTOM_SetIKPositionWeightDelegate == null) { Animator_CUSTOM_SetIKPositionWeightDelegate = (D_42_delegateType)Marshal.GetDelegateForFunctionPointer(new IntPtr(*(long*)((nint)funcPointers + 12912)), typeof(D_42_delegateType)); } Animator_CUSTOM_SetIKPositionWeightDelegate((self == null) ? 0 : ((UnityEngine.Object)self).m_CachedPtr, goal, paramValue); }
 public static D_42_delegateType Animator_CUSTOM_SetIKPositionWeightDelegate = null;
